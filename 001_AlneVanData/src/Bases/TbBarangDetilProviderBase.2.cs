@@ -1,0 +1,14 @@
+using System.Data.Common;
+using AlneVan.Entities;
+using AlneVan.Data;
+using AlneVan.Data.Bases;
+
+namespace AlneVan.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="TbBarangDetilProviderBase"/> implementation.
+	/// </summary>
+	public abstract class TbBarangDetilProviderBase : TbBarangDetilProviderBaseCore
+	{
+	} // end class
+} // end namespace

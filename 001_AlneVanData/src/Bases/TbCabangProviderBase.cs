@@ -1,0 +1,19 @@
+#region Using directives
+
+using System.Data.SqlClient;
+using System.Data.Common;
+
+using AlneVan.Entities;
+using AlneVan.Data;
+using AlneVan.Data.Bases;
+#endregion
+
+namespace AlneVan.Data.Bases
+{	
+	///<summary>
+	/// The base class for <see cref="TbCabangProviderBase"/>
+	///</summary>
+	public abstract class TbCabangProviderBase : TbCabangProviderBaseCore
+	{
+	} // end class
+} // end namespace

@@ -1,0 +1,45 @@
+using AlneVan.Entities;
+using System;
+
+#region Custom User Namespaces
+#endregion
+
+namespace AlneVan.Data.Bases
+{
+	/// <summary>
+	///This class is used to provide search filter capabilities for the table 'TbHarga'.
+	///</summary>
+	[CLSCompliant(true)]
+	[Serializable()]
+	public class TbHargaFilterBuilder : SqlFilterBuilder<TbHargaColumn>
+	{
+		#region Constructors
+		/// <summary>
+		///		Initializes a new instance of the TbHargaFilter class
+		///		<remarks>Uses the default value true when using this constructor to instantiate the filter class.</remarks>
+		/// </summary>
+		public TbHargaFilterBuilder() : base()
+		{
+		}
+
+		/// <summary>
+		///		Initializes a new instance of the TbHargaFilter class with the specified value.
+		/// </summary>
+		/// <param name="ignoreCase">Specify whether to enable or disable case sensitive when using the filter.</param>
+		public TbHargaFilterBuilder(bool ignoreCase) : base(ignoreCase)
+		{
+		}
+
+		/// <summary>
+		///		Initializes a new instance of the TbHargaFilter class with the specified values.
+		/// </summary>
+		/// <param name="ignoreCase">Specify whether to enable or disable case sensitive when using the filter.</param>
+		/// <param name="useAnd">if false, uses 'OR' clause; if true, uses 'AND' clause </param>
+		public TbHargaFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
+		{
+		}
+		#endregion
+
+	} // End Class
+	
+} // End namespace

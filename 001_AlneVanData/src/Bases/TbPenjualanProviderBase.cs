@@ -1,0 +1,17 @@
+using System.Data.Common;
+
+using AlneVan.Entities;
+using AlneVan.Data;
+using AlneVan.Data.Bases;
+
+namespace AlneVan.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TbPenjualanProviderBase"/> implementation.
+	/// It exposes methods that manipulate items of type <see cref="TbPenjualan"/>.
+	/// All custom TbPenjualanDataAccess classes should inherit from this class.
+	///</summary>
+	public abstract class TbPenjualanProviderBase : TbPenjualanProviderBaseCore
+	{
+	}
+}

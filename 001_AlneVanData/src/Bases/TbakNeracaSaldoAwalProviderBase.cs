@@ -1,0 +1,14 @@
+using System.Data.Common;
+using AlneVan.Entities;
+using AlneVan.Data;
+using AlneVan.Data.Bases;
+
+namespace AlneVan.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="TbakNeracaSaldoAwalProviderBase"/> implementation.
+	/// </summary>
+	public abstract class TbakNeracaSaldoAwalProviderBase : TbakNeracaSaldoAwalProviderBaseCore
+	{
+	} // end class
+} // end namespace

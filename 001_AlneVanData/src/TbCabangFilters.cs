@@ -1,0 +1,45 @@
+using AlneVan.Entities;
+using System;
+
+#region Custom User Namespaces
+#endregion
+
+namespace AlneVan.Data
+{
+	/// <summary>
+	///This class is used to filter the 'TbCabang' table.
+	///</summary>
+	[CLSCompliant(true)]
+	[Serializable()]
+	public class TbCabangFilters : AlneVan.Data.Bases.TbCabangFilterBuilder
+	{
+#region Constructors
+		/// <summary>
+		///		Initializes a new instance of the TbCabangFilters class
+		///		<remarks>Uses the default value true when using this constructor to instantiate the filter class.</remarks>
+		/// </summary>
+		public TbCabangFilters() : base()
+		{
+		}
+
+		/// <summary>
+		///		Initializes a new instance of the TbCabangFilters class with the specified value.
+		/// </summary>
+		/// <param name="ignoreCase">Specify whether to enable or disable case sensitive when using the filter.</param>
+		public TbCabangFilters(bool ignoreCase) : base(ignoreCase)
+		{
+		}
+
+		/// <summary>
+		///		Initializes a new instance of the TbCabangFilters class with the specified values.
+		/// </summary>
+		/// <param name="ignoreCase">Specify whether to enable or disable case sensitive when using the filter.</param>
+		/// <param name="useAnd">if false, uses 'OR' clause; if true, uses 'AND' clause </param>
+		public TbCabangFilters(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
+		{
+		}
+#endregion
+
+	} // End Class
+	
+} // End namespace

@@ -1,0 +1,18 @@
+#region Using Directives
+using System.Data.SqlClient;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Microsoft.Practices.ObjectBuilder;
+using AlneVan.Entities;
+using AlneVan.Data.Bases;
+#endregion
+
+namespace AlneVan.Data
+{
+	///<summary>
+	/// This class is the base class for any <see cref="TbakJurnalPenyesuaianProviderBase"/> implementation.
+	/// It exposes CRUD methods as well as all available query methods.
+	///</summary>
+	public abstract class TbakJurnalPenyesuaianProviderBase : TbakJurnalPenyesuaianProviderBaseCore
+	{	} // end class
+} // end namespace

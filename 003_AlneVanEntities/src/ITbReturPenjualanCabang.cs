@@ -1,0 +1,23 @@
+using System;
+using AlneVan.Entities.Utility;
+
+namespace AlneVan.Entities
+{
+    /// <summary>
+    /// Branch sales return header. It is ITbReturPenjualan with Cabang added, and Cabang has no
+    /// Original counterpart.
+    /// </summary>
+    public interface ITbReturPenjualanCabang
+    {
+        System.String IdTrx { get; set; }
+        System.String OriginalIdTrx { get; set; }
+        System.Nullable<System.DateTime> Tgltrx { get; set; }
+        System.String IdCustomer { get; set; }
+        System.String Jenis { get; set; }
+        System.Nullable<decimal> Grandtotal { get; set; }
+        System.String Username { get; set; }
+        System.String Nip { get; set; }
+        System.String Cabang { get; set; }
+        object Clone();
+    }
+}

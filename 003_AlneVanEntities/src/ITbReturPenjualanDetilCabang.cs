@@ -1,0 +1,22 @@
+using System;
+using AlneVan.Entities.Utility;
+
+namespace AlneVan.Entities
+{
+    /// <summary>
+    /// Branch sales return line. Its members are identical to ITbReturPenjualanDetil, so keep the
+    /// two contracts in step.
+    /// </summary>
+    public interface ITbReturPenjualanDetilCabang
+    {
+        System.String IdDetil { get; set; }
+        System.String OriginalIdDetil { get; set; }
+        System.String IdTrx { get; set; }
+        System.String KodeBarang { get; set; }
+        System.Nullable<decimal> HargaJual { get; set; }
+        System.Nullable<decimal> HargaRetur { get; set; }
+        System.Nullable<decimal> Jumlah { get; set; }
+        System.Nullable<decimal> Subtotal { get; set; }
+        object Clone();
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using AlneVan.Entities.Utility;
+
+namespace AlneVan.Entities
+{
+
+    /// <summary>
+    /// Enumerates the columns of the TbBank database table.
+    /// </summary>
+    /// <remarks>
+    /// The <see cref="EnumTextValueAttribute"/> attribute 
+    /// is used in the user interface when populating controls from the table.
+    /// Whilst it is hardcoded at present, it could be provided from an external source
+    /// such as a database, application configuration file or other persistent storage medium
+    /// to enable localization (i18n).
+    /// </remarks>
+    [Serializable()]
+    public enum TbBankColumn
+    {
+        /// <summary>
+        /// Bank
+        /// </summary>
+        [EnumTextValue("Bank")]
+        [ColumnEnum(
+             "Bank",typeof(string), 
+             System.Data.DbType.AnsiString, true, false, false, 50)]
+        Bank = 1    
+    }
+    
+  
+    /// <summary>
+    /// Represents the method that handles the <see cref="TbBank.Entered"/>, 
+    /// <see cref="TbBank.Changing"/> or <see cref="TbBank.Changed"/> events of a <see cref="TbBank"/>.
+    /// </summary>
+    public delegate void TbBankEventHandler(object sender, TbBankEventArgs e);
+}

@@ -1,0 +1,15 @@
+using System.Data.Common;
+using System.ComponentModel.Design;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
+
+namespace AlneVan.Entities
+{
+	#region Event Delgate
+
+	/// <summary>
+	/// delgate for the TbKaryawan events
+	/// </summary>
+	public delegate void TbKaryawanEventHandler(object sender, TbKaryawanEventArgs e);
+	#endregion
+} // end namespace

@@ -1,0 +1,15 @@
+using System.Data.Common;
+using System.ComponentModel.Design;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
+
+namespace AlneVan.Entities
+{
+	#region Event Delgate
+
+	/// <summary>
+	/// delgate for the TbKas events
+	/// </summary>
+	public delegate void TbKasEventHandler(object sender, TbKasEventArgs e);
+	#endregion
+} // end namespace

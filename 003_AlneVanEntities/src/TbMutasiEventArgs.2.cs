@@ -1,0 +1,15 @@
+using System.Data.Common;
+using System.ComponentModel.Design;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
+
+namespace AlneVan.Entities
+{
+	#region Event Delgate
+
+	/// <summary>
+	/// delgate for the TbMutasi events
+	/// </summary>
+	public delegate void TbMutasiEventHandler(object sender, TbMutasiEventArgs e);
+	#endregion
+} // end namespace

@@ -1,0 +1,15 @@
+using System.Data.Common;
+using System.ComponentModel.Design;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
+
+namespace AlneVan.Entities
+{
+	#region Event Delgate
+
+	/// <summary>
+	/// delgate for the TbPembelianDetilCabang events
+	/// </summary>
+	public delegate void TbPembelianDetilCabangEventHandler(object sender, TbPembelianDetilCabangEventArgs e);
+	#endregion
+} // end namespace

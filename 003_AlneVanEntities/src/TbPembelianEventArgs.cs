@@ -1,0 +1,15 @@
+using System.Data.Common;
+using System.ComponentModel.Design;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
+
+namespace AlneVan.Entities
+{
+	#region Event Delgate
+
+	/// <summary>
+	/// delgate for the TbPembelian events
+	/// </summary>
+	public delegate void TbPembelianEventHandler(object sender, TbPembelianEventArgs e);
+	#endregion
+} // end namespace

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+
+namespace AlneVan.Entities
+{
+	#region TbakJurnalPenyesuaianEventArgs class
+	/// <summary>
+	/// Fires when the value of a Column has been changed.
+	/// </summary>
+	public class TbakJurnalPenyesuaianEventArgs : System.EventArgs
+	{
+		/// <summary>
+		/// Which column changed; Value stays null when the one-argument constructor is used.
+		/// </summary>
+		TbakJurnalPenyesuaianColumn column;
+		object value;
+
+		public TbakJurnalPenyesuaianEventArgs(TbakJurnalPenyesuaianColumn column)
+		{
+			this.column = column;
+		}
+
+		public TbakJurnalPenyesuaianEventArgs(TbakJurnalPenyesuaianColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbakJurnalPenyesuaianColumn Column
+		{
+			get { return column; }
+		}
+
+		public object Value
+		{
+			get { return value; }
+		}
+	}
+	#endregion
+
+	#region TbakJurnalPenyesuaianComparer class
+	/// <summary>
+	/// Allows two TbakJurnalPenyesuaian objects to be compared.
+	/// </summary>
+	public class TbakJurnalPenyesuaianComparer : IComparer<TbakJurnalPenyesuaian>
+	{
+		TbakJurnalPenyesuaianColumn whichComparison;
+
+		/// <summary>
+		/// With no column given, whichComparison holds the enum's default value, so comparisons use
+		/// that member's property name.
+		/// </summary>
+		public TbakJurnalPenyesuaianComparer() { }
+
+		public TbakJurnalPenyesuaianComparer(TbakJurnalPenyesuaianColumn column)
+		{
+			this.whichComparison = column;
+		}
+
+		/// <summary>
+		/// Equality means the selected property compares equal, not that a and b are the same
+		/// journal entry.
+		/// </summary>
+		public bool Equals(TbakJurnalPenyesuaian a, TbakJurnalPenyesuaian b)
+		{
+			return this.Compare(a, b) == 0;
+		}
+
+		/// <summary>
+		/// Hash comes from the entity itself, not the compared property, so entities Equals calls
+		/// equal may hash differently.
+		/// </summary>
+		public int GetHashCode(TbakJurnalPenyesuaian entity)
+		{
+			return entity.GetHashCode();
+		}
+
+		/// <summary>
+		/// The enum member's name is used as the property name; a fresh comparer per call means
+		/// WhichComparison changes apply immediately.
+		/// </summary>
+		public int Compare(TbakJurnalPenyesuaian a, TbakJurnalPenyesuaian b)
+		{
+			EntityPropertyComparer epc =
+				new EntityPropertyComparer(this.whichComparison.ToString());
+
+			return epc.Compare(a, b);
+		}
+
+		/// <summary>
+		/// Gets or sets the current comparison.
+		/// </summary>
+		public TbakJurnalPenyesuaianColumn WhichComparison
+		{
+			get { return this.whichComparison; }
+			set { this.whichComparison = value; }
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,24 @@
+namespace AlneVan.Servise
+{
+    using System;
+    using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
+    using Microsoft.Practices.EnterpriseLibrary.Logging;
+    using Microsoft.Practices.EnterpriseLibrary.Security;
+
+
+    /// <summary>
+    /// This class is used to manage data access for the TbPenjualanCabang entity
+    /// </summary>
+    [System.CLSCompliant(true)]
+    public class TbPenjualanCabangService : TbPenjualanCabangServiceBase
+    {
+        /// <summary>
+        /// Parameterless public constructor so callers can create the service directly; all
+        /// behaviour comes from TbPenjualanCabangServiceBase.
+        /// </summary>
+        public TbPenjualanCabangService()
+        {
+        }
+
+    }
+}
