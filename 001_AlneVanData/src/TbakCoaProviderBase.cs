@@ -2,7 +2,6 @@
 using System.Data.SqlClient;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.ObjectBuilder;
 using AlneVan.Entities;
 using AlneVan.Data.Bases;
 #endregion

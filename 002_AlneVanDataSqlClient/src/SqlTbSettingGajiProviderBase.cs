@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 using AlneVan.Data;
 using AlneVan.Data.Bases;

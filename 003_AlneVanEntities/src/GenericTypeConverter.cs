@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using Microsoft.Practices.ObjectBuilder;
 
 namespace AlneVan.Entities
 {

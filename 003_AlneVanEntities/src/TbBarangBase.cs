@@ -15,7 +15,6 @@ using System.Data.SqlTypes;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 using AlneVan.Entities;
 using AlneVan.Entities.Validation;

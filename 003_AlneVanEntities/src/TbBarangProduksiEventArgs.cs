@@ -1,7 +1,5 @@
 using System.Data.Common;
 using System.ComponentModel.Design;
-using Microsoft.Practices.EnterpriseLibrary.Common;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace AlneVan.Entities
 {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Generic;

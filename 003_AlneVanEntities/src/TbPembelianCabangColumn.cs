@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.ComponentModel.Design;
-using Microsoft.Practices.EnterpriseLibrary.Common;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace AlneVan.Entities
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using String = System.String;
 
 namespace AlneVan.Entities

@@ -1,6 +1,4 @@
 using System;
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using String = System.String;
 
 namespace AlneVan.Entities

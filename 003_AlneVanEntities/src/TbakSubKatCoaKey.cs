@@ -4,7 +4,6 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 #endregion
 

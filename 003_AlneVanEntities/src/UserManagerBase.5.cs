@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using AlneVan.Entities.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
 
 namespace AlneVan.Entities
 {

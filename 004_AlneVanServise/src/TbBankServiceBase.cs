@@ -4,9 +4,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 
-using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 using AlneVan.Data;
 using AlneVan.Data.Bases;

@@ -1,9 +1,6 @@
 namespace AlneVan.Servise
 {
     using System;
-    using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-    using Microsoft.Practices.EnterpriseLibrary.Logging;
-    using Microsoft.Practices.EnterpriseLibrary.Security;
 
 
     /// <summary>

@@ -10,9 +10,6 @@ namespace AlneVan.Servise
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
 
-    using Microsoft.Practices.EnterpriseLibrary.Logging;
-    using Microsoft.Practices.EnterpriseLibrary.Security;
-    using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
     using AlneVan.Entities;
     using AlneVan.Data;

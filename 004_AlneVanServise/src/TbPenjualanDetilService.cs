@@ -4,10 +4,6 @@ using AlneVan.Entities;
 using System.Security.Principal;
 using System.Security.Permissions;
 using System.Diagnostics.CodeAnalysis;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.Security;
-using Microsoft.Practices.EnterpriseLibrary.Security.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 namespace AlneVan.Servise
 {

@@ -1,4 +1,3 @@
-using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using System;
 
 namespace AlneVan.Servise

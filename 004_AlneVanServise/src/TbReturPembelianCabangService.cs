@@ -1,7 +1,6 @@
 #region Using
 
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using AlneVan.Entities;
 using AlneVan.Data;
 

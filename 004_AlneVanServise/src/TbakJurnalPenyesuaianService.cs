@@ -1,8 +1,5 @@
 using System;
 
-using Microsoft.Practices;
-using Microsoft.Practices.EnterpriseLibrary;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneVan.Entities;
 using AlneVan.Data;

@@ -3,12 +3,10 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 using AlneVan.Entities;
 using AlneVan.Data;
 using AlneVan.Data.Bases;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 #endregion
 

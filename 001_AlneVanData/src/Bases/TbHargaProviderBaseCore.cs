@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Microsoft.Practices.ObjectBuilder;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneVan.Data;
 using AlneVan.Entities;
