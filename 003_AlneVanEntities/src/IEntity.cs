@@ -79,5 +79,10 @@ namespace AlneVan.Entities
         /// being used in the cache manager for cache caching.
         /// </summary>
         string EntityTrackingKey { get; set; }
+
+        /// <summary>
+        /// A flag that stops the entity raising its events, set while a provider fills it.
+        /// </summary>
+        bool SuppressEntityEvents { get; set; }
 	}
 }

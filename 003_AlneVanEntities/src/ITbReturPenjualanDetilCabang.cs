@@ -1,5 +1,4 @@
 using System;
-using AlneVan.Entities.Utility;
 
 namespace AlneVan.Entities
 {

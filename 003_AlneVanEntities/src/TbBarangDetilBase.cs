@@ -1427,6 +1427,9 @@ namespace AlneVan.Entities
 	
 	} // End of TbBarangDetilBase class
 	
+	// Repeat of TbBarangDetilColumn: the copy in TbBarangDetilColumn.cs is the one built, since
+	// it numbers the columns from 1 with DbType and text values, as the other XColumn enums do.
+#if REPEAT_KEPT_OUT
 	#region TbBarangDetilColumn Enum
 
 	/// <summary>
@@ -1477,4 +1480,5 @@ namespace AlneVan.Entities
 		Subtotal
 	}//End enum
 	#endregion TbBarangDetilColumn Enum
+#endif
 } // end namespace

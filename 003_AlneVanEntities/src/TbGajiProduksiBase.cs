@@ -36,7 +36,7 @@ namespace AlneVan.Entities
 
 	[CLSCompliant(true)]
 
-	public abstract partial class TbGajiProduksiBase : EntityBase, AlneVan.Entities.ITbGajiProduksi, IEntityId<TbGajiProduksiKey>
+	public abstract partial class TbGajiProduksiBase : EntityBase, AlneVan.Entities.ITbGajiProduksi, IEntityId<TbGajiProduksiKey>, IEditableObject
 
 	{	
 

@@ -11,8 +11,6 @@ using AlneVan.Entities.Validation;
 using SD=System.Data;
 using SCG = System.Collections.Generic;
 
-using SqlChangeset = AlneVan.Entities.SqlUpdateChangeset;
-using SqlDataEntityChangeset = AlneVan.Entities.SqlUpdateDataEntityChangeset;
 
 #endregion Using Directives
 

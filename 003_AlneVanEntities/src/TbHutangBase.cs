@@ -23,7 +23,7 @@ namespace AlneVan.Entities
 	[Serializable]
 	[DataObject]
 	[CLSCompliant(true)]
-	public abstract class TbHutangBase : AlneVan.Entities.EntityBase, AlneVan.Entities.ITbHutang, AlneVan.Entities.IEntityId<TbHutangKey>
+	public abstract class TbHutangBase : AlneVan.Entities.EntityBase, AlneVan.Entities.ITbHutang, AlneVan.Entities.IEntityId<TbHutangKey>, IEditableObject
 	{
 		#region Variable Declarations
 		private TbHutangBase.TbHutangEntityData entityData;

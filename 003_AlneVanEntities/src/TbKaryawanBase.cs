@@ -18,7 +18,7 @@ namespace AlneVan.Entities
 	[DataObject]
 	
 	public abstract class TbKaryawanBase
-		: EntityBase, ITbKaryawan, IEntityId<TbKaryawanKey>
+		: EntityBase, ITbKaryawan, IEntityId<TbKaryawanKey>, IEditableObject
 	{
 		#region Variable Declarations
 

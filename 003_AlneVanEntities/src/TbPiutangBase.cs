@@ -1335,6 +1335,9 @@ namespace AlneVan.Entities
 		#endregion
 	}
 
+	// Repeat of TbPiutangEventArgs: the copy in TbPiutang_Comparer.cs is the one built, since it
+	// also has the (column) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbPiutangEventArgs class
 	/// <summary>
 	/// Provides data for the <see cref="ColumnChanging" /> or <see cref="ColumnChanged" /> event.
@@ -1375,5 +1378,6 @@ namespace AlneVan.Entities
 		private TbPiutangColumn column;
 	}
 	#endregion
+#endif
 
 }

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 
 using AlneVan.Entities;
 using AlneVan.Entities.Validation;
-using AlneVan.Entities.Tracking;
 
 #endregion
 

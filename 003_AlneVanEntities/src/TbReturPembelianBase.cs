@@ -18,7 +18,7 @@ namespace AlneVan.Entities
 	[CLSCompliant(true)]
 	[DataObject]
 	[Serializable]
-	public abstract class TbReturPembelianBase : EntityBase, ITbReturPembelian, IEntityId<TbReturPembelianKey>
+	public abstract class TbReturPembelianBase : EntityBase, ITbReturPembelian, IEntityId<TbReturPembelianKey>, IEditableObject
 	{
 		#region Variable Declarations
 

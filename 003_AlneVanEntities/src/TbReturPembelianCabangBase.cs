@@ -18,7 +18,7 @@ namespace AlneVan.Entities
 	/// 
 	///</summary>
 	[Serializable, DataObject(), CLSCompliant(true)]
-	public abstract class TbReturPembelianCabangBase : EntityBase, ITbReturPembelianCabang, IEntityId<TbReturPembelianCabangKey>
+	public abstract class TbReturPembelianCabangBase : EntityBase, ITbReturPembelianCabang, IEntityId<TbReturPembelianCabangKey>, IEditableObject
 	{	
 		#region Variable Declarations
 		

@@ -1205,6 +1205,9 @@ namespace AlneVan.Entities
 	}
 	#endregion
 
+	// Repeat of TbReturPembelianDetilColumn: the copy in TbReturPembelianDetilColumn.cs is the one
+	// built, since it numbers the columns from 1 with text values, as the other XColumn enums do.
+#if REPEAT_KEPT_OUT
 	#region TbReturPembelianDetilColumn Enum
 
 	/// <summary>
@@ -1254,4 +1257,5 @@ namespace AlneVan.Entities
 	}//End enum
 
 	#endregion TbReturPembelianDetilColumn Enum
+#endif
 } // end namespace

@@ -19,7 +19,7 @@ namespace AlneVan.Entities
 	[Serializable]
 	[DataObject]
 	[CLSCompliant(true)]
-	public abstract partial class TbReturPenjualanDetilBase : EntityBase, ITbReturPenjualanDetil, IEntityId<TbReturPenjualanDetilKey>
+	public abstract partial class TbReturPenjualanDetilBase : EntityBase, ITbReturPenjualanDetil, IEntityId<TbReturPenjualanDetilKey>, IEditableObject
 	{
 		#region Variable Declarations
 

@@ -14,7 +14,7 @@ namespace AlneVan.Entities
 	/// This object represents the properties and methods of a TbReturPenjualanDetilCabang object.
 	/// </summary>
 	[Serializable, DataObject, CLSCompliant(true)]
-	public abstract class TbReturPenjualanDetilCabangBase : EntityBase, ITbReturPenjualanDetilCabang , IEntityId <TbReturPenjualanDetilCabangKey>
+	public abstract class TbReturPenjualanDetilCabangBase : EntityBase, ITbReturPenjualanDetilCabang , IEntityId <TbReturPenjualanDetilCabangKey>, IEditableObject
 	{	
 		#region Variable Declarations
 		private TbReturPenjualanDetilCabangEntityData entityData;
@@ -1134,6 +1134,9 @@ namespace AlneVan.Entities
 	}//End of class
 	#endregion
 
+	// Repeat of TbReturPenjualanDetilCabangColumn: the copy in TbReturPenjualanDetilCabangColumn.cs
+	// is the one built, since it gives IDDetil as the key, as ITbReturPenjualanDetilCabang and the providers do.
+#if REPEAT_KEPT_OUT
 #region TbReturPenjualanDetilCabangColumn Enum
 	/// <summary>
 	/// Enumerate the TbReturPenjualanDetilCabang columns.
@@ -1165,4 +1168,5 @@ public enum TbReturPenjualanDetilCabangColumn : int
 	}//End enum
 
 #endregion TbReturPenjualanDetilCabangColumn Enum
+#endif
 }//End of namespace

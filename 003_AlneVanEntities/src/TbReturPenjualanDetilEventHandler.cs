@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbReturPenjualanDetilEventArgs: the copy in TbReturPenjualanDetil.cs is the one built, since the
+	// TbReturPenjualanDetilBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbReturPenjualanDetilEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbReturPenjualanDetilEventHandler class
 	/// <summary>

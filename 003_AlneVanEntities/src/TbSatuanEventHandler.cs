@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbSatuanEventArgs: the copy in TbSatuanEventArgs.cs is the one built, since the
+	// TbSatuanBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbSatuanEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbSatuanEventHandler class
 	/// <summary>

@@ -10,9 +10,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using AlneVan.Entities.Validation;
-using AlneVan.Entities.Validation.CommonRules;
-using AlneVan.Entities.ExceptionHandlers;
-using AlneVan.Entities.ExceptionHandlers.Handlers;
 
 namespace AlneVan.Entities 
 {

@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbSettingGajiEventArgs: the copy in TbSettingGajiEventArgs.cs is the one built, since the
+	// TbSettingGajiBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbSettingGajiEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbSettingGajiEventHandler class
 	/// <summary>

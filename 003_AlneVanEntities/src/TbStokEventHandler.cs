@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbStokEventArgs: the copy in TbStok_Comparer.cs is the one built, since the
+	// TbStokBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbStokEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbStokEventHandler class
 	/// <summary>

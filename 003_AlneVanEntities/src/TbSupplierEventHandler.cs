@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbSupplierEventArgs: the copy in TbSupplierEventArgs.cs is the one built, since the
+	// TbSupplierBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbSupplierEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbSupplierEventHandler class
 	/// <summary>

@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbakCoaEventArgs: the copy in TbakCoaProvider.cs is the one built, since the
+	// TbakCoaBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbakCoaEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbakCoaEventHandler class
 	/// <summary>

@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbakJurnalPenyesuaianEventArgs: the copy in TbakJurnalPenyesuaian_Comparer.cs is the one built, since the
+	// TbakJurnalPenyesuaianBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbakJurnalPenyesuaianEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbakJurnalPenyesuaianEventHandler class
 	/// <summary>

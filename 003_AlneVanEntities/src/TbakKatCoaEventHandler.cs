@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbakKatCoaEventArgs: the copy in TbakKatCoa.cs is the one built, since the
+	// TbakKatCoaBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbakKatCoaEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbakKatCoaEventHandler class
 	/// <summary>

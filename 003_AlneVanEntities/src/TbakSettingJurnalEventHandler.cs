@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbakSettingJurnalEventArgs: the copy in TbakSettingJurnalEventArgs.cs is the one built, since the
+	// TbakSettingJurnalBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbakSettingJurnalEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbakSettingJurnalEventHandler class
 	/// <summary>

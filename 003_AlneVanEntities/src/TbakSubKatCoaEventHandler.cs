@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbakSubKatCoaEventArgs: the copy in _TbakSubKatCoa.cs is the one built, since the
+	// TbakSubKatCoaBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbakSubKatCoaEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbakSubKatCoaEventHandler class
 	/// <summary>

@@ -1,5 +1,8 @@
 namespace AlneVan.Entities
 {
+	// Repeat of TbbotEventArgs: the copy in TbbotEventArgs.cs is the one built, since the
+	// TbbotBase raises its column events through its (column, value) constructor.
+#if REPEAT_KEPT_OUT
 	#region TbbotEventArgs class
 	/// <summary>
 	/// Provides data for the ColumnChanging and ColumnChanged events.
@@ -17,6 +20,7 @@ namespace AlneVan.Entities
 		{}
 	}
 	#endregion
+#endif
 	
 	#region TbbotEventHandler class
 	/// <summary>

@@ -15,6 +15,16 @@ namespace AlneVan.Entities
 		public TbidGeneratorEventArgs(TbidGeneratorColumn column, object originalValue, object proposedValue)
 			: base((int)column, originalValue, proposedValue)
 		{}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TbidGeneratorEventArgs"/> class with the value the
+		/// TbidGeneratorBase passes when it raises ColumnChanging or ColumnChanged.
+		/// </summary>
+		/// <param name="column">The column.</param>
+		/// <param name="value">The value passed with the event; it is given as the proposed value.</param>
+		public TbidGeneratorEventArgs(TbidGeneratorColumn column, object value)
+			: base((int)column, null, value)
+		{}
 	}
 	#endregion
 	

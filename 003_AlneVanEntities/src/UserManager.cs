@@ -24,6 +24,12 @@ namespace AlneVan.Entities
 			set { this._site = value; }
 		}
 		
+		/// <summary>
+		/// Handlers of the Disposed event; like the column events, they are not serialized.
+		/// </summary>
+		[NonSerialized]
+		private System.EventHandler ci;
+		
 		public event System.EventHandler Disposed
 		{
 			// Adds and removes lock on this instance, so subscribing from several threads does not
@@ -160,13 +166,13 @@ namespace AlneVan.Entities
 			// Tracking stops before listeners are told, and only for entities that are tracked,
 			// not newly added, and whose manager is not keeping changed entities. Newly added
 			// entities stay tracked so they are not lost before being saved.
-			if (this.IsEntityTracked && this.EntityState != EntityState.Added && !this.EntityManager.TrackChangedEntities)
-				this.EntityManager.StopTracking(this.entityTrackingKey);
+			if (this.IsEntityTracked && this.EntityState != EntityState.Added && !EntityManager.TrackChangedEntities)
+				EntityManager.StopTracking(this.entityTrackingKey);
 			// The tracking step above runs even when events are suppressed; only the notification
 			// is skipped.
 			if (!SuppressEntityEvents)
 			{
-				if (cf != null) cf(this, new UserManagerEventArgs(column, value));
+				if (ColumnChanging != null) ColumnChanging(this, new UserManagerEventArgs(column, value));
 			}
 		}
 		
@@ -176,7 +182,7 @@ namespace AlneVan.Entities
 			// notification fires, so bulk loads can set many columns without a flood of events.
 			if (!SuppressEntityEvents)
 			{
-				if (cg != null) cg(this, new UserManagerEventArgs(column, value));
+				if (ColumnChanged != null) ColumnChanged(this, new UserManagerEventArgs(column, value));
 				// The general notification follows the column-specific one, so column listeners
 				// see the change first.
 				OnEntityChanged();

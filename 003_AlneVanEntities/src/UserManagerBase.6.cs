@@ -12,9 +12,6 @@ namespace AlneVan.Entities
 	/// <summary>
 	/// Represents a UserManager object.
 	/// </summary>
-	[Serializable]
-	[DataObject]
-	[CLSCompliant(true)]
 	public abstract partial class UserManagerBase : EntityBase, IUserManager, IEntityId<UserManagerKey>
 	{		
 		#region Variable Declarations

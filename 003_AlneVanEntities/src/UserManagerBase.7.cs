@@ -75,6 +75,17 @@ namespace AlneVan.Entities
 			// result for the same non-null pair.
 			return UserManagerBase.ValueEquals(this, toObject);		
 		}
+		
+		//Comparable
+		/// <summary>
+		/// Compares to object implementing CompareTo
+		/// </summary>
+		/// <param name="obj">The object to compare to this instance</param>
+		/// <returns></returns>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotImplementedException();
+		}
 		#endregion
 	}	
 }

@@ -1,0 +1,1287 @@
+#region Using Directives
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlTypes;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Globalization;
+using System.Text;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+using AlneVan.Entities;
+#endregion
+
+namespace AlneVan.Entities
+{
+	#region TbPenjualanDetilBase class
+
+	/// <summary>
+	/// Encapsulates the 'TbPenjualanDetil' table
+	/// </summary>
+	/// <remarks>
+	/// A base class that provide the basic properties (getters and setters)
+	/// for Enitity class TbPenjualanDetil 
+	/// </remarks>
+	/// <remarks>
+	/// The class represents the table
+	/// 'TbPenjualanDetil' and represents 1 row of data in the table
+	/// </remarks>
+	[Serializable()]
+	[DataObject(), CLSCompliant(true)]
+	public abstract class TbPenjualanDetilBase : EntityBase, ITbPenjualanDetil, IEntityId<TbPenjualanDetilKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	{
+		#region Variable Declarations
+
+		/// <summary>
+		/// entityData is what bindings read and write. _originalData is the AcceptChanges snapshot
+		/// and backupData exists only during an edit transaction.
+		/// </summary>
+		private TbPenjualanDetilEntityData entityData; // persisted entity's data
+		private TbPenjualanDetilEntityData _originalData; // orginal persisted entity's data
+		private TbPenjualanDetilEntityData backupData; // temporary backup copy
+		private string entityTrackingKey;
+		
+		// reference to the Parent collection that an instance of this Entity is contained within
+		[NonSerialized]
+		private TList<TbPenjualanDetil> parentCollection;
+
+		#endregion
+
+		#region Static Factory methods
+
+		/// <summary>
+		/// Creates a new <see cref="TbPenjualanDetil"/> instance. It does not persists the entity.
+		/// </summary>
+		public static TbPenjualanDetil CreateTbPenjualanDetil(string _idTrx, string _idDetil, string _idbarang, decimal? _hpp, decimal? _hargaJual, decimal? _jumlah, decimal? _diskon, decimal? _pajak, decimal? _subtotal, string _dimensi)
+		{
+			// Values go through the setters, so column events fire, while the new entity stays
+			// Added.
+			TbPenjualanDetil newTbPenjualanDetil = new TbPenjualanDetil();
+			newTbPenjualanDetil.IdTrx = _idTrx;
+			newTbPenjualanDetil.IdDetil = _idDetil;
+			newTbPenjualanDetil.Idbarang = _idbarang;
+			newTbPenjualanDetil.Hpp = _hpp;
+			newTbPenjualanDetil.HargaJual = _hargaJual;
+			newTbPenjualanDetil.Jumlah = _jumlah;
+			newTbPenjualanDetil.Diskon = _diskon;
+			newTbPenjualanDetil.Pajak = _pajak;
+			newTbPenjualanDetil.Subtotal = _subtotal;
+			newTbPenjualanDetil.Dimensi = _dimensi;
+			return newTbPenjualanDetil;
+		}
+
+		#endregion Static Factory methods
+
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TbPenjualanDetilBase"/> class.
+		/// </summary>
+		public TbPenjualanDetilBase()
+		{	
+			this.entityData = new TbPenjualanDetilEntityData();
+			this.backupData = null;
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TbPenjualanDetilBase"/> class.
+		/// </summary>
+		public TbPenjualanDetilBase(string _idTrx, string _idDetil, string _idbarang, decimal? _hpp, decimal? _hargaJual, decimal? _jumlah, decimal? _diskon, decimal? _pajak, decimal? _subtotal, string _dimensi)
+		{	
+			this.entityData = new TbPenjualanDetilEntityData();
+			this.backupData = null;
+
+			this.IdTrx = _idTrx;
+			this.IdDetil = _idDetil;
+			this.Idbarang = _idbarang;
+			this.Hpp = _hpp;
+			this.HargaJual = _hargaJual;
+			this.Jumlah = _jumlah;
+			this.Diskon = _diskon;
+			this.Pajak = _pajak;
+			this.Subtotal = _subtotal;
+			this.Dimensi = _dimensi;
+		}
+		
+		#endregion Constructors
+
+		#region Public Properties
+
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is varchar.</value>
+		[DataObjectField(false, false, true, 50)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual string IdTrx
+		{
+			get
+			{
+				return entityData.IdTrx;
+			}
+			
+			set
+			{
+				if (entityData.IdTrx == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.IdTrx, entityData.IdTrx);
+				entityData.IdTrx = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.IdTrx, entityData.IdTrx);
+				OnPropertyChanged("IdTrx");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is varchar.</value>
+		[DataObjectField(true, false, false, 50)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual string IdDetil
+		{
+			get
+			{
+				return entityData.IdDetil;
+			}
+			
+			set
+			{
+				// Assigning the current value, including null to null, returns here. No events
+				// fire and EntityState is left as it was.
+				if (entityData.IdDetil == value)
+					return;
+					
+				// The changing event carries the old value and the changed event carries the new
+				// one.
+				OnColumnChanging(TbPenjualanDetilColumn.IdDetil, entityData.IdDetil);
+				entityData.IdDetil = value;
+				// Keeps the cached key in step with the primary key column. Without it, lookups by
+				// EntityId would still see the old IdDetil.
+				EntityId.IdDetil = value;
+				// Only Unchanged moves to Changed. An Added entity stays Added, so a row that was
+				// never saved is still inserted rather than updated.
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.IdDetil, entityData.IdDetil);
+				OnPropertyChanged("IdDetil");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is varchar.</value>
+		[Browsable(false)]
+		public virtual string OriginalIdDetil
+		{
+			// Bypasses events and state changes, so setting it never marks the entity Changed.
+			get { return entityData.OriginalIdDetil; }
+			set { entityData.OriginalIdDetil = value; }
+		}
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is varchar.</value>
+		[DataObjectField(false, false, true, 50)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual string Idbarang
+		{
+			get
+			{
+				return entityData.Idbarang;
+			}
+			
+			set
+			{
+				if (entityData.Idbarang == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.Idbarang, entityData.Idbarang);
+				entityData.Idbarang = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.Idbarang, entityData.Idbarang);
+				OnPropertyChanged("Idbarang");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is decimal.</value>
+		[DataObjectField(false, false, true)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual decimal? Hpp
+		{
+			get
+			{
+				return entityData.Hpp;
+			}
+			
+			set
+			{
+				if (entityData.Hpp == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.Hpp, entityData.Hpp);
+				entityData.Hpp = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.Hpp, entityData.Hpp);
+				OnPropertyChanged("Hpp");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is decimal.</value>
+		[DataObjectField(false, false, true)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual decimal? HargaJual
+		{
+			get
+			{
+				return entityData.HargaJual;
+			}
+			
+			set
+			{
+				if (entityData.HargaJual == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.HargaJual, entityData.HargaJual);
+				entityData.HargaJual = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.HargaJual, entityData.HargaJual);
+				OnPropertyChanged("HargaJual");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is decimal.</value>
+		[DataObjectField(false, false, true)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual decimal? Jumlah
+		{
+			get
+			{
+				return entityData.Jumlah;
+			}
+			
+			set
+			{
+				if (entityData.Jumlah == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.Jumlah, entityData.Jumlah);
+				entityData.Jumlah = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.Jumlah, entityData.Jumlah);
+				OnPropertyChanged("Jumlah");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is decimal.</value>
+		[DataObjectField(false, false, true)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual decimal? Diskon
+		{
+			get
+			{
+				return entityData.Diskon;
+			}
+			
+			set
+			{
+				if (entityData.Diskon == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.Diskon, entityData.Diskon);
+				entityData.Diskon = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.Diskon, entityData.Diskon);
+				OnPropertyChanged("Diskon");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is decimal.</value>
+		[DataObjectField(false, false, true)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual decimal? Pajak
+		{
+			get
+			{
+				return entityData.Pajak;
+			}
+			
+			set
+			{
+				if (entityData.Pajak == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.Pajak, entityData.Pajak);
+				entityData.Pajak = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.Pajak, entityData.Pajak);
+				OnPropertyChanged("Pajak");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is decimal.</value>
+		[DataObjectField(false, false, true)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual decimal? Subtotal
+		{
+			get
+			{
+				return entityData.Subtotal;
+			}
+			
+			set
+			{
+				if (entityData.Subtotal == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.Subtotal, entityData.Subtotal);
+				entityData.Subtotal = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.Subtotal, entityData.Subtotal);
+				OnPropertyChanged("Subtotal");
+			}
+		}		
+		/// <summary>
+		///  	
+		/// </summary>
+		/// <value>This type is varchar.</value>
+		[DataObjectField(false, false, true, 50)]
+		[Bindable(BindableSupport.Yes)]
+		[Description("")]
+		public virtual string Dimensi
+		{
+			get
+			{
+				return entityData.Dimensi;
+			}
+			
+			set
+			{
+				if (entityData.Dimensi == value)
+					return;
+					
+				OnColumnChanging(TbPenjualanDetilColumn.Dimensi, entityData.Dimensi);
+				entityData.Dimensi = value;
+				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+				OnColumnChanged(TbPenjualanDetilColumn.Dimensi, entityData.Dimensi);
+				OnPropertyChanged("Dimensi");
+			}
+		}		
+		#endregion Properties
+		
+		#region Validation Rules
+		protected override void AddValidationRules()
+		{
+			// IdDetil is required and limited to 50 characters, matching its DataObjectField length.
+			// The other columns may be null and are checked only for length.
+			ValidationRules.AddRule(AlneVan.Entities.Validation.CommonRules.StringMaxLength, new AlneVan.Entities.Validation.CommonRules.MaxLengthRuleArgs("IdTrx", "Id Trx", 50));
+		
+			ValidationRules.AddRule(AlneVan.Entities.Validation.CommonRules.NotNull, new AlneVan.Entities.Validation.ValidationRuleArgs("IdDetil", "Id Detil"));
+			ValidationRules.AddRule(AlneVan.Entities.Validation.CommonRules.StringMaxLength, new AlneVan.Entities.Validation.CommonRules.MaxLengthRuleArgs("IdDetil", "Id Detil", 50));
+		
+			ValidationRules.AddRule(AlneVan.Entities.Validation.CommonRules.StringMaxLength, new AlneVan.Entities.Validation.CommonRules.MaxLengthRuleArgs("Idbarang", "Idbarang", 50));
+		
+			ValidationRules.AddRule(AlneVan.Entities.Validation.CommonRules.StringMaxLength, new AlneVan.Entities.Validation.CommonRules.MaxLengthRuleArgs("Dimensi", "Dimensi", 50));
+		
+		
+		}
+		#endregion
+	
+		#region Source Table properties
+		
+		[XmlIgnore]
+		[Browsable(false)]
+		public override string TableName
+		{
+			// These are the database spellings, such as "TBPenjualanDetil", "IDTrx" and "Dimensi", not the
+			// property names. The columns follow the property order.
+			get { return "TBPenjualanDetil"; }
+		}
+		
+		/// <summary>
+		/// 	Gets the columns information.
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override string[] TableColumns
+		{
+			get
+			{
+				return new String[] {
+										"IDTrx"
+										 ,
+										"IDDetil"
+										 ,
+										"IDBARANG"
+										 ,
+										"HPP"
+										 ,
+										"HargaJual"
+										 ,
+										"Jumlah"
+										 ,
+										"Diskon"
+										 ,
+										"Pajak"
+										 ,
+										"Subtotal"
+										 ,
+										"Dimensi"
+									};
+			}
+		}
+		
+		#endregion
+
+		#region Custom event handling for ColumnChanging/Changed Events
+
+
+		/// <summary>
+		/// Fires when a column value is changing in the current instance of 
+		/// <see cref="TbPenjualanDetil"/> entity 
+		/// </summary>
+		[field:NonSerialized]
+		public event TbPenjualanDetilEventHandler ColumnChanging;
+
+		/// <summary>
+		/// Fires when a column value has been changed in the current instance 
+		/// of <see cref="TbPenjualanDetil"/> entity 
+		/// </summary>
+		[field:NonSerialized]
+		public event TbPenjualanDetilEventHandler ColumnChanged;
+		#endregion
+		
+		
+		#region Parent Entity Collection
+		
+		/// <summary>
+		/// Gets and Sets the Parent Collection
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override object ParentCollection
+		{
+			get { return this.parentCollection; }
+			// A value that is not a TList of TbPenjualanDetil becomes null, which detaches the entity
+			// from any collection.
+			set { this.parentCollection = value as TList<TbPenjualanDetil>; }
+		}
+		
+		/// <summary>
+		/// 	Accepts the changes made to this TbPenjualanDetil.
+		/// </summary>
+		public override void AcceptChanges()
+		{
+			base.AcceptChanges();
+			this._originalData = null;
+			// Stores a separate clone as the reference point for IsPropertyChanged,
+			// HasDataChanged, GetOriginalEntity and CancelChanges. Later edits to entityData do
+			// not alter it.
+			this._originalData = this.entityData.Clone() as TbPenjualanDetilEntityData;
+		}
+		
+		#endregion
+
+		#region Entity Movement Events
+		
+		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
+		
+		[field:NonSerialized]
+		public event CancelAddNewEventHandler CancelAddNew;
+	
+		public void OnCancelAddNew()
+		{
+			// Respects SuppressEntityEvents, like the column events.
+			if (!SuppressEntityEvents)
+			{
+				CancelAddNewEventHandler handler = CancelAddNew;
+				if (handler != null)
+				{
+					handler(this, EventArgs.Empty);
+				}
+			}
+		}
+		#endregion
+		
+		#region IEditableObject Members
+		/// <summary>
+		///  	A flag indicating whether an edit is on-going on this instance. 
+		/// </summary>
+		private bool inTxn = false;
+
+		/// <summary>
+		/// 	Begins edit on the current TbPenjualanDetil instance
+		/// </summary>
+		void IEditableObject.BeginEdit()
+		{
+			if(!inTxn)
+			{
+				// A second BeginEdit during an edit is ignored, so the backup keeps the state from
+				// the first call.
+				this.backupData = this.entityData.Clone() as TbPenjualanDetilEntityData;
+				inTxn = true;
+			}
+		}
+	
+		/// <summary>
+		/// 	Cancels edit on the current TbPenjualanDetil instance but does not update the
+		/// 	corresponding persistent entity.
+		/// </summary>
+		void IEditableObject.CancelEdit()
+		{
+			if(inTxn)
+			{
+				// The backup also holds EntityState, so cancelling restores the state along with
+				// the values.
+				this.entityData = this.backupData;
+				this.backupData = null;
+				inTxn = false;
+				// A row that was added through binding and then cancelled is taken out of its
+				// parent collection, so no empty row remains.
+				if (bindingIsNew) if (parentCollection != null) parentCollection.Remove((TbPenjualanDetil)this);
+			}
+		}
+		
+		/// <summary>
+		/// 	Commits edit on the current TbPenjualanDetil instance and also updates the
+		///     corresponding persistent entity
+		/// </summary>
+	
+		void IEditableObject.EndEdit()
+		{
+			if(inTxn)
+			{
+				this.backupData = null;
+				if (IsDirty)
+				{
+					if (bindingIsNew)
+					{
+						// A new bound row that was edited becomes Added only when the edit is
+						// committed.
+						this.EntityState = EntityState.Added;
+						bindingIsNew = false;
+					}
+					else
+					{
+						if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
+					}
+				}
+				// Cleared even when nothing changed, so a later CancelEdit will not remove the
+				// row.
+				bindingIsNew = false;
+				inTxn = false;
+			}
+		}
+		
+		private void OnEntityChanged()
+		{
+			// The parent collection is told of changes only outside an edit transaction, when
+			// events are not suppressed and a parent exists.
+			if (!(this.SuppressEntityEvents || inTxn || parentCollection == null)) {parentCollection.EntityChanged(this as TbPenjualanDetil);}
+		}
+		#endregion
+
+		#region Copy methods
+
+		/// <summary>
+		/// 	Initializes the current instance with the unchanged data of the underlying data used 
+		/// 	by the <see cref="TbPenjualanDetil"/> to allow comparison of its former state and the changed state.
+		/// </summary>
+		/// <remarks></remarks>
+		protected virtual TbPenjualanDetil Copy(IDictionary existingCopies)
+		{
+			if (existingCopies == null)
+			{
+				existingCopies = new Hashtable();
+			}
+			TbPenjualanDetil copy = new TbPenjualanDetil();
+			// The copy is registered before its fields are filled, so anything reached from here
+			// that uses the same dictionary can find it. Hashtable.Add throws if this instance is
+			// already a key.
+			existingCopies.Add(this, copy);
+			// Stops the copy's setters from raising column events or notifying any parent
+			// collection while it is being filled.
+			copy.SuppressEntityEvents = true;
+			copy.IdTrx = this.IdTrx;
+			copy.IdDetil = this.IdDetil;
+			// OriginalIdDetil is copied on its own because the IdDetil setter never touches it.
+			copy.OriginalIdDetil = this.OriginalIdDetil;
+			copy.Idbarang = this.Idbarang;
+			copy.Hpp = this.Hpp;
+			copy.HargaJual = this.HargaJual;
+			copy.Jumlah = this.Jumlah;
+			copy.Diskon = this.Diskon;
+			copy.Pajak = this.Pajak;
+			copy.Subtotal = this.Subtotal;
+			copy.Dimensi = this.Dimensi;
+			// State is copied after the properties. The copy starts as Added, and its setters
+			// would otherwise leave it Added whatever the source state was.
+			copy.EntityState = this.EntityState;
+			copy.SuppressEntityEvents = false;
+			return copy;
+		}
+		
+		/// <summary>
+		/// 	Initializes the current instance with the unchanged data of the underlying data used 
+		/// 	by the <see cref="TbPenjualanDetil"/> to allow comparison of its former state and the changed state.
+		/// </summary>
+		public virtual TbPenjualanDetil Copy()
+		{
+			return this.Copy(null);
+		}
+      
+        /// <summary>
+        /// Create a copy of <see cref="TbPenjualanDetil" /> Entity.
+        /// </summary>
+        /// <returns>A copy of the current TbPenjualanDetil object.</returns>
+        public object Clone()
+        {
+			return this.Copy(null);
+        }
+        
+        /// <summary>
+        /// Create a copy of <see cref="TbPenjualanDetil" /> Entity.
+        /// If the chain(directed graph) contains the copy of the current object, 
+        /// returns it instead of creating a new copy
+        /// </summary>
+        /// <returns>A copy of <see cref="TbPenjualanDetil" /></returns>
+        public object Clone(IDictionary existingCopies) 
+        {
+			return this.Copy(existingCopies);
+        }
+                
+		/// <summary>
+		/// Create a Copy of the specified Entity object.
+		/// </summary>
+		/// <param name="x">The entity instance to create a copy of.</param>
+		/// <returns>The copy of the object.</returns>
+		public static object MakeCopyOf (object x)
+		{
+			// Null input gives null. An object that is not cloneable throws NotSupportedException.
+			if (x == null) return null;
+
+			if (x as ICloneable != null)
+			{
+				return (x as ICloneable).Clone();
+			}
+
+			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
+		}
+		
+		/// <summary>
+		/// Create a Copy of the TList of TbPenjualanDetil.
+		/// </summary>	
+		/// <param name="x">The TList containing the TbPenjualanDetil instances to copy.</param>
+		/// <param name="existingCopies">A lookup containing pre-existing copies. Useful when copying complex nodes with double-linked relationships.</param>
+		/// <returns>The Copy of the TList</returns>
+		public static object MakeCopyOf (object x, IDictionary existingCopies)
+		{
+			if (x == null) return null;
+
+			// ICloneableEx is tried first so the shared dictionary reaches the copy. Plain
+			// ICloneable loses it.
+			if (x as ICloneableEx != null)
+			{
+				return (x as ICloneableEx).Clone(existingCopies);
+			}
+			
+			if (x as ICloneable != null)
+			{
+				return (x as ICloneable).Clone();
+			}
+
+			throw new NotSupportedException("Object Does Not Implement the ICloneable or IClonableEx Interface.");
+		}
+		
+		/// <summary>
+		/// 	Deeply copies the current TbPenjualanDetil instance.
+		/// </summary>
+		public virtual TbPenjualanDetil DeepCopy()
+		{			
+			return EntityHelper.Clone<TbPenjualanDetil>(this as TbPenjualanDetil);
+		}
+		#endregion
+			
+		#region Misc methods		
+		/// <summary>
+		/// Revert all changes and restore original values.
+		/// </summary>
+		public override void CancelChanges()
+		{
+			((IEditableObject) this).CancelEdit();
+			entityData = null;
+
+			// entity data cannot be null so recover it from original data
+			if (this._originalData != null)
+			{
+				// A clone is used so edits after the revert cannot alter the snapshot.
+				this.entityData = this._originalData.Clone() as TbPenjualanDetilEntityData;
+			}
+		}
+		#endregion
+		
+		#region Change Property Methods
+		/// <summary>
+		/// Returns true if the passed column has been modified 
+		/// in the current instance of the <see cref="TbPenjualanDetil" /> entity
+		/// </summary>
+		/// <param name="column">The column to check for modification.</param>
+		/// <returns>True if the column has been changed.</returns>
+		public bool IsPropertyChanged(TbPenjualanDetilColumn column)
+		{
+			switch (column) 
+			{
+				case TbPenjualanDetilColumn.IdTrx:
+					// Compares against the snapshot from AcceptChanges, so that snapshot must
+					// exist before this is called.
+					return entityData.IdTrx != _originalData.IdTrx;
+				case TbPenjualanDetilColumn.IdDetil:
+					return entityData.IdDetil != _originalData.IdDetil;
+				case TbPenjualanDetilColumn.Idbarang:
+					return entityData.Idbarang != _originalData.Idbarang;
+				case TbPenjualanDetilColumn.Hpp:
+					return entityData.Hpp != _originalData.Hpp;
+				case TbPenjualanDetilColumn.HargaJual:
+					return entityData.HargaJual != _originalData.HargaJual;
+				case TbPenjualanDetilColumn.Jumlah:
+					return entityData.Jumlah != _originalData.Jumlah;
+				case TbPenjualanDetilColumn.Diskon:
+					return entityData.Diskon != _originalData.Diskon;
+				case TbPenjualanDetilColumn.Pajak:
+					return entityData.Pajak != _originalData.Pajak;
+				case TbPenjualanDetilColumn.Subtotal:
+					return entityData.Subtotal != _originalData.Subtotal;
+				case TbPenjualanDetilColumn.Dimensi:
+					return entityData.Dimensi != _originalData.Dimensi;
+				default:
+					return false;
+			}
+		}
+		
+		/// <summary>
+		/// Determines whether the current <see cref="TbPenjualanDetil"/> has been modified 
+		/// by determinig if any of the columns have been modified.
+		/// </summary>
+		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
+		public bool HasDataChanged()
+		{
+			bool result = false;
+			// Each term short-circuits once a difference is found. A value changed and then set
+			// back counts as unchanged.
+			result = result || entityData.IdTrx != _originalData.IdTrx;
+			result = result || entityData.IdDetil != _originalData.IdDetil;
+			result = result || entityData.Idbarang != _originalData.Idbarang;
+			result = result || entityData.Hpp != _originalData.Hpp;
+			result = result || entityData.HargaJual != _originalData.HargaJual;
+			result = result || entityData.Jumlah != _originalData.Jumlah;
+			result = result || entityData.Diskon != _originalData.Diskon;
+			result = result || entityData.Pajak != _originalData.Pajak;
+			result = result || entityData.Subtotal != _originalData.Subtotal;
+			result = result || entityData.Dimensi != _originalData.Dimensi;
+			return result;
+		}
+		#endregion
+		
+		#region GetOriginal Entity Method
+		
+		/// <summary>
+		/// 	Get the original instance.
+		/// </summary>
+		public TbPenjualanDetil GetOriginalEntity()
+		{
+			// Rebuilt through the factory from the snapshot. The result is a new entity in the
+			// Added state, not a copy of this one's state. With no snapshot it falls back to a
+			// clone of the current values.
+			if (_originalData != null)
+			return TbPenjualanDetil.CreateTbPenjualanDetil(_originalData.IdTrx, _originalData.IdDetil, _originalData.Idbarang, _originalData.Hpp, _originalData.HargaJual, _originalData.Jumlah, _originalData.Diskon, _originalData.Pajak, _originalData.Subtotal, _originalData.Dimensi);
+			else return (TbPenjualanDetil)this.Clone();
+		}
+		#endregion
+		
+		#region ToString Override
+		public override string ToString()
+		{
+			System.Globalization.CultureInfo cultureinfo = System.Globalization.CultureInfo.InvariantCulture;
+			// Output starts with the runtime type name, then one "- Name: value" line per column.
+			// An error line is added only when Error is non-empty, and it ends in "\n" rather than
+			// Environment.NewLine.
+			return String.Format(cultureinfo, @"{11}{10}- IdTrx: {0}{10}- IdDetil: {1}{10}- Idbarang: {2}{10}- Hpp: {3}{10}- HargaJual: {4}{10}- Jumlah: {5}{10}- Diskon: {6}{10}- Pajak: {7}{10}- Subtotal: {8}{10}- Dimensi: {9}{10}{12}",
+				this.IdTrx,
+				this.IdDetil,
+				this.Idbarang,
+				this.Hpp,
+				this.HargaJual,
+				this.Jumlah,
+				this.Diskon,
+				this.Pajak,
+				this.Subtotal,
+				this.Dimensi,
+				Environment.NewLine,
+				this.GetType(),
+				Error.Length == 0 ? string.Empty : string.Format("- Error: {0}\n", Error));
+		}
+		#endregion
+		 
+		#region Equals Methods
+		/// <summary>
+		/// 	Determines whether the specified System.Object is equal to the current System.Object.
+		/// </summary>
+		/// <returns>
+		/// 	true if the specified System.Object is equal to the current System.Object; otherwise, false.
+		/// </returns>
+		/// <param name="Object1">The System.Object to compare with the current System.Object.</param>
+		public override bool Equals(object Object1)
+		{
+			// Any TbPenjualanDetilBase subtype is accepted. Only the ten column values are compared;
+			// EntityState and OriginalIdDetil are ignored.
+			if(Object1 != null && Object1 != DBNull.Value && Object1 is TbPenjualanDetilBase)
+				return ValueEquals(this, ((TbPenjualanDetilBase)Object1));
+        	return false;
+		}
+			
+		/// <summary>
+		/// 	Serves as a hash function for a particular type. 
+		/// </summary>
+		/// <returns>
+		/// 	A hash code for the current System.Object.
+		/// </returns>
+		public override int GetHashCode()
+		{
+			// A null optional field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision. IdDetil is used directly and must be non-null here.
+			return	((IdTrx == null) ? string.Empty : IdTrx.ToString()).GetHashCode()^	IdDetil.GetHashCode()^	((Idbarang == null) ? string.Empty : Idbarang.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((HargaJual == null) ? string.Empty : HargaJual.ToString()).GetHashCode()^	((Jumlah == null) ? string.Empty : Jumlah.ToString()).GetHashCode()^	((Diskon == null) ? string.Empty : Diskon.ToString()).GetHashCode()^	((Pajak == null) ? string.Empty : Pajak.ToString()).GetHashCode()^	((Subtotal == null) ? string.Empty : Subtotal.ToString()).GetHashCode()^	((Dimensi == null) ? string.Empty : Dimensi.ToString()).GetHashCode();
+		}
+			
+		/// <summary>
+		/// 	Determines whether the specified System.Object is equal to the current System.Object.
+		/// </summary>
+		/// <returns>
+		/// 	true if the specified System.Object is equal to the current System.Object; otherwise, false.
+		/// </returns>
+		/// <param name="toObject">The TbPenjualanDetilBase to compare with the current TbPenjualanDetilBase.</param>
+		public virtual bool Equals(TbPenjualanDetilBase toObject)
+		{
+			if (toObject == null) return false;
+			
+			return 	ValueEquals(this, toObject);
+		}
+		
+		/// <summary>
+		/// 	Compares two TbPenjualanDetilBase Objects
+		/// </summary>
+		/// <returns>
+		/// true if the values are equal, false if they're not.
+		/// </returns>
+		/// <param name="Object1">The first TbPenjualanDetilBase instance to compare.</param>
+		/// <param name="Object2">The second TbPenjualanDetilBase instance to compare.</param>
+		public static bool ValueEquals(TbPenjualanDetilBase Object1, TbPenjualanDetilBase Object2)
+		{
+			bool Equal = true;
+
+			if (Object1 == null && Object2 == null)
+				return Equal = true;
+			// True when exactly one side is null.
+			if (Object1 == null ^ Object2 == null)
+				return Equal = false;
+		
+			
+			if (Object1.IdTrx != null && Object2.IdTrx != null)
+			{
+				if (Object1.IdTrx != Object2.IdTrx)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.IdTrx == null ^ Object2.IdTrx == null)
+			{ Equal = false; }
+				
+			
+			// String != already handles null on either side, so IdDetil needs no separate null branch.
+			if (Object1.IdDetil != Object2.IdDetil)
+			{ Equal = false; }
+				
+			
+			if (Object1.Idbarang != null && Object2.Idbarang != null)
+			{
+				if (Object1.Idbarang != Object2.Idbarang)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.Idbarang == null ^ Object2.Idbarang == null)
+			{ Equal = false; }
+				
+			
+			if (Object1.Hpp != null && Object2.Hpp != null)
+			{
+				// Decimal equality ignores scale, so a Hpp of 1.0 equals one of 1.00.
+				if (Object1.Hpp != Object2.Hpp)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.Hpp == null ^ Object2.Hpp == null)
+			{ Equal = false; }
+				
+			
+			if (Object1.HargaJual != null && Object2.HargaJual != null)
+			{
+				if (Object1.HargaJual != Object2.HargaJual)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.HargaJual == null ^ Object2.HargaJual == null)
+			{ Equal = false; }
+				
+			
+			if (Object1.Jumlah != null && Object2.Jumlah != null)
+			{
+				if (Object1.Jumlah != Object2.Jumlah)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.Jumlah == null ^ Object2.Jumlah == null)
+			{ Equal = false; }
+				
+			
+			if (Object1.Diskon != null && Object2.Diskon != null)
+			{
+				if (Object1.Diskon != Object2.Diskon)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.Diskon == null ^ Object2.Diskon == null)
+			{ Equal = false; }
+				
+			
+			if (Object1.Pajak != null && Object2.Pajak != null)
+			{
+				if (Object1.Pajak != Object2.Pajak)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.Pajak == null ^ Object2.Pajak == null)
+			{ Equal = false; }
+				
+			
+			if (Object1.Subtotal != null && Object2.Subtotal != null)
+			{
+				if (Object1.Subtotal != Object2.Subtotal)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.Subtotal == null ^ Object2.Subtotal == null)
+			{ Equal = false; }
+				
+			
+			if (Object1.Dimensi != null && Object2.Dimensi != null)
+			{
+				if (Object1.Dimensi != Object2.Dimensi)
+				{ Equal = false; }
+			}
+			//We aren't testing anything because it already matches the above if a = a
+			else if (Object1.Dimensi == null ^ Object2.Dimensi == null)
+			{ Equal = false; }
+				
+			return Equal;
+		}
+		
+		//Comparable
+		/// <summary>
+		/// Compares to object implementing CompareTo
+		/// </summary>
+		/// <param name="obj">The object to compare to this instance</param>
+		/// <returns></returns>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotImplementedException();
+		}
+		#endregion
+        
+		#region IDisposable Members
+
+		/// <summary>
+		/// Gets or sets the System.ComponentModel.ISite associated with the System.ComponentModel.Component.
+		/// </summary>
+		/// <value></value>
+		/// <returns>The System.ComponentModel.ISite object associated with the component; or null, if the component does not have a site.</returns>
+		[XmlIgnore, Browsable(false), SoapIgnore]
+		public System.ComponentModel.ISite Site
+		{
+			get {return _site;}
+			set {_site = value;}
+		}
+
+		/// <summary>
+		/// Occurs when the component is disposed by a call to the System.ComponentModel.Component.Dispose() method.
+		/// </summary>
+		[field:NonSerialized]
+		public event System.EventHandler Disposed;
+
+		/// <summary>
+		/// Releases the unmanaged resources and optionally releases the managed resources.
+		/// </summary>
+		public virtual void Dispose()
+		{
+			// The parent link is dropped before Disposed fires, so handlers see a detached entity.
+			this.parentCollection = null;
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Releases the unmanaged resources and optionally releases the managed resources.
+		/// </summary>
+		/// <param name="disposing">If disposing equals true, the method has been called directly or indirectly by a user's code. 
+		/// Managed and unmanaged resources can be disposed. If disposing equals false, 
+		/// the method has been called by the runtime from inside the finalizer and you should not reference other objects. 
+		/// Only unmanaged resources can be disposed.</param>
+		protected virtual void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				EventHandler handler = Disposed;			
+				if( handler != null )
+					handler(this, EventArgs.Empty);
+			}
+		}
+		
+		#endregion
+		
+		#region Private Fields
+        private System.ComponentModel.ISite _site = null;
+        TbPenjualanDetilKey _entityId;
+        #endregion
+        #region EntityId Property
+        ///<summary>
+        /// EntityId properties, the class can be uses as the instance identifier of the <see cref="TbPenjualanDetil"/> entity if implemented.
+        ///</summary>
+        [XmlIgnore]
+        public virtual TbPenjualanDetilKey EntityId
+		{
+			get
+			{
+				if (_entityId == null)
+				{
+					// Created on first use and bound to this entity, so its IdDetil follows the IdDetil
+					// setter.
+					_entityId = new TbPenjualanDetilKey(this);
+				}
+				return _entityId;
+			}
+			set
+			{
+				// An assigned key is attached to this entity before it is stored.
+				if (value != null)
+				value.Entity = this;
+				_entityId = value;
+			}			
+		}
+				
+		#endregion
+		
+		#region Private Properties
+		
+		/// <summary>
+		/// Gets or sets the entity state.
+		/// </summary>
+		[Browsable(false), XmlIgnore]
+		public override EntityState EntityState
+		{
+			get { return entityData.EntityState; }
+			set { entityData.EntityState = value; }
+		}
+		
+		/// <summary>
+		/// Concurrency token.
+		/// </summary>
+		[XmlIgnore]
+		public override string EntityTrackingKey
+		{
+			get 
+			{ 
+				// Built once on first read, for example "TbPenjualanDetil|K1" for IdDetil "K1". Later
+				// IdDetil changes do not update the cached key.
+				if(this.entityTrackingKey == null) this.entityTrackingKey = new StringBuilder("TbPenjualanDetil")
+					.Append("|").Append( this.IdDetil.ToString() ).ToString();
+				return this.entityTrackingKey; 
+			}
+			set 
+			{
+				// Null is ignored, so the key cannot be reset through this setter.
+				if (value != null) this.entityTrackingKey = value;
+			}
+		}				
+		#endregion
+		
+		#region	Events trigger
+		/// <summary>
+		/// Raises the <see cref="ColumnChanging"/> event.
+		/// </summary>
+		public virtual void OnColumnChanging(TbPenjualanDetilColumn column)
+		{
+			OnColumnChanging(column, null);
+		}
+		/// <summary>
+		/// Raises the <see cref="ColumnChanged"/> event.
+		/// </summary>
+		public virtual void OnColumnChanged(TbPenjualanDetilColumn column)
+		{
+			OnColumnChanged(column, null);
+		}
+
+		/// <summary>
+		/// Raises the <see cref="ColumnChanging"/> event.
+		/// </summary>
+		/// <param name="column">The column that changes.</param>
+		/// <param name="value">Value of the column.</param>
+		public virtual void OnColumnChanging(TbPenjualanDetilColumn column, object value)
+		{
+			// Once a tracked, already stored entity starts changing, it is dropped from the entity
+			// manager, unless the manager is set to keep tracking changed entities.
+			if (this.IsEntityTracked
+				 && this.EntityState != EntityState.Added 
+				 && !EntityManager.TrackChangedEntities )
+				 EntityManager.StopTracking(this.entityTrackingKey);
+
+			if (!SuppressEntityEvents)
+			{
+                TbPenjualanDetilEventHandler handler = this.ColumnChanging;
+                if (handler != null)
+                {
+                    handler(this, new TbPenjualanDetilEventArgs(column, value));
+                }
+            }
+		}
+
+
+		/// <summary>
+		/// Raises the <see cref="ColumnChanged"/> event.
+		/// </summary>
+		/// <param name="column">The column that changed.</param>
+		/// <param name="value">Value of the column.</param>
+		public virtual void OnColumnChanged(TbPenjualanDetilColumn column, object value)
+		{
+			if (!SuppressEntityEvents)
+			{
+			TbPenjualanDetilEventHandler handler = this.ColumnChanged;			
+				if( handler != null )
+				{
+					handler(this, new TbPenjualanDetilEventArgs(column, value));
+				}
+				// The parent collection is notified only after the changed event and only when
+				// events are not suppressed.
+				OnEntityChanged();
+			}
+		}
+		#endregion
+		
+		#region TbPenjualanDetilEntityData class
+		/// <summary>
+		/// This class is used to track the property values for an entity
+		/// when a property value is update it revelant property value in the 
+		/// corresponding data hold class <see cref="TbPenjualanDetilEntityData"/> is updated.
+		/// </summary>
+		/// <remarks>
+		/// This class also is used to track original property values as well as 
+		/// backup property values when an entity goes under transaction (edit mode)
+		/// </remarks>
+		[EditorBrowsable(EditorBrowsableState.Never), Serializable()]
+		protected internal class TbPenjualanDetilEntityData : System.ICloneable, ICloneableEx
+		{
+			#region Variable Declarations
+			public string IdTrx = null;
+			public string IdDetil = null;
+			public string OriginalIdDetil = null;			
+			public string Idbarang = null;
+			public decimal? Hpp = null;
+			public decimal? HargaJual = null;
+			public decimal? Jumlah = null;
+			public decimal? Diskon = null;
+			public decimal? Pajak = null;
+			public decimal? Subtotal = null;
+			public string Dimensi = null;
+			#endregion
+			
+			#region ICloneable Members
+			public object Clone()
+			{
+				TbPenjualanDetilEntityData _tmp = new TbPenjualanDetilEntityData();
+				_tmp.IdTrx = this.IdTrx;
+				_tmp.IdDetil = this.IdDetil;
+				_tmp.OriginalIdDetil = this.OriginalIdDetil;
+				_tmp.Idbarang = this.Idbarang;
+				_tmp.Hpp = this.Hpp;
+				_tmp.HargaJual = this.HargaJual;
+				_tmp.Jumlah = this.Jumlah;
+				_tmp.Diskon = this.Diskon;
+				_tmp.Pajak = this.Pajak;
+				_tmp.Subtotal = this.Subtotal;
+				_tmp.Dimensi = this.Dimensi;
+				// The state is carried so that restoring a backup or snapshot restores it too.
+				_tmp.EntityState = this.EntityState;
+				return _tmp;
+			}
+			
+			public object Clone(IDictionary existingCopies)
+			{
+				if (existingCopies == null) 
+					existingCopies = new Hashtable();
+				
+				TbPenjualanDetilEntityData _tmp = new TbPenjualanDetilEntityData();
+				_tmp.IdTrx = this.IdTrx;
+				_tmp.IdDetil = this.IdDetil;
+				_tmp.OriginalIdDetil = this.OriginalIdDetil;
+				_tmp.Idbarang = this.Idbarang;
+				_tmp.Hpp = this.Hpp;
+				_tmp.HargaJual = this.HargaJual;
+				_tmp.Jumlah = this.Jumlah;
+				_tmp.Diskon = this.Diskon;
+				_tmp.Pajak = this.Pajak;
+				_tmp.Subtotal = this.Subtotal;
+				_tmp.Dimensi = this.Dimensi;
+				_tmp.EntityState = this.EntityState;
+				return _tmp;
+			}
+			#endregion
+			
+			#region Private Members
+			/// <summary>
+			/// A new data holder starts as Added. With the Unchanged-only rule in the setters, a
+			/// freshly built entity stays Added through any number of edits.
+			/// </summary>
+			private EntityState currentEntityState = EntityState.Added;
+			/// <summary>
+			/// Gets or sets the entity state.
+			/// </summary>
+			[Browsable(false), XmlIgnore]
+			public EntityState EntityState
+			{
+				get { return currentEntityState; }
+				set { currentEntityState = value; }
+			}
+			#endregion
+		}				
+		#endregion
+
+    }	
+	#endregion
+}
