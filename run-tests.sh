@@ -12,7 +12,7 @@ if [ -f "$SCHEMA" ]; then
   PGPASSWORD=postgres psql -q -h localhost -U postgres -d alnevan -v ON_ERROR_STOP=1 -f "$SCHEMA"
 fi
 
-dotnet build AlneVan.sln -c Release -nologo -v q
+dotnet build AlneVan.sln -c Release -nologo -v q -clp:ErrorsOnly
 
 if grep -q AlneVan.UnitTests.csproj AlneVan.sln; then
   RUNNER=$(ls -d ~/.nuget/packages/nunit.consolerunner/3.16.3/tools)/nunit3-console.exe

@@ -207,13 +207,13 @@ public sealed class DataRepository
 		get
 		{
 			// Look for section within custom location
-			_section = WebConfigurationManager.GetSection("netTiersService") as Bases.NetTiersServiceSection;
+			_section = ConfigurationManager.GetSection("netTiersService") as Bases.NetTiersServiceSection;
 			// The "netTiersService" section name takes priority. The "AlneVan.Data"
 			// section is read only when the first is absent or is not a NetTiersServiceSection.
 			if (_section == null)
 			{
 				// Not within custom location, then use default 'AlneVan.Data'
-				_section = WebConfigurationManager.GetSection("AlneVan.Data") as Bases.NetTiersServiceSection;
+				_section = ConfigurationManager.GetSection("AlneVan.Data") as Bases.NetTiersServiceSection;
 			}
 			
 			if (_section == null)
@@ -239,7 +239,7 @@ public sealed class DataRepository
 			{
 				// Returns the connection strings of the current web or application configuration.
 				// The Connections map is built from this list.
-				return WebConfigurationManager.ConnectionStrings;
+				return ConfigurationManager.ConnectionStrings;
 			}
 		}
 		/// <summary>

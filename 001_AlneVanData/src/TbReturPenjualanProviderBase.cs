@@ -6,7 +6,7 @@ using AlneVan.Entities;
 using AlneVan.Data.Bases;
 #endregion
 
-namespace AlneVan.Data
+namespace AlneVan.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="TbReturPenjualanProviderBase"/> implementation.

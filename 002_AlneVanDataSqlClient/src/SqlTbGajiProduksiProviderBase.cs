@@ -108,11 +108,11 @@ namespace AlneVan.Data.SqlClient
 			int results = 0;
 			if (transactionManager != null)
 			{
-				results = this.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = this.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
 			// Remove primary key value from the cache collection
@@ -255,10 +255,10 @@ namespace AlneVan.Data.SqlClient
 				OnDataRequesting(new CommandEventArgs(commandWrapper, "Find", rows));
 
 				if (transactionManager != null) {
-					reader = this.Utility.ExecuteReader(transactionManager, commandWrapper);
+					reader = Utility.ExecuteReader(transactionManager, commandWrapper);
 				}
 				else {
-					reader = this.Utility.ExecuteReader(database ,commandWrapper);
+					reader = Utility.ExecuteReader(database ,commandWrapper);
 				}
 
 				// Paging here is applied client-side by Fill over the rows the procedure returned,
@@ -325,11 +325,11 @@ namespace AlneVan.Data.SqlClient
 
                 if (transactionManager != null)
                 {
-                    reader = this.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
                 {
-                    reader = this.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Utility.ExecuteReader(database, commandWrapper);
                 }
 
                 // The server already returned only the requested page, so every row it sent is
@@ -380,11 +380,11 @@ namespace AlneVan.Data.SqlClient
 
                 if (transactionManager != null)
                 {
-                    reader = this.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
                 {
-                    reader = this.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Utility.ExecuteReader(database, commandWrapper);
                 }
 
                 Fill(reader, rows, start, pageLength);
@@ -454,11 +454,11 @@ namespace AlneVan.Data.SqlClient
 
                     if (transactionManager != null)
                     {
-                        reader = this.Utility.ExecuteReader(transactionManager, commandWrapper);
+                        reader = Utility.ExecuteReader(transactionManager, commandWrapper);
                     }
                     else
                     {
-                        reader = this.Utility.ExecuteReader(database, commandWrapper);
+                        reader = Utility.ExecuteReader(database, commandWrapper);
                     }
 
                     // Paging is done by the procedure, so every returned row is kept.
@@ -513,11 +513,11 @@ namespace AlneVan.Data.SqlClient
 
                 if (transactionManager != null)
                 {
-                    reader = this.Utility.ExecuteReader(transactionManager, commandWrapper);
+                    reader = Utility.ExecuteReader(transactionManager, commandWrapper);
                 }
                 else
                 {
-                    reader = this.Utility.ExecuteReader(database, commandWrapper);
+                    reader = Utility.ExecuteReader(database, commandWrapper);
                 }
 
                 // start and pageLength are applied to the key lookup too, so a start past zero can
@@ -707,11 +707,11 @@ namespace AlneVan.Data.SqlClient
 
 			if (transactionManager != null)
 			{
-				results = this.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = this.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
 			// The current key becomes the original key so a later Update can locate the row by it.
@@ -761,11 +761,11 @@ namespace AlneVan.Data.SqlClient
 
 			if (transactionManager != null)
 			{
-				results = this.Utility.ExecuteNonQuery(transactionManager, commandWrapper);
+				results = Utility.ExecuteNonQuery(transactionManager, commandWrapper);
 			}
 			else
 			{
-				results = this.Utility.ExecuteNonQuery(database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
 			// The tracked entry is dropped because the tracking key may change with the primary

@@ -1,5 +1,4 @@
 using AlneVan.Data;
-using AlneVan.Data.Custom;
 using AlneVan.Entities;
 using System;
 

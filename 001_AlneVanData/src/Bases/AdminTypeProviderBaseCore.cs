@@ -220,7 +220,7 @@ namespace AlneVan.Data.Bases
 					// The tracking key is the type name, a bar and the key value. For example, a
 					// key "A1" gives "AdminType|A1". A null in column 0 gives "AdminType|".
 					key = new System.Text.StringBuilder("AdminType")
-						.Append("|").Append((reader.IsDBNull(0))?string.Empty:(System.String)reader[((int)AdminTypeColumn.AdminType)]).ToString();
+						.Append("|").Append((reader.IsDBNull(0))?string.Empty:(System.String)reader[((int)AdminTypeColumn.AdminType)-1]).ToString();
 					// May return an instance that is already tracked under this key, so its
 					// EntityState decides below whether it is overwritten.
 					c = EntityManager.LocateOrCreate<AdminType>(
@@ -250,7 +250,7 @@ namespace AlneVan.Data.Bases
 					// Suppresses entity events while fields are set, so loading does not raise
 					// change events.
 					c.SuppressEntityEvents = true;
-					c.AdminType = (System.String)reader[((int)AdminTypeColumn.AdminType)];
+					c.AdminType = (System.String)reader[((int)AdminTypeColumn.AdminType)-1];
 					// Records the loaded key as the original so a later update can locate the row
 					// even if AdminType is edited.
 					c.OriginalAdminType = c.AdminType;
@@ -278,7 +278,7 @@ namespace AlneVan.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.AdminType = (System.String)reader[((int)AdminTypeColumn.AdminType)];
+			entity.AdminType = (System.String)reader[((int)AdminTypeColumn.AdminType)-1];
 			// The original key is read by column name, while the current key is read by ordinal.
 			entity.OriginalAdminType = (System.String)reader["AdminType"];
 			entity.AcceptChanges();

@@ -227,7 +227,7 @@ namespace AlneVan.Data.Bases
 				// Tracking key is the type name and the company name joined by a bar; a null name
 				// becomes an empty string, e.g. "ProfilPerusahaan|" for a null name.
 				key = new System.Text.StringBuilder("ProfilPerusahaan")
-					.Append("|").Append((reader.IsDBNull(((int)ProfilPerusahaanColumn.NamaPerusahaan))?string.Empty:(System.String)reader[((int)ProfilPerusahaanColumn.NamaPerusahaan)]).ToString()).ToString();
+					.Append("|").Append((reader.IsDBNull(((int)ProfilPerusahaanColumn.NamaPerusahaan)-1)?string.Empty:(System.String)reader[((int)ProfilPerusahaanColumn.NamaPerusahaan)-1]).ToString()).ToString();
 					// With tracking on, a row whose key is already tracked can come back as that
 					// existing instance instead of a new one.
 					c = AlneVan.Entities.EntityManager.LocateOrCreate<AlneVan.Entities.ProfilPerusahaan>(
@@ -257,20 +257,20 @@ namespace AlneVan.Data.Bases
 					c.SuppressEntityEvents = true;
 					// The primary key column is cast without a DBNull check, so a null name in the
 					// row throws an InvalidCastException here.
-					c.NamaPerusahaan = (System.String)reader[((int)ProfilPerusahaanColumn.NamaPerusahaan)];
+					c.NamaPerusahaan = (System.String)reader[((int)ProfilPerusahaanColumn.NamaPerusahaan)-1];
 					// The original key is set to the loaded value so later updates can locate the
 					// row even if the name is edited.
 					c.OriginalNamaPerusahaan = c.NamaPerusahaan;
-					c.AlamatPerusahaan = (reader.IsDBNull(((int)ProfilPerusahaanColumn.AlamatPerusahaan)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.AlamatPerusahaan)];
-					c.NoTelpon = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoTelpon)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoTelpon)];
-					c.NoFax = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoFax)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoFax)];
-					c.PinBb = (reader.IsDBNull(((int)ProfilPerusahaanColumn.PinBb)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.PinBb)];
-					c.Email = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Email)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Email)];
-					c.Website = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Website)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Website)];
+					c.AlamatPerusahaan = (reader.IsDBNull(((int)ProfilPerusahaanColumn.AlamatPerusahaan)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.AlamatPerusahaan)-1];
+					c.NoTelpon = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoTelpon)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoTelpon)-1];
+					c.NoFax = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoFax)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoFax)-1];
+					c.PinBb = (reader.IsDBNull(((int)ProfilPerusahaanColumn.PinBb)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.PinBb)-1];
+					c.Email = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Email)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Email)-1];
+					c.Website = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Website)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Website)-1];
 					// Logo is a binary column, so it is cast to a byte array; DBNull becomes null.
-					c.Logo = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Logo)))?null:(System.Byte[])reader[((int)ProfilPerusahaanColumn.Logo)];
-					c.Mesin = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Mesin)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Mesin)];
-					c.Serial = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Serial)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Serial)];
+					c.Logo = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Logo)-1))?null:(System.Byte[])reader[((int)ProfilPerusahaanColumn.Logo)-1];
+					c.Mesin = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Mesin)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Mesin)-1];
+					c.Serial = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Serial)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Serial)-1];
 					c.EntityTrackingKey = key;
 					// AcceptChanges marks the freshly loaded entity as Unchanged so it is not
 					// treated as dirty on the next save.
@@ -299,19 +299,19 @@ namespace AlneVan.Data.Bases
 			// call AcceptChanges.
 			if (!reader.Read()) return;
 			
-			entity.NamaPerusahaan = (System.String)reader[((int)ProfilPerusahaanColumn.NamaPerusahaan)];
+			entity.NamaPerusahaan = (System.String)reader[((int)ProfilPerusahaanColumn.NamaPerusahaan)-1];
 			// The original key is read by the column name "Nama Perusahaan", while the current key
 			// is read by ordinal; both must point at the same column.
 			entity.OriginalNamaPerusahaan = (System.String)reader["Nama Perusahaan"];
-			entity.AlamatPerusahaan = (reader.IsDBNull(((int)ProfilPerusahaanColumn.AlamatPerusahaan)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.AlamatPerusahaan)];
-			entity.NoTelpon = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoTelpon)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoTelpon)];
-			entity.NoFax = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoFax)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoFax)];
-			entity.PinBb = (reader.IsDBNull(((int)ProfilPerusahaanColumn.PinBb)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.PinBb)];
-			entity.Email = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Email)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Email)];
-			entity.Website = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Website)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Website)];
-			entity.Logo = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Logo)))?null:(System.Byte[])reader[((int)ProfilPerusahaanColumn.Logo)];
-			entity.Mesin = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Mesin)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Mesin)];
-			entity.Serial = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Serial)))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Serial)];
+			entity.AlamatPerusahaan = (reader.IsDBNull(((int)ProfilPerusahaanColumn.AlamatPerusahaan)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.AlamatPerusahaan)-1];
+			entity.NoTelpon = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoTelpon)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoTelpon)-1];
+			entity.NoFax = (reader.IsDBNull(((int)ProfilPerusahaanColumn.NoFax)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.NoFax)-1];
+			entity.PinBb = (reader.IsDBNull(((int)ProfilPerusahaanColumn.PinBb)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.PinBb)-1];
+			entity.Email = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Email)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Email)-1];
+			entity.Website = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Website)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Website)-1];
+			entity.Logo = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Logo)-1))?null:(System.Byte[])reader[((int)ProfilPerusahaanColumn.Logo)-1];
+			entity.Mesin = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Mesin)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Mesin)-1];
+			entity.Serial = (reader.IsDBNull(((int)ProfilPerusahaanColumn.Serial)-1))?null:(System.String)reader[((int)ProfilPerusahaanColumn.Serial)-1];
 			// Marks the refreshed entity Unchanged so the values just loaded count as the
 			// persisted state.
 			entity.AcceptChanges();

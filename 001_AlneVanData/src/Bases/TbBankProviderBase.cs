@@ -9,7 +9,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneVan.Entities;
 using AlneVan.Data;
 using AlneVan.Data.Bases;
-using AlneVan.Data.SqlClient;
  
 namespace AlneVan.Data.Bases
 {	
@@ -490,4 +489,15 @@ namespace AlneVan.Data.Bases
 
 	#endregion
 	
+	
+	#region TbBankProvider
+	
+	/// <summary>
+	/// Represents a DataAccessLayer class that provides access to the Database.
+	/// TbBank for 3-Tier
+	/// </summary>
+	public abstract class TbBankProviderBase : AlneVan.Data.Bases.TbBankProviderBaseCore
+	{
+	} // end class
+	#endregion
 }

@@ -184,7 +184,7 @@ namespace AlneVan.Data.Bases
 					// id "R7" gives "TbReturPenjualan|R7", and a null id gives
 					// "TbReturPenjualan|". Rows with the same key share one tracked instance.
 					key = new System.Text.StringBuilder("TbReturPenjualan")
-					.Append("|").Append((reader.IsDBNull(((int)TbReturPenjualanColumn.IdTrx)))?string.Empty:(System.String)reader[((int)TbReturPenjualanColumn.IdTrx)]).ToString();
+					.Append("|").Append((reader.IsDBNull(((int)TbReturPenjualanColumn.IdTrx)-1))?string.Empty:(System.String)reader[((int)TbReturPenjualanColumn.IdTrx)-1]).ToString();
 					c = AlneVan.Entities.EntityManager.LocateOrCreate<TbReturPenjualan>(
 					key.ToString(), // EntityTrackingKey
 					"TbReturPenjualan",
@@ -210,16 +210,16 @@ namespace AlneVan.Data.Bases
 					c.SuppressEntityEvents = true;
 					// IDTrx is cast with no DBNull check, so a null id in the result makes this
 					// throw InvalidCastException.
-					c.IdTrx = (System.String)reader[((int)TbReturPenjualanColumn.IdTrx)];
+					c.IdTrx = (System.String)reader[((int)TbReturPenjualanColumn.IdTrx)-1];
 					// The original id mirrors the loaded id, giving updates a stable key to locate
 					// the row if IdTrx changes later.
 					c.OriginalIdTrx = c.IdTrx;
-					c.Tgltrx = (reader.IsDBNull(((int)TbReturPenjualanColumn.Tgltrx)))?null:(System.DateTime?)reader[((int)TbReturPenjualanColumn.Tgltrx)];
-					c.IdCustomer = (reader.IsDBNull(((int)TbReturPenjualanColumn.IdCustomer)))?null:(System.String)reader[((int)TbReturPenjualanColumn.IdCustomer)];
-					c.Jenis = (reader.IsDBNull(((int)TbReturPenjualanColumn.Jenis)))?null:(System.String)reader[((int)TbReturPenjualanColumn.Jenis)];
-					c.Grandtotal = (reader.IsDBNull(((int)TbReturPenjualanColumn.Grandtotal)))?null:(System.Decimal?)reader[((int)TbReturPenjualanColumn.Grandtotal)];
-					c.Username = (reader.IsDBNull(((int)TbReturPenjualanColumn.Username)))?null:(System.String)reader[((int)TbReturPenjualanColumn.Username)];
-					c.Nip = (reader.IsDBNull(((int)TbReturPenjualanColumn.Nip)))?null:(System.String)reader[((int)TbReturPenjualanColumn.Nip)];
+					c.Tgltrx = (reader.IsDBNull(((int)TbReturPenjualanColumn.Tgltrx)-1))?null:(System.DateTime?)reader[((int)TbReturPenjualanColumn.Tgltrx)-1];
+					c.IdCustomer = (reader.IsDBNull(((int)TbReturPenjualanColumn.IdCustomer)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.IdCustomer)-1];
+					c.Jenis = (reader.IsDBNull(((int)TbReturPenjualanColumn.Jenis)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.Jenis)-1];
+					c.Grandtotal = (reader.IsDBNull(((int)TbReturPenjualanColumn.Grandtotal)-1))?null:(System.Decimal?)reader[((int)TbReturPenjualanColumn.Grandtotal)-1];
+					c.Username = (reader.IsDBNull(((int)TbReturPenjualanColumn.Username)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.Username)-1];
+					c.Nip = (reader.IsDBNull(((int)TbReturPenjualanColumn.Nip)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.Nip)-1];
 					// When the entity factory is not used, key is null, so the entity carries no
 					// tracking key.
 					c.EntityTrackingKey = key;
@@ -241,16 +241,16 @@ namespace AlneVan.Data.Bases
 			// With no row available, the entity keeps its current values.
 			if (!reader.Read()) return;
 			
-			entity.IdTrx = (System.String)reader[((int)TbReturPenjualanColumn.IdTrx)];
+			entity.IdTrx = (System.String)reader[((int)TbReturPenjualanColumn.IdTrx)-1];
 			// The original id comes from the column named IDTrx, so the query must return that
 			// exact column name.
 			entity.OriginalIdTrx = (System.String)reader["IDTrx"];
-			entity.Tgltrx = (reader.IsDBNull(((int)TbReturPenjualanColumn.Tgltrx)))?null:(System.DateTime?)reader[((int)TbReturPenjualanColumn.Tgltrx)];
-			entity.IdCustomer = (reader.IsDBNull(((int)TbReturPenjualanColumn.IdCustomer)))?null:(System.String)reader[((int)TbReturPenjualanColumn.IdCustomer)];
-			entity.Jenis = (reader.IsDBNull(((int)TbReturPenjualanColumn.Jenis)))?null:(System.String)reader[((int)TbReturPenjualanColumn.Jenis)];
-			entity.Grandtotal = (reader.IsDBNull(((int)TbReturPenjualanColumn.Grandtotal)))?null:(System.Decimal?)reader[((int)TbReturPenjualanColumn.Grandtotal)];
-			entity.Username = (reader.IsDBNull(((int)TbReturPenjualanColumn.Username)))?null:(System.String)reader[((int)TbReturPenjualanColumn.Username)];
-			entity.Nip = (reader.IsDBNull(((int)TbReturPenjualanColumn.Nip)))?null:(System.String)reader[((int)TbReturPenjualanColumn.Nip)];
+			entity.Tgltrx = (reader.IsDBNull(((int)TbReturPenjualanColumn.Tgltrx)-1))?null:(System.DateTime?)reader[((int)TbReturPenjualanColumn.Tgltrx)-1];
+			entity.IdCustomer = (reader.IsDBNull(((int)TbReturPenjualanColumn.IdCustomer)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.IdCustomer)-1];
+			entity.Jenis = (reader.IsDBNull(((int)TbReturPenjualanColumn.Jenis)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.Jenis)-1];
+			entity.Grandtotal = (reader.IsDBNull(((int)TbReturPenjualanColumn.Grandtotal)-1))?null:(System.Decimal?)reader[((int)TbReturPenjualanColumn.Grandtotal)-1];
+			entity.Username = (reader.IsDBNull(((int)TbReturPenjualanColumn.Username)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.Username)-1];
+			entity.Nip = (reader.IsDBNull(((int)TbReturPenjualanColumn.Nip)-1))?null:(System.String)reader[((int)TbReturPenjualanColumn.Nip)-1];
 			entity.AcceptChanges();
 		}
 		

@@ -372,4 +372,15 @@ namespace AlneVan.Data.Bases
 	{
 	} // end class
 	#endregion
+	
+	#region TbSettingGajiProvider
+	
+	/// <summary>
+	/// Represents a DataAccessLayer class that provides access to the Database.
+	/// TbSettingGaji for 3-Tier
+	/// </summary>
+	public abstract class TbSettingGajiProviderBase : AlneVan.Data.Bases.TbSettingGajiProviderBaseCore
+	{
+	} // end class
+	#endregion
 } // end namespace

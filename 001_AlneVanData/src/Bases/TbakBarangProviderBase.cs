@@ -388,4 +388,15 @@ namespace AlneVan.Data.Bases
 	{
 	} // end class
 	#endregion
+	
+	#region TbakBarangProvider
+	
+	/// <summary>
+	/// Represents a DataAccessLayer class that provides access to the Database.
+	/// TbakBarang for 3-Tier
+	/// </summary>
+	public abstract class TbakBarangProviderBase : AlneVan.Data.Bases.TbakBarangProviderBaseCore
+	{
+	} // end class
+	#endregion
 } // end namespace

@@ -213,7 +213,7 @@ namespace AlneVan.Data.Bases
 					// The key is "TbakCoa|" plus NoAkun. For example, NoAkun "101" gives
 					// "TbakCoa|101". A null in column 0 yields "TbakCoa|".
 					key = new System.Text.StringBuilder("TbakCoa")
-						.Append("|").Append((reader.IsDBNull(0))?string.Empty:(System.String)reader[((int)TbakCoaColumn.NoAkun)]).ToString();
+						.Append("|").Append((reader.IsDBNull(0))?string.Empty:(System.String)reader[((int)TbakCoaColumn.NoAkun)-1]).ToString();
 					// May hand back an already tracked instance, whose EntityState then decides
 					// whether the row overwrites it.
 					c = EntityManager.LocateOrCreate<TbakCoa>(
@@ -245,19 +245,19 @@ namespace AlneVan.Data.Bases
 					c.SuppressEntityEvents = true;
 					// NoAkun is cast without a null check, so a DBNull key throws
 					// InvalidCastException.
-					c.NoAkun = (System.String)reader[((int)TbakCoaColumn.NoAkun)];
+					c.NoAkun = (System.String)reader[((int)TbakCoaColumn.NoAkun)-1];
 					// Keeps the loaded key as the original so updates can still locate the row
 					// after NoAkun is edited.
 					c.OriginalNoAkun = c.NoAkun;
 					// Nullable string columns map DBNull to null. The same pattern applies to each
 					// field below.
-					c.Nama = (reader.IsDBNull(((int)TbakCoaColumn.Nama)))?null:(System.String)reader[((int)TbakCoaColumn.Nama)];
-					c.SaldoNormal = (reader.IsDBNull(((int)TbakCoaColumn.SaldoNormal)))?null:(System.String)reader[((int)TbakCoaColumn.SaldoNormal)];
-					c.Keterangan = (reader.IsDBNull(((int)TbakCoaColumn.Keterangan)))?null:(System.String)reader[((int)TbakCoaColumn.Keterangan)];
-					c.Kategori = (reader.IsDBNull(((int)TbakCoaColumn.Kategori)))?null:(System.String)reader[((int)TbakCoaColumn.Kategori)];
-					c.SubKategori = (reader.IsDBNull(((int)TbakCoaColumn.SubKategori)))?null:(System.String)reader[((int)TbakCoaColumn.SubKategori)];
-					c.No = (reader.IsDBNull(((int)TbakCoaColumn.No)))?null:(System.String)reader[((int)TbakCoaColumn.No)];
-					c.Kode = (reader.IsDBNull(((int)TbakCoaColumn.Kode)))?null:(System.String)reader[((int)TbakCoaColumn.Kode)];
+					c.Nama = (reader.IsDBNull(((int)TbakCoaColumn.Nama)-1))?null:(System.String)reader[((int)TbakCoaColumn.Nama)-1];
+					c.SaldoNormal = (reader.IsDBNull(((int)TbakCoaColumn.SaldoNormal)-1))?null:(System.String)reader[((int)TbakCoaColumn.SaldoNormal)-1];
+					c.Keterangan = (reader.IsDBNull(((int)TbakCoaColumn.Keterangan)-1))?null:(System.String)reader[((int)TbakCoaColumn.Keterangan)-1];
+					c.Kategori = (reader.IsDBNull(((int)TbakCoaColumn.Kategori)-1))?null:(System.String)reader[((int)TbakCoaColumn.Kategori)-1];
+					c.SubKategori = (reader.IsDBNull(((int)TbakCoaColumn.SubKategori)-1))?null:(System.String)reader[((int)TbakCoaColumn.SubKategori)-1];
+					c.No = (reader.IsDBNull(((int)TbakCoaColumn.No)-1))?null:(System.String)reader[((int)TbakCoaColumn.No)-1];
+					c.Kode = (reader.IsDBNull(((int)TbakCoaColumn.Kode)-1))?null:(System.String)reader[((int)TbakCoaColumn.Kode)-1];
 					c.EntityTrackingKey = key;
 					// Loaded values become the unchanged baseline for change tracking.
 					c.AcceptChanges();
@@ -280,17 +280,17 @@ namespace AlneVan.Data.Bases
 			if (!reader.Read())
 				return;
 			
-			entity.NoAkun = (System.String)reader[((int)TbakCoaColumn.NoAkun)];
+			entity.NoAkun = (System.String)reader[((int)TbakCoaColumn.NoAkun)-1];
 			// The original key is read by column name, while the current key is read by ordinal.
 			entity.OriginalNoAkun = (System.String)reader["NoAkun"];
 			// The remaining columns map DBNull to null, as Fill does.
-			entity.Nama = (reader.IsDBNull(((int)TbakCoaColumn.Nama)))?null:(System.String)reader[((int)TbakCoaColumn.Nama)];
-			entity.SaldoNormal = (reader.IsDBNull(((int)TbakCoaColumn.SaldoNormal)))?null:(System.String)reader[((int)TbakCoaColumn.SaldoNormal)];
-			entity.Keterangan = (reader.IsDBNull(((int)TbakCoaColumn.Keterangan)))?null:(System.String)reader[((int)TbakCoaColumn.Keterangan)];
-			entity.Kategori = (reader.IsDBNull(((int)TbakCoaColumn.Kategori)))?null:(System.String)reader[((int)TbakCoaColumn.Kategori)];
-			entity.SubKategori = (reader.IsDBNull(((int)TbakCoaColumn.SubKategori)))?null:(System.String)reader[((int)TbakCoaColumn.SubKategori)];
-			entity.No = (reader.IsDBNull(((int)TbakCoaColumn.No)))?null:(System.String)reader[((int)TbakCoaColumn.No)];
-			entity.Kode = (reader.IsDBNull(((int)TbakCoaColumn.Kode)))?null:(System.String)reader[((int)TbakCoaColumn.Kode)];
+			entity.Nama = (reader.IsDBNull(((int)TbakCoaColumn.Nama)-1))?null:(System.String)reader[((int)TbakCoaColumn.Nama)-1];
+			entity.SaldoNormal = (reader.IsDBNull(((int)TbakCoaColumn.SaldoNormal)-1))?null:(System.String)reader[((int)TbakCoaColumn.SaldoNormal)-1];
+			entity.Keterangan = (reader.IsDBNull(((int)TbakCoaColumn.Keterangan)-1))?null:(System.String)reader[((int)TbakCoaColumn.Keterangan)-1];
+			entity.Kategori = (reader.IsDBNull(((int)TbakCoaColumn.Kategori)-1))?null:(System.String)reader[((int)TbakCoaColumn.Kategori)-1];
+			entity.SubKategori = (reader.IsDBNull(((int)TbakCoaColumn.SubKategori)-1))?null:(System.String)reader[((int)TbakCoaColumn.SubKategori)-1];
+			entity.No = (reader.IsDBNull(((int)TbakCoaColumn.No)-1))?null:(System.String)reader[((int)TbakCoaColumn.No)-1];
+			entity.Kode = (reader.IsDBNull(((int)TbakCoaColumn.Kode)-1))?null:(System.String)reader[((int)TbakCoaColumn.Kode)-1];
 			// Clears pending-change state so the refreshed values count as the saved baseline.
 			entity.AcceptChanges();
 		}

@@ -185,7 +185,7 @@ namespace AlneVan.Data.Bases
 					// "TbakJurnalPenyesuaian|". Equal keys resolve to the same tracked instance,
 					// so a row read twice yields one shared object.
 					key = new System.Text.StringBuilder("TbakJurnalPenyesuaian")
-					.Append("|").Append((reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.IdJurnal)))?string.Empty:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.IdJurnal)]).ToString();
+					.Append("|").Append((reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.IdJurnal)-1))?string.Empty:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.IdJurnal)-1]).ToString();
 					c = AlneVan.Entities.EntityManager.LocateOrCreate<TbakJurnalPenyesuaian>(
 					key.ToString(), // EntityTrackingKey
 					"TbakJurnalPenyesuaian",
@@ -213,15 +213,15 @@ namespace AlneVan.Data.Bases
 					c.SuppressEntityEvents = true;
 					// IDJurnal is cast without a DBNull check, so this column must never be null
 					// here or the cast throws InvalidCastException.
-					c.IdJurnal = (System.String)reader[((int)TbakJurnalPenyesuaianColumn.IdJurnal)];
+					c.IdJurnal = (System.String)reader[((int)TbakJurnalPenyesuaianColumn.IdJurnal)-1];
 					// The original key is kept equal to the loaded id so that a later update can
 					// find the row even after IdJurnal is edited.
 					c.OriginalIdJurnal = c.IdJurnal;
-					c.Tanggal = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Tanggal)))?null:(System.DateTime?)reader[((int)TbakJurnalPenyesuaianColumn.Tanggal)];
-					c.NoAkun = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.NoAkun)))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.NoAkun)];
-					c.Debet = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Debet)))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Debet)];
-					c.Kredit = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Kredit)))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Kredit)];
-					c.Keterangan = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Keterangan)))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.Keterangan)];
+					c.Tanggal = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Tanggal)-1))?null:(System.DateTime?)reader[((int)TbakJurnalPenyesuaianColumn.Tanggal)-1];
+					c.NoAkun = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.NoAkun)-1))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.NoAkun)-1];
+					c.Debet = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Debet)-1))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Debet)-1];
+					c.Kredit = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Kredit)-1))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Kredit)-1];
+					c.Keterangan = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Keterangan)-1))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.Keterangan)-1];
 					// When the entity factory is off, key stays null and the entity gets no
 					// tracking key.
 					c.EntityTrackingKey = key;
@@ -243,15 +243,15 @@ namespace AlneVan.Data.Bases
 			// When the reader has no row, the entity is left untouched and no error is raised.
 			if (!reader.Read()) return;
 			
-			entity.IdJurnal = (System.String)reader[((int)TbakJurnalPenyesuaianColumn.IdJurnal)];
+			entity.IdJurnal = (System.String)reader[((int)TbakJurnalPenyesuaianColumn.IdJurnal)-1];
 			// The original key is read by column name rather than ordinal, so the result set must
 			// expose a column named IDJurnal.
 			entity.OriginalIdJurnal = (System.String)reader["IDJurnal"];
-			entity.Tanggal = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Tanggal)))?null:(System.DateTime?)reader[((int)TbakJurnalPenyesuaianColumn.Tanggal)];
-			entity.NoAkun = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.NoAkun)))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.NoAkun)];
-			entity.Debet = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Debet)))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Debet)];
-			entity.Kredit = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Kredit)))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Kredit)];
-			entity.Keterangan = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Keterangan)))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.Keterangan)];
+			entity.Tanggal = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Tanggal)-1))?null:(System.DateTime?)reader[((int)TbakJurnalPenyesuaianColumn.Tanggal)-1];
+			entity.NoAkun = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.NoAkun)-1))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.NoAkun)-1];
+			entity.Debet = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Debet)-1))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Debet)-1];
+			entity.Kredit = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Kredit)-1))?null:(System.Decimal?)reader[((int)TbakJurnalPenyesuaianColumn.Kredit)-1];
+			entity.Keterangan = (reader.IsDBNull(((int)TbakJurnalPenyesuaianColumn.Keterangan)-1))?null:(System.String)reader[((int)TbakJurnalPenyesuaianColumn.Keterangan)-1];
 			entity.AcceptChanges();
 		}
 		

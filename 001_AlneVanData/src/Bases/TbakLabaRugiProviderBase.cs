@@ -9,7 +9,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneVan.Entities;
 using AlneVan.Data;
 using AlneVan.Data.Bases;
-using AlneVan.Data.SqlClient;
  
 namespace AlneVan.Data.Bases
 {	
@@ -521,4 +520,15 @@ namespace AlneVan.Data.Bases
 
 	#endregion
 	
+	
+	#region TbakLabaRugiProvider
+	
+	/// <summary>
+	/// Represents a DataAccessLayer class that provides access to the Database.
+	/// TbakLabaRugi for 3-Tier
+	/// </summary>
+	public abstract class TbakLabaRugiProviderBase : AlneVan.Data.Bases.TbakLabaRugiProviderBaseCore
+	{
+	} // end class
+	#endregion
 }

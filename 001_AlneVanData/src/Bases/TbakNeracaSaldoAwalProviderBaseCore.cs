@@ -230,8 +230,8 @@ namespace AlneVan.Data.Bases
 				// Key is the type name, year and account joined by bars, with null parts as empty
 				// strings, e.g. "TbakNeracaSaldoAwal|2020|1101".
 				key = new System.Text.StringBuilder("TbakNeracaSaldoAwal")
-					.Append("|").Append((reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Tahun))?string.Empty:(System.String)reader[((int)TbakNeracaSaldoAwalColumn.Tahun)]).ToString())
-					.Append("|").Append((reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.NoAkun))?string.Empty:(System.String)reader[((int)TbakNeracaSaldoAwalColumn.NoAkun)]).ToString()).ToString();
+					.Append("|").Append((reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Tahun)-1)?string.Empty:(System.String)reader[((int)TbakNeracaSaldoAwalColumn.Tahun)-1]).ToString())
+					.Append("|").Append((reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.NoAkun)-1)?string.Empty:(System.String)reader[((int)TbakNeracaSaldoAwalColumn.NoAkun)-1]).ToString()).ToString();
 					c = AlneVan.Entities.EntityManager.LocateOrCreate<AlneVan.Entities.TbakNeracaSaldoAwal>(
 					key.ToString(), // EntityTrackingKey
 					"TbakNeracaSaldoAwal",	//Creational Type
@@ -255,14 +255,14 @@ namespace AlneVan.Data.Bases
 					c.SuppressEntityEvents = true;
 					// Both key columns are cast without a DBNull check, so a null year or account
 					// throws here.
-					c.Tahun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.Tahun)];
+					c.Tahun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.Tahun)-1];
 					c.OriginalTahun = c.Tahun;
-					c.NoAkun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.NoAkun)];
+					c.NoAkun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.NoAkun)-1];
 					c.OriginalNoAkun = c.NoAkun;
 					// Debit and credit are nullable decimals; a DBNull amount becomes null rather
 					// than zero.
-					c.Debet = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Debet)))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Debet)];
-					c.Kredit = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Kredit)))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Kredit)];
+					c.Debet = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Debet)-1))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Debet)-1];
+					c.Kredit = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Kredit)-1))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Kredit)-1];
 					c.EntityTrackingKey = key;
 					// Marks the loaded entity Unchanged so it is not saved back unless edited.
 					c.AcceptChanges(); 
@@ -289,14 +289,14 @@ namespace AlneVan.Data.Bases
 			// Reads only the first row; an empty reader leaves the entity untouched.
 			if (!reader.Read()) return;
 			
-			entity.Tahun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.Tahun)];
+			entity.Tahun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.Tahun)-1];
 			entity.OriginalTahun = (System.String)reader["Tahun"];
-			entity.NoAkun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.NoAkun)];
+			entity.NoAkun = (System.String)reader[((int)TbakNeracaSaldoAwalColumn.NoAkun)-1];
 			// The original keys are read by the column names "Tahun" and "NoAkun"; those names
 			// must match the columns read by ordinal just above.
 			entity.OriginalNoAkun = (System.String)reader["NoAkun"];
-			entity.Debet = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Debet)))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Debet)];
-			entity.Kredit = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Kredit)))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Kredit)];
+			entity.Debet = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Debet)-1))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Debet)-1];
+			entity.Kredit = (reader.IsDBNull(((int)TbakNeracaSaldoAwalColumn.Kredit)-1))?null:(System.Decimal?)reader[((int)TbakNeracaSaldoAwalColumn.Kredit)-1];
 			entity.AcceptChanges();
 		}
         /// <summary>

@@ -679,4 +679,15 @@ namespace AlneVan.Data.Bases
 		}	
 		#endregion
 	} // end class
+	
+	#region UserManagerProvider
+	
+	/// <summary>
+	/// Represents a DataAccessLayer class that provides access to the Database.
+	/// UserManager for 3-Tier
+	/// </summary>
+	public abstract class UserManagerProviderBase : AlneVan.Data.Bases.UserManagerProviderBaseCore
+	{
+	} // end class
+	#endregion
 } // end namespace

@@ -1,0 +1,44 @@
+using System;
+using System.Data.Common;
+
+using AlneVan.Entities;
+using AlneVan.Data;
+using AlneVan.Data.Bases;
+
+namespace AlneVan.Data.Bases
+{	
+	///<summary>
+	///This class is used to filter TbPiutang type entities. 
+	///</summary>
+	///<remarks>
+	///Allows for more advanced filtering. 
+	///When using the standard object database, dynamic 
+	///sql queries must be constructed to perform advanced 
+	///searches against the database. This filter was designed 
+	///to allow for more advanced searches, thus generating 
+	///a dynamic query dynamicly.
+	///</remarks>
+	[CLSCompliant(true)]
+	public class TbPiutangFilterBuilder : SqlFilterBuilder<TbPiutangColumn>
+	{
+		#region Constructors
+		///<summary>
+		///Constructs a new instance of the <see cref="TbPiutangFilterBuilder"/> class an initializes 
+		///its filter using specified settings.
+		///</summary>
+		public TbPiutangFilterBuilder() : base() {}
+		
+		///<summary>
+		///Constructs a new instance of the <see cref="TbPiutangFilterBuilder"/> class an initializes 
+		///its filter using specified settings.
+		///</summary>
+		public TbPiutangFilterBuilder(bool ignoreCase) : base(ignoreCase) {}
+		
+		///<summary>
+		///Constructs a new instance of the <see cref="TbPiutangFilterBuilder"/> class an initializes 
+		///its filter using specified settings.
+		///</summary>
+		public TbPiutangFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}
+		#endregion
+	}
+}

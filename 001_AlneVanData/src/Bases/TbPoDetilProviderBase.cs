@@ -1,0 +1,16 @@
+using System.Data.Common;
+
+using AlneVan.Entities;
+using AlneVan.Data;
+using AlneVan.Data.Bases;
+
+namespace AlneVan.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TbPoDetilProviderBase"/> implementation. It exposes methods that manipulate items of type <see cref="TbPoDetil"/>.
+	/// All custom TbPoDetilDataAccess classes should inherit from this class.
+	///</summary>
+	public abstract class TbPoDetilProviderBase : TbPoDetilProviderBaseCore
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System.Data.Common;
+
+using AlneVan.Entities;
+using AlneVan.Data;
+using AlneVan.Data.Bases;
+
+namespace AlneVan.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TbbotProviderBase"/> implementation. It exposes methods that manipulate items of type <see cref="Tbbot"/>.
+	/// All custom TbbotDataAccess classes should inherit from this class.
+	///</summary>
+	public abstract class TbbotProviderBase : TbbotProviderBaseCore
+	{
+	}
+}
