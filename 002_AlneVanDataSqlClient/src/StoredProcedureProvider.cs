@@ -146,7 +146,8 @@ namespace AlneVan.Data.SqlClient
 		}
 
 		/// <summary>
-		/// Gets the database column name of the first member of a column enum.
+		/// Gets the database column name of the first member of a column enum, as it stands in
+		/// SQL text: a name that is not a plain identifier is quoted.
 		/// </summary>
 		private static string GetFirstColumnName(Type columnEnum)
 		{
@@ -154,11 +155,15 @@ namespace AlneVan.Data.SqlClient
 			object first = values.GetValue(0);
 			FieldInfo field = columnEnum.GetField(Enum.GetName(columnEnum, first));
 			ColumnEnumAttribute[] attributes = (ColumnEnumAttribute[])field.GetCustomAttributes(typeof(ColumnEnumAttribute), false);
-			if (attributes.Length > 0)
+			string name = (attributes.Length > 0) ? attributes[0].Name : field.Name;
+			foreach (char c in name)
 			{
-				return attributes[0].Name;
+				if (!char.IsLetterOrDigit(c) && c != '_')
+				{
+					return "\"" + name + "\"";
+				}
 			}
-			return field.Name;
+			return name;
 		}
 		#endregion
 	}

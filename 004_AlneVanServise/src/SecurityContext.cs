@@ -5,8 +5,6 @@
 
 using System;
 
-using AlneVan.Entities;
-
 #endregion
 
 namespace AlneVan.Servise
