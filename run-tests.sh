@@ -12,9 +12,9 @@ if [ -f "$SCHEMA" ]; then
   PGPASSWORD=postgres psql -q -h localhost -U postgres -d alnevan -v ON_ERROR_STOP=1 -f "$SCHEMA"
 fi
 
-dotnet build AlneVan.sln -c Release -nologo -v q -clp:ErrorsOnly
+dotnet build AlneVan.sln -c Debug -nologo -v q -clp:ErrorsOnly
 
 if grep -q AlneVan.UnitTests.csproj AlneVan.sln; then
   RUNNER=$(ls -d ~/.nuget/packages/nunit.consolerunner/3.16.3/tools)/nunit3-console.exe
-  mono "$RUNNER" 005_AlneVanUnitTests/bin/Release/net48/AlneVan.UnitTests.dll --noresult --labels=Off
+  mono "$RUNNER" 005_AlneVanUnitTests/bin/Debug/net48/AlneVan.UnitTests.dll --noresult --labels=Off
 fi

@@ -9,6 +9,7 @@ using System.IO;
 using System.Xml.Serialization;
 
 using AlneVan.Data;
+using AlneVan.Data.Bases;
 
 using AlneVan.Entities;
 using System.Runtime.CompilerServices;

@@ -5,7 +5,6 @@ using System.Configuration.Provider;
 using AlneVan.Data;
 using AlneVan.Data.Bases;
 using AlneVan.Entities;
-using AlneVan.Entities.Xml;
 using System.Xml.Serialization;
 using System.IO;
 using NUnit.Framework;

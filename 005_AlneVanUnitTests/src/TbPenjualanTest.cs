@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using NUnit.Framework;
 using AlneVan.Entities;
 using AlneVan.Data;
+using AlneVan.Data.Bases;
 #endregion
 
 namespace AlneVan.UnitTests

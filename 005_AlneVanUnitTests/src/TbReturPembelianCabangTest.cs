@@ -8,7 +8,6 @@ using AlneVan.Entities;
 using AlneVan.Data;
 using AlneVan.Data.Bases;
 using AlneVan.Data.SqlClient;
-using AlneVan.Data.RepositoryHelper;
 #endregion
 
 namespace AlneVan.UnitTests

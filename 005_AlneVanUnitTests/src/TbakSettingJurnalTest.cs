@@ -5,6 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using NUnit.Framework;
 using AlneVan.Data;
+using AlneVan.Data.Bases;
 using AlneVan.Entities;
 
 namespace AlneVan.UnitTests

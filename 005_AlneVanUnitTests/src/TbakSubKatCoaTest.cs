@@ -7,6 +7,7 @@ namespace AlneVan.UnitTests
 	using NUnit.Framework;
 
 	using AlneVan.Data;
+	using AlneVan.Data.Bases;
 	using AlneVan.Entities;
 
 	#endregion

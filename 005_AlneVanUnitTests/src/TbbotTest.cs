@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using AlneVan.Data;
-using AlneVan.Data.Common;
 using AlneVan.Data.SqlClient;
 using AlneVan.Data.Bases;
 using AlneVan.Entities;

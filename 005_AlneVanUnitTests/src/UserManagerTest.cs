@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using NUnit.Framework;
 
 using AlneVan.Data;
+using AlneVan.Data.Bases;
 using AlneVan.Entities;
 #endregion
 
