@@ -23,7 +23,7 @@ namespace AlneVan.Data
 		#region Constructors
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ParameterizedSqlFilterBuilder{TColumn}"/>
-		/// class that compares case-sensitively and joins conditions with AND.
+		/// class that ignores case in text comparisons and joins conditions with AND.
 		/// </summary>
 		public ParameterizedSqlFilterBuilder() : base()
 		{

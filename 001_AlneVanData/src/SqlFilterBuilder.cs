@@ -36,9 +36,9 @@ namespace AlneVan.Data
 		#region Constructors
 		/// <summary>
 		/// Initializes a new instance of the <see cref="SqlFilterBuilder{TColumn}"/> class that
-		/// compares case-sensitively and joins conditions with AND.
+		/// ignores case in text comparisons and joins conditions with AND.
 		/// </summary>
-		public SqlFilterBuilder() : this(false, true)
+		public SqlFilterBuilder() : this(true, true)
 		{
 		}
 

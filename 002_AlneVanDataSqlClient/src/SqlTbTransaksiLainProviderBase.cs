@@ -165,6 +165,11 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(dbCommand, "@Idtransaksi", keyPair.Trim().Remove(0, 11).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 				}
+				// Before "nama", which "nama user" also starts with.
+				else if (keyPair.Trim().StartsWith("nama user ") || keyPair.Trim().StartsWith("nama user="))
+				{
+					database.SetParameterValue(dbCommand, "@NamaUser", keyPair.Trim().Remove(0, 9).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
+				}
 				else if (keyPair.Trim().StartsWith("nama ") || keyPair.Trim().StartsWith("nama="))
 				{
 					database.SetParameterValue(dbCommand, "@Nama", keyPair.Trim().Remove(0, 4).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
@@ -184,10 +189,6 @@ namespace AlneVan.Data.SqlClient
 				else if (keyPair.Trim().StartsWith("tanggal ") || keyPair.Trim().StartsWith("tanggal="))
 				{
 					database.SetParameterValue(dbCommand, "@Tanggal", keyPair.Trim().Remove(0, 7).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
-				}
-				else if (keyPair.Trim().StartsWith("nama user ") || keyPair.Trim().StartsWith("nama user="))
-				{
-					database.SetParameterValue(dbCommand, "@NamaUser", keyPair.Trim().Remove(0, 9).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 				}
 				else if (keyPair.Trim().StartsWith("cabang ") || keyPair.Trim().StartsWith("cabang="))
 				{

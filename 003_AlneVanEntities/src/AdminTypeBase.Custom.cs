@@ -237,6 +237,7 @@ namespace AlneVan.Entities
 				// The whole data object is swapped back, so the EntityState from before the edit
 				// also returns.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				this.inTxn = false;
 				
@@ -445,6 +446,7 @@ namespace AlneVan.Entities
 		/// </remarks>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// Any open edit session is closed first, so its backup cannot overwrite the restored
 			// data later.
 			IEditableObject me = (IEditableObject)this;

@@ -689,6 +689,7 @@ namespace AlneVan.Entities
 				// Restoring swaps the whole data object back, so EntityState returns to its value
 				// at BeginEdit as well.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				inTxn = false;
 
@@ -900,6 +901,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			(this as System.ComponentModel.IEditableObject).CancelEdit();
             // When no original snapshot exists, the data stays null after a cancel and every
             // property read then throws. AcceptChanges is what creates the snapshot.

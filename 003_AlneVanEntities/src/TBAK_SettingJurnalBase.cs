@@ -371,6 +371,7 @@ EntityId.IdSetting = value;
 				// The backup object itself becomes the live data, so it must not be shared
 				// elsewhere. BeginEdit stores a clone for this reason.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				this.inTxn = false;
 			
@@ -569,6 +570,7 @@ EntityId.IdSetting = value;
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// Cancelling the edit first restores the backup, which is then replaced by the
 			// accepted snapshot.
 			IEditableObject obj = (IEditableObject) this;

@@ -415,6 +415,7 @@ namespace AlneVan.Entities
 			    // Restores the values from before BeginEdit. An entity that binding added as new
 			    // is also removed from its parent collection.
 			    this.entityData = this.backupData;
+			    this.EntityId = null; // rebuilt from the restored values on its next read
 			    this.backupData = null;
 			    inTxn = false;
 
@@ -490,6 +491,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			System.ComponentModel.IEditableObject eo = this;
 			// First drops any pending binding edit, then restores the AcceptChanges snapshot.
 			eo.CancelEdit();

@@ -555,6 +555,7 @@ namespace AlneVan.Entities
 		{
 			// Restores the backup object itself, including the EntityState it had at BeginEdit.
 			this.entityData = backupData;
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			backupData = null;
 			inTxn = false;
 			
@@ -803,6 +804,7 @@ namespace AlneVan.Entities
 	/// </summary>
 	public override void CancelChanges()
 	{
+		this.EntityId = null; // rebuilt from the restored values on its next read
 		// reset object state
 		(this as IEditableObject).CancelEdit();
 		

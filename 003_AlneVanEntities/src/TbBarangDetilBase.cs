@@ -880,6 +880,7 @@ namespace AlneVan.Entities
 		/// </remarks>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 			entityData = null;
 			if (_originalData != null)
@@ -1085,6 +1086,7 @@ namespace AlneVan.Entities
 				// This puts back the clone taken in BeginEdit, including its EntityState, so every
 				// column change made during the edit is undone at once.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				this.inTxn = false;
 				

@@ -448,6 +448,7 @@ namespace AlneVan.Entities
 				// The whole data object is swapped back, which also restores the EntityState held
 				// at BeginEdit.
 				this.entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData		= null;
 				inTxn			= false;
 
@@ -639,6 +640,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 		    // Any open binding edit is ended first, so the backup cannot later overwrite the
 		    // restored values.
 		    IEditableObject obj = this;

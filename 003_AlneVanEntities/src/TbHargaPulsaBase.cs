@@ -481,6 +481,7 @@ namespace AlneVan.Entities
 				// The whole data object is swapped back, which restores EntityState together with
 				// the column values; no column events are raised for this restore.
 				this.entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				this.inTxn = false;
 				
@@ -684,6 +685,7 @@ namespace AlneVan.Entities
         /// </remarks>
         public override void CancelChanges()
         {
+        	this.EntityId = null; // rebuilt from the restored values on its next read
             IEditableObject self = this;
             // The open edit, if any, is cancelled first, then the current data is replaced from
             // the original snapshot taken at the last AcceptChanges.

@@ -435,6 +435,7 @@ namespace AlneVan.Entities
 				// Restoring the snapshot replaces the whole storage object, so the entity state
 				// goes back to its value at BeginEdit along with every field.
 				this.entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				
@@ -647,6 +648,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((System.ComponentModel.IEditableObject)this).CancelEdit();
 			// The current data is discarded first, so after the call the entity holds a fresh copy
 			// of the last accepted values and later edits cannot alter the stored original.

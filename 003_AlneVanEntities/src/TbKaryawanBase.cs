@@ -511,6 +511,7 @@ namespace AlneVan.Entities
 				// The whole data object is swapped back, and EntityState lives inside it, so a
 				// cancelled edit also rolls back any state change made during the edit.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				inTxn = false;
 				
@@ -730,6 +731,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			IEditableObject obj = this as IEditableObject;
 			// Any open edit is dropped first, so its backup cannot be put back over the restored
 			// values later.

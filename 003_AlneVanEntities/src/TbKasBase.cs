@@ -582,6 +582,7 @@ namespace AlneVan.Entities
 			{
 				// EntityState lives in entityData, so the state is restored along with the values.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				// While bindingIsNew is set, cancelling also takes the entity out of its parent
@@ -815,6 +816,7 @@ namespace AlneVan.Entities
 		/// <remarks>If no snapshot was taken, the entity data is left empty.</remarks>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 			// CancelEdit above has already restored or dropped the binding backup. This step then
 			// replaces it with the snapshot.

@@ -510,6 +510,7 @@ namespace AlneVan.Entities
 				// The whole data object is swapped back, including EntityState. Any change made
 				// during the edit is dropped in one step.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 
@@ -694,6 +695,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 			// Reverts to the snapshot taken by the last AcceptChanges. The CancelEdit call above
 			// first closes any open binding edit.

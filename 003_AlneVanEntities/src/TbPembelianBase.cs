@@ -575,6 +575,7 @@ namespace AlneVan.Entities
 			{
 				// The whole backup replaces the current data, including its EntityState.
 				this.entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 
@@ -789,6 +790,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{			
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// cancel any in-process edits
 			((IEditableObject)this).CancelEdit();
 

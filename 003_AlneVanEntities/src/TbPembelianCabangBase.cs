@@ -528,6 +528,7 @@ public void OnCancelAddNew()
 				// The whole data buffer is swapped back, including EntityState, because the state
 				// lives inside it.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				this.inTxn = false;
 
@@ -749,6 +750,7 @@ public void OnCancelAddNew()
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// Any open binding edit is rolled back first; this does nothing when no edit is open.
 			IEditableObject obj = this as IEditableObject;
 			obj.CancelEdit();

@@ -132,6 +132,7 @@ namespace AlneVan.Entities
 				// EntityState lives inside the data object, so swapping in the backup also
 				// restores the state the entity had at BeginEdit.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				inTxn = false;
 
@@ -1024,6 +1025,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 			// After any open edit is cancelled, values and state revert to the last AcceptChanges
 			// snapshot. If AcceptChanges never ran, entityData stays null, so AcceptChanges must

@@ -440,6 +440,7 @@ namespace AlneVan.Entities
 				// The backup is already a private clone taken at BeginEdit, so it can be swapped
 				// in by reference and dropped.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				
@@ -615,6 +616,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// An open edit cycle is abandoned first, so its backup cannot later overwrite the
 			// restored data.
 			IEditableObject obj = this as IEditableObject;

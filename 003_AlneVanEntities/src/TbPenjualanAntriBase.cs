@@ -642,6 +642,7 @@ namespace AlneVan.Entities
 				// Puts back the values from BeginEdit, EntityState included, since that is stored
 				// inside the snapshot.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				this.inTxn = false;
 
@@ -828,6 +829,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			(this as IEditableObject).CancelEdit();
 			// Any open binding edit is rolled back first. Then the live values are replaced by the
 			// baseline from AcceptChanges.

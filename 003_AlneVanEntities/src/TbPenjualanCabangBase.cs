@@ -601,6 +601,7 @@ namespace AlneVan.Entities
 				// A row that binding added and then cancelled is also removed from its parent
 				// collection.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				if (this.bindingIsNew)
@@ -773,6 +774,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// Ends any binding edit first, then replaces the data with a clone of the
 			// AcceptChanges snapshot, so later edits leave the snapshot intact.
 			IEditableObject iEditableObject = (IEditableObject)this;

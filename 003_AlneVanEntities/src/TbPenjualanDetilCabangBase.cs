@@ -497,6 +497,7 @@ namespace AlneVan.Entities
 				// snapshot carries it. A row that the binding list had just added is also taken
 				// out of its parent collection.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				if(bindingIsNew)
@@ -699,6 +700,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 
 			// Expects AcceptChanges to have run at least once. Without a baseline in

@@ -551,6 +551,7 @@ namespace AlneVan.Entities
 				// The backup is a full clone, EntityState included, so cancelling also undoes any
 				// state change made during the edit.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				inTxn = false;
 
@@ -785,6 +786,7 @@ namespace AlneVan.Entities
 		#region ResetIdentity
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			System.ComponentModel.IEditableObject obj = this as System.ComponentModel.IEditableObject;
 			// Any open binding edit is rolled back first. Outside an edit this call does nothing.
 			// The data is then reset to the snapshot from the last AcceptChanges.

@@ -207,6 +207,7 @@ namespace AlneVan.Entities
 				// the state. No ColumnChanged or PropertyChanged events are raised for the
 				// restored values.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 
@@ -1259,6 +1260,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// cancel changes to this object
 			System.ComponentModel.IEditableObject iEditableObject = this;
 			iEditableObject.CancelEdit();

@@ -510,6 +510,7 @@ namespace AlneVan.Entities
 				// The backup is swapped in as a whole, which restores the values, OriginalIdTrx
 				// and EntityState together.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 
@@ -727,6 +728,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			System.ComponentModel.IEditableObject editable = this;
 			// CancelEdit runs first. It discards any binding backup and removes a cancelled
 			// add-new row from the parent collection before the values are reset.

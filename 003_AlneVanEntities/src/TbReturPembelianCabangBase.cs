@@ -573,6 +573,7 @@ namespace AlneVan.Entities
                 // The whole data object is swapped back, so EntityState returns to what it was at
                 // BeginEdit along with the field values.
                 this.entityData = this.backupData;
+                this.EntityId = null; // rebuilt from the restored values on its next read
                 this.backupData = null;
                 inTxn = false;
                 
@@ -764,6 +765,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			System.ComponentModel.IEditableObject obj = this;
 			// Any open edit is undone first, so the backup is dropped before the data is replaced.
 			obj.CancelEdit();

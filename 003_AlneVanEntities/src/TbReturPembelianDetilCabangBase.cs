@@ -484,6 +484,7 @@ namespace AlneVan.Entities
 			// The snapshot replaces the live data, EntityState included, because the data clone
 			// copies it. Any state change made during the edit is undone as well.
 			this.entityData = this.backupData;
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			this.backupData = null;
 			this.inTxn = false;
 
@@ -678,6 +679,7 @@ namespace AlneVan.Entities
 	/// </summary>
 	public override void CancelChanges()
 	{
+		this.EntityId = null; // rebuilt from the restored values on its next read
 		((IEditableObject)this).CancelEdit();
 		this.entityData = null;
 		

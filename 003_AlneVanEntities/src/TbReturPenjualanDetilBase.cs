@@ -356,6 +356,7 @@ namespace AlneVan.Entities
 			if ( this.inTxn )
 			{					
 				this.entityData = this.backupData;				
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				this.inTxn = false;
 				// A row that binding has just added and that is then cancelled removes itself from
@@ -541,6 +542,7 @@ namespace AlneVan.Entities
 		///</remarks>
 		public override void CancelChanges()
 		{	
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			(this as IEditableObject).CancelEdit();
 			this.entityData = null;
 			if (_originalData != null)

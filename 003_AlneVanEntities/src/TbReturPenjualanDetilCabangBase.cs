@@ -417,6 +417,7 @@ namespace AlneVan.Entities
 			// Restoring the snapshot also brings back the EntityState it held. A row added through
 			// binding is then taken out of its parent collection again.
 			entityData = backupData;
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			backupData = null;
 			inTxn = false;
 
@@ -605,6 +606,7 @@ namespace AlneVan.Entities
 		#region Entity Data Binding Support / CancelChanges
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// CancelEdit runs first so an open edit is closed and inTxn is reset before the data
 			// is replaced.
 			IEditableObject obj = (IEditableObject) this; 

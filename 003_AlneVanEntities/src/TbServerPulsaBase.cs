@@ -322,6 +322,7 @@ namespace AlneVan.Entities
 			{
 				// Restores values and EntityState together, since both live in entityData.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				
@@ -511,6 +512,7 @@ namespace AlneVan.Entities
 		///</summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
 			
 			// CancelEdit first drops any open edit; then values and state come from a clone of the

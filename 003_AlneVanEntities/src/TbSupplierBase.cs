@@ -567,6 +567,7 @@ namespace AlneVan.Entities
 				// The backup holds EntityState as well, so cancelling also rolls back any state
 				// change made during the edit.
 				this.entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				
@@ -782,6 +783,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			// Any open IEditableObject edit is closed first, which can also remove an uncommitted
 			// new row from its list. After that the values are reverted to the AcceptChanges
 			// snapshot.

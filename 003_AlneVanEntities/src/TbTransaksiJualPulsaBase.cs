@@ -663,6 +663,7 @@ namespace AlneVan.Entities
 				// The whole data object, EntityState included, is replaced by the snapshot. Field
 				// events are not raised for the reverted values.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 				
@@ -838,6 +839,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			System.ComponentModel.IEditableObject obj = this as System.ComponentModel.IEditableObject;
 			// Any open edit is cancelled first. The data is then reloaded from a clone, so later
 			// edits cannot alter the stored original.

@@ -382,6 +382,7 @@ namespace AlneVan.Entities
 				// The backup also holds EntityState, so cancelling restores the state along with
 				// the values.
 				this.entityData = this.backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				this.backupData = null;
 				inTxn = false;
 				// A row that was added through binding and then cancelled is taken out of its
@@ -551,6 +552,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
 			entityData = null;
 

@@ -189,6 +189,7 @@ namespace AlneVan.Entities
 				// Restores the snapshot taken by BeginEdit. The snapshot object itself becomes the
 				// live data, so it is dropped from backupData rather than reused.
 				entityData = backupData;
+				this.EntityId = null; // rebuilt from the restored values on its next read
 				backupData = null;
 				inTxn = false;
 
@@ -498,6 +499,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			this.EntityId = null; // rebuilt from the restored values on its next read
             // call the cancelEdit to signal the entity to revert back to its original state
             IEditableObject obj = this;
             // CancelEdit runs first so any open edit is closed and inTxn is cleared before the
