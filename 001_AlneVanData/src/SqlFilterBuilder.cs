@@ -192,7 +192,8 @@ namespace AlneVan.Data
 
 		/// <summary>
 		/// Gets the database column name of the enum member, from its
-		/// <see cref="ColumnEnumAttribute"/>; a name that is not a plain identifier is quoted.
+		/// <see cref="ColumnEnumAttribute"/>; a name that is not a plain identifier (or that starts
+		/// with a digit, such as UserManager's "1", which SQL would read as a number) is quoted.
 		/// </summary>
 		/// <param name="column">The column.</param>
 		/// <returns>The column name as it stands in SQL text.</returns>
@@ -202,7 +203,7 @@ namespace AlneVan.Data
 			string name = (attribute != null) ? attribute.Name : column.ToString();
 			foreach (char c in name)
 			{
-				if (!char.IsLetterOrDigit(c) && c != '_')
+				if ((!char.IsLetterOrDigit(c) && c != '_') || char.IsDigit(name[0]))
 					return "\"" + name + "\"";
 			}
 			return name;

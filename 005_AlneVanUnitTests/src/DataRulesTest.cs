@@ -53,7 +53,8 @@ namespace AlneVan.UnitTests
 		/// <summary>
 		/// The parameterized filter writes placeholders and keeps each value as a parameter of
 		/// its column's type, and Clear starts both afresh; the sort builder writes the order;
-		/// Find with both returns the matching rows in that order, a page of them and their total.
+		/// Find with both returns the matching rows in that order, a page of them and their total;
+		/// a column named by a number is quoted in both.
 		/// </summary>
 		[Test]
 		public void ParameterBuilderAndSort_FindFiltersOrdersAndPages()
@@ -93,6 +94,24 @@ namespace AlneVan.UnitTests
 				rows = DataRepository.TbTransaksiLainProvider.Find(tm, query, sort.ToString(), 1, 2, out count);
 				Assert.AreEqual("UT-PB-3", Ids(rows), "Second page");
 				Assert.AreEqual(3, count, "Total count with paging");
+			}
+
+			// A column named by a number (UserManager's "1") is quoted, or SQL reads it as that number.
+			ParameterizedSqlFilterBuilder<UserManagerColumn> byNumber = new ParameterizedSqlFilterBuilder<UserManagerColumn>(false, true);
+			byNumber.AppendEquals(UserManagerColumn.SafeName1, "x");
+			SqlSortBuilder<UserManagerColumn> sortByNumber = new SqlSortBuilder<UserManagerColumn>();
+			sortByNumber.Append(UserManagerColumn.SafeName1, ListSortDirection.Ascending);
+			Assert.AreEqual("\"1\" = @Param0 / \"1\" ASC", byNumber.GetParameters().FilterExpression + " / " + sortByNumber);
+			using (TransactionManager tm = Begin())
+			{
+				UserManager user = new UserManager();
+				user.AdminType = "UT-PB-U";
+				user.SafeName1 = "x";
+				DataRepository.UserManagerProvider.Insert(tm, user);
+				int count;
+				TList<UserManager> users = DataRepository.UserManagerProvider.Find(tm, byNumber, sortByNumber.ToString(), 0, 10, out count);
+				Assert.AreEqual(1, users.Count, "Rows with \"1\" = 'x'");
+				Assert.AreEqual("UT-PB-U", users[0].AdminType);
 			}
 		}
 
