@@ -23,11 +23,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			this.factory = factory;
 		}
 
-		public string ConnectionString
-		{
-			get { return connectionString; }
-		}
-
 		public virtual DbConnection CreateConnection()
 		{
 			DbConnection connection = factory.CreateConnection();
@@ -126,12 +121,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 				Type target = ClrType(parameter.DbType);
 				if (target == null) continue;
 				DbType dbType = parameter.DbType;
-				if (target == typeof(Guid))
-					parameter.Value = new Guid(text);
-				else if (target == typeof(bool) && (text == "0" || text == "1"))
-					parameter.Value = text == "1";
-				else
-					parameter.Value = Convert.ChangeType(text, target, CultureInfo.InvariantCulture);
+				parameter.Value = Convert.ChangeType(text, target, CultureInfo.InvariantCulture);
 				parameter.DbType = dbType;
 			}
 		}
@@ -140,20 +130,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		{
 			switch (dbType)
 			{
-				case DbType.Boolean: return typeof(bool);
-				case DbType.Byte: return typeof(byte);
-				case DbType.Int16: return typeof(short);
 				case DbType.Int32: return typeof(int);
-				case DbType.Int64: return typeof(long);
-				case DbType.Decimal:
-				case DbType.Currency:
-				case DbType.VarNumeric: return typeof(decimal);
-				case DbType.Double: return typeof(double);
-				case DbType.Single: return typeof(float);
-				case DbType.Date:
-				case DbType.DateTime:
-				case DbType.DateTime2: return typeof(DateTime);
-				case DbType.Guid: return typeof(Guid);
+				case DbType.Decimal: return typeof(decimal);
+				case DbType.DateTime: return typeof(DateTime);
 				default: return null;
 			}
 		}
