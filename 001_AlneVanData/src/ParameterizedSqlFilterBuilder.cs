@@ -62,15 +62,6 @@ namespace AlneVan.Data
 			parameters.FilterExpression = ToString();
 			return parameters;
 		}
-
-		/// <summary>
-		/// Removes every condition and its parameters.
-		/// </summary>
-		public override void Clear()
-		{
-			base.Clear();
-			_parameters.Clear();
-		}
 		#endregion
 
 		#region Helper Functions
@@ -81,7 +72,7 @@ namespace AlneVan.Data
 		/// <param name="column">The column the value is compared with.</param>
 		/// <param name="value">The value; never null.</param>
 		/// <returns>The parameter name, e.g. "@Param0".</returns>
-		protected override string FormatValue(TColumn column, object value)
+		protected override string FormatValue(TColumn column, string value)
 		{
 			string name = "@Param" + _parameters.Count.ToString(CultureInfo.InvariantCulture);
 			_parameters.Add(new SqlFilterParameter(name, GetColumnDbType(column), value));

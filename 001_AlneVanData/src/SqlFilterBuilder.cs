@@ -1,7 +1,6 @@
 #region Using Directives
 using System;
 using System.Data;
-using System.Globalization;
 using System.Reflection;
 using System.Text;
 
@@ -12,9 +11,9 @@ namespace AlneVan.Data
 {
 	/// <summary>
 	/// Builds the body of a WHERE clause over the columns of one table, named by the table's
-	/// column enum. Each Append adds one condition; conditions are joined with AND or OR, and
-	/// BeginGroup and EndGroup put parentheses around a part. <see cref="ToString"/> returns the
-	/// text, for the providers' Find and GetPaged methods that take a where clause.
+	/// column enum. Each Append adds one condition; conditions are joined with AND or OR.
+	/// <see cref="ToString"/> returns the text, for the providers' Find and GetPaged methods that
+	/// take a where clause.
 	/// </summary>
 	/// <typeparam name="TColumn">The column enum of the table, e.g. TbPenjualanColumn.</typeparam>
 	/// <remarks>
@@ -28,9 +27,6 @@ namespace AlneVan.Data
 		private bool _ignoreCase;
 		private bool _useAnd;
 		private StringBuilder _expression = new StringBuilder();
-		// True right after a group opens, or at the start, when the next condition needs no
-		// AND or OR before it.
-		private bool _atGroupStart = true;
 		#endregion
 
 		#region Constructors
@@ -63,100 +59,21 @@ namespace AlneVan.Data
 		}
 		#endregion
 
-		#region Properties
-		/// <summary>
-		/// Gets or sets whether text comparisons ignore case.
-		/// </summary>
-		public bool IgnoreCase
-		{
-			get { return _ignoreCase; }
-			set { _ignoreCase = value; }
-		}
-
-		/// <summary>
-		/// Gets or sets whether conditions are joined with AND (true) or OR (false).
-		/// </summary>
-		public bool UseAnd
-		{
-			get { return _useAnd; }
-			set { _useAnd = value; }
-		}
-		#endregion
-
 		#region Append Methods
 		/// <summary>
 		/// Adds the condition that the column equals the value; a null value adds
 		/// "column IS NULL".
 		/// </summary>
 		/// <param name="column">The column.</param>
-		/// <param name="value">The value.</param>
-		public void AppendEquals(TColumn column, object value)
+		/// <param name="value">The value, as text; the database converts it to the column's type.</param>
+		public void Append(TColumn column, string value)
 		{
-			if (value == null || value == DBNull.Value)
+			if (value == null)
 			{
 				AppendCondition(GetColumnName(column) + " IS NULL");
 				return;
 			}
-			AppendCondition(Compared(column, value) + " = " + CompareValue(column, value));
-		}
-
-		/// <summary>
-		/// Adds the condition that the column matches the LIKE pattern, e.g. "Bud%".
-		/// </summary>
-		/// <param name="column">The column.</param>
-		/// <param name="pattern">The pattern, with its % and _ wildcards.</param>
-		public void AppendLike(TColumn column, string pattern)
-		{
-			AppendCondition(Compared(column, pattern) + " LIKE " + CompareValue(column, pattern));
-		}
-
-		/// <summary>
-		/// Adds the condition that the column equals one of the values.
-		/// </summary>
-		/// <param name="column">The column.</param>
-		/// <param name="values">The values; at least one.</param>
-		/// <exception cref="ArgumentException">No value is given.</exception>
-		public void AppendIn(TColumn column, params object[] values)
-		{
-			if (values == null || values.Length == 0)
-				throw new ArgumentException("AppendIn needs at least one value.", "values");
-
-			StringBuilder list = new StringBuilder();
-			for (int i = 0; i < values.Length; i++)
-			{
-				if (i > 0)
-					list.Append(", ");
-				list.Append(CompareValue(column, values[i]));
-			}
-			AppendCondition(Compared(column, values[0]) + " IN (" + list.ToString() + ")");
-		}
-
-		/// <summary>
-		/// Opens a parenthesised group; the conditions up to <see cref="EndGroup"/> stand in it.
-		/// </summary>
-		public void BeginGroup()
-		{
-			AppendJoin();
-			_expression.Append("(");
-			_atGroupStart = true;
-		}
-
-		/// <summary>
-		/// Closes the group that <see cref="BeginGroup"/> opened.
-		/// </summary>
-		public void EndGroup()
-		{
-			_expression.Append(")");
-			_atGroupStart = false;
-		}
-
-		/// <summary>
-		/// Removes every condition.
-		/// </summary>
-		public virtual void Clear()
-		{
-			_expression.Length = 0;
-			_atGroupStart = true;
+			AppendCondition(Compared(column) + " = " + CompareValue(column, value));
 		}
 
 		/// <summary>
@@ -177,17 +94,9 @@ namespace AlneVan.Data
 		/// <param name="column">The column the value is compared with.</param>
 		/// <param name="value">The value; never null.</param>
 		/// <returns>The text of the value.</returns>
-		protected virtual string FormatValue(TColumn column, object value)
+		protected virtual string FormatValue(TColumn column, string value)
 		{
-			if (value is string || value is Guid || value is char)
-				return "'" + value.ToString().Replace("'", "''") + "'";
-			if (value is DateTime)
-				return "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
-			if (value is bool)
-				return ((bool)value) ? "TRUE" : "FALSE";
-			if (value is IFormattable)
-				return ((IFormattable)value).ToString(null, CultureInfo.InvariantCulture);
-			return "'" + value.ToString().Replace("'", "''") + "'";
+			return "'" + value.Replace("'", "''") + "'";
 		}
 
 		/// <summary>
@@ -228,35 +137,31 @@ namespace AlneVan.Data
 			return (ColumnEnumAttribute)Attribute.GetCustomAttribute(field, typeof(ColumnEnumAttribute));
 		}
 
-		// Text compared without case is compared in upper case on both sides.
-		private bool IgnoresCase(object value)
+		// A text column compared without case is compared in upper case on both sides.
+		private bool IgnoresCase(TColumn column)
 		{
-			return _ignoreCase && value is string;
+			DbType dbType = GetColumnDbType(column);
+			return _ignoreCase && (dbType == DbType.AnsiString || dbType == DbType.String
+				|| dbType == DbType.AnsiStringFixedLength || dbType == DbType.StringFixedLength);
 		}
 
-		private string Compared(TColumn column, object value)
+		private string Compared(TColumn column)
 		{
 			string name = GetColumnName(column);
-			return IgnoresCase(value) ? "UPPER(" + name + ")" : name;
+			return IgnoresCase(column) ? "UPPER(" + name + ")" : name;
 		}
 
-		private string CompareValue(TColumn column, object value)
+		private string CompareValue(TColumn column, string value)
 		{
 			string text = FormatValue(column, value);
-			return IgnoresCase(value) ? "UPPER(" + text + ")" : text;
-		}
-
-		private void AppendJoin()
-		{
-			if (!_atGroupStart)
-				_expression.Append(_useAnd ? " AND " : " OR ");
+			return IgnoresCase(column) ? "UPPER(" + text + ")" : text;
 		}
 
 		private void AppendCondition(string condition)
 		{
-			AppendJoin();
+			if (_expression.Length > 0)
+				_expression.Append(_useAnd ? " AND " : " OR ");
 			_expression.Append(condition);
-			_atGroupStart = false;
 		}
 		#endregion
 	}

@@ -1,6 +1,5 @@
 #region Using Directives
 using System;
-using System.ComponentModel;
 using System.Text;
 #endregion
 
@@ -33,21 +32,13 @@ namespace AlneVan.Data
 		/// Adds a column to sort by, after the ones already added.
 		/// </summary>
 		/// <param name="column">The column.</param>
-		/// <param name="direction">The sort direction.</param>
-		public void Append(TColumn column, ListSortDirection direction)
+		/// <param name="direction">"DESC" for a descending sort; anything else sorts ascending.</param>
+		public void AppendSortParameter(TColumn column, string direction)
 		{
 			if (_expression.Length > 0)
 				_expression.Append(", ");
 			_expression.Append(SqlFilterBuilder<TColumn>.GetColumnName(column));
-			_expression.Append(direction == ListSortDirection.Descending ? " DESC" : " ASC");
-		}
-
-		/// <summary>
-		/// Removes every sort column.
-		/// </summary>
-		public void Clear()
-		{
-			_expression.Length = 0;
+			_expression.Append(string.Equals(direction, "DESC", StringComparison.OrdinalIgnoreCase) ? " DESC" : " ASC");
 		}
 
 		/// <summary>

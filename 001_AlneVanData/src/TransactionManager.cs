@@ -22,7 +22,6 @@ namespace AlneVan.Data
 	{
 		#region Private Declarations
 		private Database _database;
-		private string _connectionString;
 		private DbConnection _connection;
 		private DbTransaction _transaction;
 		#endregion
@@ -30,12 +29,11 @@ namespace AlneVan.Data
 		#region Constructors
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TransactionManager"/> class for the given
-		/// connection string. No connection is opened until <see cref="BeginTransaction()"/>.
+		/// connection string. No connection is opened until <see cref="BeginTransaction(IsolationLevel)"/>.
 		/// </summary>
 		/// <param name="connectionString">The connection string of the database.</param>
 		public TransactionManager(string connectionString)
 		{
-			_connectionString = connectionString;
 			_database = new SqlDatabase(connectionString);
 		}
 		#endregion
@@ -47,14 +45,6 @@ namespace AlneVan.Data
 		public Database Database
 		{
 			get { return _database; }
-		}
-
-		/// <summary>
-		/// Gets the connection string of the database.
-		/// </summary>
-		public string ConnectionString
-		{
-			get { return _connectionString; }
 		}
 
 		/// <summary>
@@ -76,15 +66,6 @@ namespace AlneVan.Data
 		#endregion
 
 		#region Methods
-		/// <summary>
-		/// Opens a connection and begins a transaction on it with the isolation level
-		/// <see cref="IsolationLevel.ReadCommitted"/>.
-		/// </summary>
-		public void BeginTransaction()
-		{
-			BeginTransaction(IsolationLevel.ReadCommitted);
-		}
-
 		/// <summary>
 		/// Opens a connection and begins a transaction on it.
 		/// </summary>

@@ -116,33 +116,6 @@ namespace AlneVan.Data.SqlClient
 		}
 		#endregion
 
-		#region Properties
-		/// <summary>
-		/// Gets the connection string that every table provider uses.
-		/// </summary>
-		public string ConnectionString
-		{
-			get { return _connectionString; }
-		}
-
-		/// <summary>
-		/// Gets a value indicating whether the table providers call stored procedures
-		/// (<c>true</c>) or run the command text of Procedures.xml (<c>false</c>).
-		/// </summary>
-		public bool UseStoredProcedure
-		{
-			get { return _useStoredProcedure; }
-		}
-
-		/// <summary>
-		/// Gets the invariant name of the data provider.
-		/// </summary>
-		public string ProviderInvariantName
-		{
-			get { return _providerInvariantName; }
-		}
-		#endregion
-
 		#region Transactions
 		/// <summary>
 		/// Gets a value indicating whether this provider supports transactions; it does.

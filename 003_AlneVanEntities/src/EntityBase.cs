@@ -217,21 +217,12 @@ namespace AlneVan.Entities
 		/// <param name="propertyName">The name of the property that changed.</param>
 		protected virtual void OnPropertyChanged(string propertyName)
 		{
-			OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
-		}
-
-		/// <summary>
-		/// Raises the <see cref="PropertyChanged"/> event, unless events are suppressed.
-		/// </summary>
-		/// <param name="e">The event data.</param>
-		protected virtual void OnPropertyChanged(PropertyChangedEventArgs e)
-		{
 			if (SuppressEntityEvents)
 				return;
 
 			PropertyChangedEventHandler handler = PropertyChanged;
 			if (handler != null)
-				handler(this, e);
+				handler(this, new PropertyChangedEventArgs(propertyName));
 		}
 
 		#endregion Events
@@ -292,15 +283,6 @@ namespace AlneVan.Entities
 				Validate();
 				return ValidationRules.IsValid;
 			}
-		}
-
-		/// <summary>
-		/// Gets the rules the entity broke when its rules last ran.
-		/// </summary>
-		[XmlIgnore, Browsable(false)]
-		public BrokenRulesList BrokenRulesList
-		{
-			get { return ValidationRules.BrokenRulesList; }
 		}
 
 		/// <summary>

@@ -95,15 +95,6 @@ namespace AlneVan.Servise
 		}
 		
 		///<summary>
-		/// Gets the transaction of this scope; null when none was opened. A committed or rolled
-		/// back transaction stays here, closed, until the next one is opened.
-		///</summary>
-		public TransactionManager TransactionManager
-		{
-			get { return this.transactionManager; }
-		}
-		
-		///<summary>
 		/// Gets whether this scope has an open transaction.
 		///</summary>
 		public bool HasTransaction

@@ -28,19 +28,6 @@ namespace AlneVan.Servise
 		
 		#endregion Constructor
 
-		#region Security Context
-		
-		///<summary>
-		/// Gets the SecurityContext of the service. Each XServiceBase hides it with a static one of
-		/// its own, which its methods use.
-		///</summary>
-		public SecurityContext<TEntity> SecurityContext
-		{
-			get { return this.securityContext; }
-		}
-		
-		#endregion Security Context
-
 		#region Get
 		
 		///<summary>
@@ -156,15 +143,6 @@ namespace AlneVan.Servise
 		public abstract bool DeepSave(TList<TEntity> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes);
 		
 		#endregion DeepLoad, DeepSave
-
-		#region Private data
-		
-		/// <summary>
-		/// The context the SecurityContext property of this base gives.
-		/// </summary>
-		private SecurityContext<TEntity> securityContext = new SecurityContext<TEntity>();
-		
-		#endregion Private data
 	}
 	#endregion ServiceBase
 }

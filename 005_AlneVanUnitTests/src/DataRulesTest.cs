@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using NUnit.Framework;
 using AlneVan.Data;
@@ -18,23 +17,18 @@ namespace AlneVan.UnitTests
 	public class DataRulesTest
 	{
 		/// <summary>
-		/// The literal filter joins with AND, switches to OR inside a group, quotes text (doubling
-		/// a quote) and a column name with a space, writes IN, LIKE and IS NULL, refuses an IN
-		/// without values, and GetPaged with it finds exactly the matching rows.
+		/// The literal filter made to join with OR quotes text (doubling a quote) and a column
+		/// name with a space, writes numbers and IS NULL, and GetPaged with it finds exactly the
+		/// matching rows.
 		/// </summary>
 		[Test]
-		public void FilterBuilder_WritesAndOrGroupInLikeNull_AndGetPagedFindsRows()
+		public void FilterBuilder_WritesOrQuotesNull_AndGetPagedFindsRows()
 		{
-			TbTransaksiLainFilters filter = new TbTransaksiLainFilters(false, true);
-			filter.AppendLike(TbTransaksiLainColumn.Idtransaksi, "UT-FB-%");
-			filter.BeginGroup();
-			filter.UseAnd = false;
-			filter.AppendEquals(TbTransaksiLainColumn.Nama, "O'Neil");
-			filter.AppendIn(TbTransaksiLainColumn.Nominal, 10.5m, 20m);
-			filter.AppendEquals(TbTransaksiLainColumn.NamaUser, null);
-			filter.EndGroup();
-			Assert.AreEqual("idtransaksi LIKE 'UT-FB-%' AND (Nama = 'O''Neil' OR nominal IN (10.5, 20) OR \"Nama User\" IS NULL)", filter.ToString());
-			Assert.Throws<ArgumentException>(delegate { filter.AppendIn(TbTransaksiLainColumn.Nominal); }, "IN without values");
+			TbTransaksiLainFilters filter = new TbTransaksiLainFilters(false, false);
+			filter.Append(TbTransaksiLainColumn.Nama, "O'Neil");
+			filter.Append(TbTransaksiLainColumn.Nominal, "20");
+			filter.Append(TbTransaksiLainColumn.NamaUser, null);
+			Assert.AreEqual("Nama = 'O''Neil' OR nominal = '20' OR \"Nama User\" IS NULL", filter.ToString());
 
 			using (TransactionManager tm = Begin())
 			{
@@ -44,7 +38,7 @@ namespace AlneVan.UnitTests
 				Insert(tm, "UT-FB-4", "Budi", 1m, "kasir");
 				Insert(tm, "UT-OTHER", "O'Neil", 20m, null);
 				int count;
-				TList<TbTransaksiLain> rows = DataRepository.TbTransaksiLainProvider.GetPaged(tm, filter.ToString(), "idtransaksi", 0, 10, out count);
+				TList<TbTransaksiLain> rows = DataRepository.TbTransaksiLainProvider.GetPaged(tm, "idtransaksi LIKE 'UT-FB-%' AND (" + filter + ")", "idtransaksi", 0, 10, out count);
 				Assert.AreEqual("UT-FB-1,UT-FB-2,UT-FB-3", Ids(rows));
 				Assert.AreEqual(3, count, "Total count");
 			}
@@ -52,7 +46,7 @@ namespace AlneVan.UnitTests
 
 		/// <summary>
 		/// The parameterized filter writes placeholders and keeps each value as a parameter of
-		/// its column's type, and Clear starts both afresh; the sort builder writes the order;
+		/// its column's type; the sort builder writes the order;
 		/// Find with both returns the matching rows in that order, a page of them and their total;
 		/// a column named by a number is quoted in both.
 		/// </summary>
@@ -60,47 +54,41 @@ namespace AlneVan.UnitTests
 		public void ParameterBuilderAndSort_FindFiltersOrdersAndPages()
 		{
 			TbTransaksiLainQuery query = new TbTransaksiLainQuery(false, true);
-			query.AppendLike(TbTransaksiLainColumn.Idtransaksi, "UT-PB-%");
-			query.AppendIn(TbTransaksiLainColumn.Nominal, 10m, 30m);
+			query.Append(TbTransaksiLainColumn.Nama, "UT-PB");
+			query.Append(TbTransaksiLainColumn.Nominal, "10");
 			SqlFilterParameterCollection parameters = query.GetParameters();
-			Assert.AreEqual("idtransaksi LIKE @Param0 AND nominal IN (@Param1, @Param2)", parameters.FilterExpression);
-			Assert.AreEqual(3, parameters.Count);
+			Assert.AreEqual("Nama = @Param0 AND nominal = @Param1", parameters.FilterExpression);
+			Assert.AreEqual(2, parameters.Count);
 			Assert.AreEqual(DbType.AnsiString, parameters[0].DbType);
-			Assert.AreEqual(DbType.Decimal, parameters[2].DbType);
-			Assert.AreEqual(30m, parameters[2].GetValue());
-			TbTransaksiLainQuery cleared = new TbTransaksiLainQuery(false, true);
-			cleared.AppendEquals(TbTransaksiLainColumn.Nama, "a");
-			cleared.Clear();
-			cleared.AppendEquals(TbTransaksiLainColumn.Jenis, "b");
-			Assert.AreEqual("jenis = @Param0", cleared.GetParameters().FilterExpression, "Expression after Clear");
-			Assert.AreEqual(1, cleared.GetParameters().Count, "Parameters after Clear");
+			Assert.AreEqual(DbType.Decimal, parameters[1].DbType);
+			Assert.AreEqual("10", parameters[1].GetValue());
 
 			SqlSortBuilder<TbTransaksiLainColumn> sort = new SqlSortBuilder<TbTransaksiLainColumn>();
-			sort.Append(TbTransaksiLainColumn.Nominal, ListSortDirection.Descending);
-			sort.Append(TbTransaksiLainColumn.Idtransaksi, ListSortDirection.Ascending);
-			Assert.AreEqual("nominal DESC, idtransaksi ASC", sort.ToString());
+			sort.AppendSortParameter(TbTransaksiLainColumn.Nominal, "DESC");
+			sort.AppendSortParameter(TbTransaksiLainColumn.Idtransaksi, "DESC");
+			Assert.AreEqual("nominal DESC, idtransaksi DESC", sort.ToString());
 
 			using (TransactionManager tm = Begin())
 			{
-				Insert(tm, "UT-PB-1", "a", 10m, null);
-				Insert(tm, "UT-PB-2", "b", 30m, null);
-				Insert(tm, "UT-PB-3", "c", 10m, null);
-				Insert(tm, "UT-PB-4", "d", 20m, null);
+				Insert(tm, "UT-PB-1", "UT-PB", 10m, null);
+				Insert(tm, "UT-PB-2", "UT-PB", 10m, null);
+				Insert(tm, "UT-PB-3", "UT-PB", 10m, null);
+				Insert(tm, "UT-PB-4", "UT-PB", 20m, null);
 				int count;
 				TList<TbTransaksiLain> rows = DataRepository.TbTransaksiLainProvider.Find(tm, query, sort.ToString(), 0, 10, out count);
-				Assert.AreEqual("UT-PB-2,UT-PB-1,UT-PB-3", Ids(rows));
+				Assert.AreEqual("UT-PB-3,UT-PB-2,UT-PB-1", Ids(rows));
 				Assert.AreEqual(3, count, "Total count");
 
 				rows = DataRepository.TbTransaksiLainProvider.Find(tm, query, sort.ToString(), 1, 2, out count);
-				Assert.AreEqual("UT-PB-3", Ids(rows), "Second page");
+				Assert.AreEqual("UT-PB-1", Ids(rows), "Second page");
 				Assert.AreEqual(3, count, "Total count with paging");
 			}
 
 			// A column named by a number (UserManager's "1") is quoted, or SQL reads it as that number.
 			ParameterizedSqlFilterBuilder<UserManagerColumn> byNumber = new ParameterizedSqlFilterBuilder<UserManagerColumn>(false, true);
-			byNumber.AppendEquals(UserManagerColumn.SafeName1, "x");
+			byNumber.Append(UserManagerColumn.SafeName1, "x");
 			SqlSortBuilder<UserManagerColumn> sortByNumber = new SqlSortBuilder<UserManagerColumn>();
-			sortByNumber.Append(UserManagerColumn.SafeName1, ListSortDirection.Ascending);
+			sortByNumber.AppendSortParameter(UserManagerColumn.SafeName1, "ASC");
 			Assert.AreEqual("\"1\" = @Param0 / \"1\" ASC", byNumber.GetParameters().FilterExpression + " / " + sortByNumber);
 			using (TransactionManager tm = Begin())
 			{
@@ -123,8 +111,8 @@ namespace AlneVan.UnitTests
 		public void Query_DefaultConstructor_IgnoresCaseOfText()
 		{
 			TbTransaksiLainQuery query = new TbTransaksiLainQuery();
-			query.AppendEquals(TbTransaksiLainColumn.Nama, "budi");
-			query.AppendEquals(TbTransaksiLainColumn.Nominal, 5m);
+			query.Append(TbTransaksiLainColumn.Nama, "budi");
+			query.Append(TbTransaksiLainColumn.Nominal, "5");
 			Assert.AreEqual("UPPER(Nama) = UPPER(@Param0) AND nominal = @Param1", query.GetParameters().FilterExpression);
 
 			using (TransactionManager tm = Begin())
@@ -191,7 +179,7 @@ namespace AlneVan.UnitTests
 			{
 				Insert(tm, "UT-TM-1", "x", 1m, null);
 				Assert.IsNotNull(DataRepository.TbTransaksiLainProvider.GetByIdtransaksi(tm, "UT-TM-1"), "Row not seen in its transaction");
-				Assert.Throws<InvalidOperationException>(delegate { tm.BeginTransaction(); }, "Second BeginTransaction");
+				Assert.Throws<InvalidOperationException>(delegate { tm.BeginTransaction(IsolationLevel.ReadCommitted); }, "Second BeginTransaction");
 			}
 			Assert.IsNull(DataRepository.TbTransaksiLainProvider.GetByIdtransaksi("UT-TM-1"), "Row kept after dispose without commit");
 
@@ -208,7 +196,7 @@ namespace AlneVan.UnitTests
 		public void DeepLoad_CancelStopsList_AndSessionSkipsRepeats()
 		{
 			TbTransaksiLainProviderBase provider = DataRepository.TbTransaksiLainProvider;
-			int loading = 0, loaded = 0;
+			int loading = 0;
 			bool cancelSecond = true;
 			TbTransaksiLainProviderBase.DeepLoadingEventHandler onLoading = delegate(object sender, DeepSessionEventArgs e)
 			{
@@ -216,9 +204,7 @@ namespace AlneVan.UnitTests
 				if (cancelSecond && loading == 2)
 					e.Cancel = true;
 			};
-			TbTransaksiLainProviderBase.DeepLoadedEventHandler onLoaded = delegate(object sender, DeepSessionEventArgs e) { loaded++; };
 			provider.DeepLoading += onLoading;
-			provider.DeepLoaded += onLoaded;
 			try
 			{
 				TList<TbTransaksiLain> list = new TList<TbTransaksiLain>();
@@ -227,19 +213,16 @@ namespace AlneVan.UnitTests
 				list.Add(NewRow("UT-DL-3", null, null, null));
 				provider.DeepLoad(null, list, false, DeepLoadType.ExcludeChildren);
 				Assert.AreEqual(2, loading, "Deep load went on after a cancel");
-				Assert.AreEqual(1, loaded, "Cancelled entity loaded");
 
-				loading = loaded = 0;
+				loading = 0;
 				cancelSecond = false;
 				list.Add(list[0]);
 				provider.DeepLoad(null, list, false, DeepLoadType.ExcludeChildren);
 				Assert.AreEqual(3, loading, "Entity loaded twice in one session");
-				Assert.AreEqual(3, loaded);
 			}
 			finally
 			{
 				provider.DeepLoading -= onLoading;
-				provider.DeepLoaded -= onLoaded;
 			}
 		}
 

@@ -27,7 +27,7 @@ namespace AlneVan.UnitTests
 			detil.Keterangan = new string('K', 51);
 
 			Assert.IsFalse(detil.IsValid, "Entity with a null key and a long text is valid");
-			Assert.AreEqual(2, detil.BrokenRulesList.Count, "Broken rules");
+			Assert.AreEqual(2, detil.Error.Split(new string[] { Environment.NewLine }, StringSplitOptions.None).Length, "Broken rules");
 			StringAssert.Contains("Id Detil is required.", detil.Error);
 			StringAssert.Contains("Keterangan can not be longer than 50 characters.", detil.Error);
 

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using NUnit.Framework;
 using AlneVan.Data;
 using AlneVan.Entities;
@@ -62,7 +61,7 @@ namespace AlneVan.UnitTests
 					Assert.IsTrue(new TbBankService().Insert(bank), "TbBank insert");
 					Assert.IsTrue(new TbKategoriService().Insert(kategori), "TbKategori insert");
 				}
-				Assert.IsFalse(notCompleted.TransactionManager.IsOpen, "Transaction left open by Dispose");
+				Assert.IsFalse(notCompleted.HasTransaction, "Transaction left open by Dispose");
 				Assert.IsNull(DataRepository.TbBankProvider.GetByBank(bank.Bank), "TbBank kept without Complete");
 				Assert.IsNull(DataRepository.TbKategoriProvider.GetByKategori(kategori.Kategori), "TbKategori kept without Complete");
 
@@ -188,10 +187,11 @@ namespace AlneVan.UnitTests
 			{
 				foreach (string name in names)
 					Assert.IsTrue(DataRepository.TbKategoriProvider.Insert(NewKategori(name)), "Insert " + name);
-				TbKategoriQuery query = new TbKategoriQuery(false, true);
-				query.AppendLike(TbKategoriColumn.Kategori, "UT-SF-%");
+				TbKategoriQuery query = new TbKategoriQuery(false, false);
+				foreach (string name in names)
+					query.Append(TbKategoriColumn.Kategori, name);
 				SqlSortBuilder<TbKategoriColumn> sort = new SqlSortBuilder<TbKategoriColumn>();
-				sort.Append(TbKategoriColumn.Kategori, ListSortDirection.Descending);
+				sort.AppendSortParameter(TbKategoriColumn.Kategori, "DESC");
 
 				int count;
 				TList<TbKategori> rows = service.Find(query, sort, 1, 2, out count);

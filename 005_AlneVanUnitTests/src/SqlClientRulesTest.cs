@@ -169,8 +169,11 @@ namespace AlneVan.UnitTests
 			settings["useStoredProcedure"] = "true";
 			SqlNetTiersProvider provider = new SqlNetTiersProvider();
 			provider.Initialize("UtExplicit", settings);
-			Assert.AreEqual(connectionString, provider.ConnectionString, "Explicit connection string");
-			Assert.IsTrue(provider.UseStoredProcedure, "useStoredProcedure");
+			using (TransactionManager tm = provider.CreateTransaction())
+			{
+				tm.BeginTransaction(IsolationLevel.ReadCommitted);
+				Assert.IsTrue(tm.IsOpen, "Explicit connection string");
+			}
 			Assert.IsFalse(provider.EnableEntityTracking, "enableEntityTracking default");
 
 			settings.Remove("connectionString");

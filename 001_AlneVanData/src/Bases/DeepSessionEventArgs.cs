@@ -7,8 +7,8 @@ namespace AlneVan.Data.Bases
 {
 	/// <summary>
 	/// Carries the <see cref="DeepSession"/> of a deep load to the handlers of a provider's
-	/// DeepLoading and DeepLoaded events. A DeepLoading handler that sets <c>Cancel</c> stops the
-	/// deep load before its next entity.
+	/// DeepLoading event. A handler that sets <c>Cancel</c> stops the deep load before its next
+	/// entity.
 	/// </summary>
 	public class DeepSessionEventArgs : CancelEventArgs
 	{

@@ -32,13 +32,6 @@ namespace AlneVan.Data.Bases
 		public delegate void DeepLoadingEventHandler(object sender, DeepSessionEventArgs e);
 
 		/// <summary>
-		/// Represents the method that handles the <see cref="DeepLoaded"/> event.
-		/// </summary>
-		/// <param name="sender">The provider.</param>
-		/// <param name="e">The deep load's session.</param>
-		public delegate void DeepLoadedEventHandler(object sender, DeepSessionEventArgs e);
-
-		/// <summary>
 		/// Occurs before a command of this provider runs.
 		/// </summary>
 		public event CommandEventHandler DataRequesting;
@@ -53,11 +46,6 @@ namespace AlneVan.Data.Bases
 		/// the deep load.
 		/// </summary>
 		public event DeepLoadingEventHandler DeepLoading;
-
-		/// <summary>
-		/// Occurs after an entity of a deep load is loaded.
-		/// </summary>
-		public event DeepLoadedEventHandler DeepLoaded;
 
 		/// <summary>
 		/// Raises the <see cref="DataRequesting"/> event.
@@ -91,17 +79,6 @@ namespace AlneVan.Data.Bases
 			if (handler != null)
 				handler(this, e);
 		}
-
-		/// <summary>
-		/// Raises the <see cref="DeepLoaded"/> event.
-		/// </summary>
-		/// <param name="e">The deep load's session.</param>
-		protected virtual void OnDeepLoaded(DeepSessionEventArgs e)
-		{
-			DeepLoadedEventHandler handler = DeepLoaded;
-			if (handler != null)
-				handler(this, e);
-		}
 		#endregion
 
 		#region Get
@@ -114,16 +91,6 @@ namespace AlneVan.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		/// <returns>The entity, or null when no row has the key.</returns>
 		public abstract Entity Get(TransactionManager transactionManager, EntityKey key, int start, int pageLength);
-
-		/// <summary>
-		/// Gets the entity with the given primary key.
-		/// </summary>
-		/// <param name="key">The primary key.</param>
-		/// <returns>The entity, or null when no row has the key.</returns>
-		public Entity Get(EntityKey key)
-		{
-			return Get(null, key, 0, int.MaxValue);
-		}
 		#endregion
 
 		#region GetAll
@@ -136,16 +103,6 @@ namespace AlneVan.Data.Bases
 		/// <param name="count">Out parameter to get the total number of rows.</param>
 		/// <returns>The entities.</returns>
 		public abstract TList<Entity> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count);
-
-		/// <summary>
-		/// Gets every row of the table.
-		/// </summary>
-		/// <returns>The entities.</returns>
-		public TList<Entity> GetAll()
-		{
-			int count = -1;
-			return GetAll(null, 0, int.MaxValue, out count);
-		}
 		#endregion
 
 		#region GetPaged
@@ -212,28 +169,6 @@ namespace AlneVan.Data.Bases
 		/// <param name="count">Out parameter to get the total number of matching rows.</param>
 		/// <returns>The entities of the page.</returns>
 		public abstract TList<Entity> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count);
-
-		/// <summary>
-		/// Gets every row that matches the where clause.
-		/// </summary>
-		/// <param name="whereClause">The conditions on the table's columns, e.g. "Nama = 'Budi'".</param>
-		/// <returns>The entities.</returns>
-		public TList<Entity> Find(string whereClause)
-		{
-			int count = -1;
-			return Find(null, whereClause, 0, int.MaxValue, out count);
-		}
-
-		/// <summary>
-		/// Gets every row that matches the parameterized filter.
-		/// </summary>
-		/// <param name="parameters">The filter; null for every row.</param>
-		/// <returns>The entities.</returns>
-		public TList<Entity> Find(IFilterParameterCollection parameters)
-		{
-			int count = -1;
-			return Find(null, parameters, null, 0, int.MaxValue, out count);
-		}
 		#endregion
 
 		#region Insert
@@ -271,16 +206,6 @@ namespace AlneVan.Data.Bases
 			}
 			return inserted;
 		}
-
-		/// <summary>
-		/// Inserts each entity of the list as a new row.
-		/// </summary>
-		/// <param name="entities">The entities.</param>
-		/// <returns>The number of entities inserted.</returns>
-		public int Insert(TList<Entity> entities)
-		{
-			return Insert(null, entities);
-		}
 		#endregion
 
 		#region Update
@@ -292,16 +217,6 @@ namespace AlneVan.Data.Bases
 		/// <param name="entity">The entity.</param>
 		/// <returns>True if a row was updated.</returns>
 		public abstract bool Update(TransactionManager transactionManager, Entity entity);
-
-		/// <summary>
-		/// Writes the entity's values to its row.
-		/// </summary>
-		/// <param name="entity">The entity.</param>
-		/// <returns>True if a row was updated.</returns>
-		public bool Update(Entity entity)
-		{
-			return Update(null, entity);
-		}
 
 		/// <summary>
 		/// Writes each entity of the list to its row.
@@ -319,16 +234,6 @@ namespace AlneVan.Data.Bases
 			}
 			return updated;
 		}
-
-		/// <summary>
-		/// Writes each entity of the list to its row.
-		/// </summary>
-		/// <param name="entities">The entities.</param>
-		/// <returns>The number of entities updated.</returns>
-		public int Update(TList<Entity> entities)
-		{
-			return Update(null, entities);
-		}
 		#endregion
 
 		#region Delete
@@ -341,16 +246,6 @@ namespace AlneVan.Data.Bases
 		public abstract bool Delete(TransactionManager transactionManager, EntityKey key);
 
 		/// <summary>
-		/// Deletes the row with the given primary key.
-		/// </summary>
-		/// <param name="key">The primary key.</param>
-		/// <returns>True if a row was deleted.</returns>
-		public bool Delete(EntityKey key)
-		{
-			return Delete(null, key);
-		}
-
-		/// <summary>
 		/// Deletes the entity's row, found by the entity's key.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object; may be null.</param>
@@ -359,16 +254,6 @@ namespace AlneVan.Data.Bases
 		public virtual bool Delete(TransactionManager transactionManager, Entity entity)
 		{
 			return Delete(transactionManager, entity.EntityId);
-		}
-
-		/// <summary>
-		/// Deletes the entity's row.
-		/// </summary>
-		/// <param name="entity">The entity.</param>
-		/// <returns>True if a row was deleted.</returns>
-		public bool Delete(Entity entity)
-		{
-			return Delete(null, entity);
 		}
 
 		/// <summary>
@@ -386,16 +271,6 @@ namespace AlneVan.Data.Bases
 					deleted++;
 			}
 			return deleted;
-		}
-
-		/// <summary>
-		/// Deletes the row of each entity of the list.
-		/// </summary>
-		/// <param name="entities">The entities.</param>
-		/// <returns>The number of rows deleted.</returns>
-		public int Delete(TList<Entity> entities)
-		{
-			return Delete(null, entities);
 		}
 		#endregion
 
@@ -423,16 +298,6 @@ namespace AlneVan.Data.Bases
 		}
 
 		/// <summary>
-		/// Saves the entity as its state asks.
-		/// </summary>
-		/// <param name="entity">The entity.</param>
-		/// <returns>The result of the insert, update or delete; true for an Unchanged entity.</returns>
-		public bool Save(Entity entity)
-		{
-			return Save(null, entity);
-		}
-
-		/// <summary>
 		/// Saves each entity of the list as its state asks.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object; may be null.</param>
@@ -448,16 +313,6 @@ namespace AlneVan.Data.Bases
 			}
 			return saved;
 		}
-
-		/// <summary>
-		/// Saves each entity of the list as its state asks.
-		/// </summary>
-		/// <param name="entities">The entities.</param>
-		/// <returns>The number of entities whose save succeeded.</returns>
-		public int Save(TList<Entity> entities)
-		{
-			return Save(null, entities);
-		}
 		#endregion
 
 		#region BulkInsert
@@ -467,15 +322,6 @@ namespace AlneVan.Data.Bases
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object; may be null.</param>
 		/// <param name="entities">The entities.</param>
 		public abstract void BulkInsert(TransactionManager transactionManager, TList<Entity> entities);
-
-		/// <summary>
-		/// Inserts the Added entities of the list in one bulk copy.
-		/// </summary>
-		/// <param name="entities">The entities.</param>
-		public void BulkInsert(TList<Entity> entities)
-		{
-			BulkInsert(null, entities);
-		}
 		#endregion
 
 		#region DeepLoad
@@ -502,7 +348,7 @@ namespace AlneVan.Data.Bases
 
 		/// <summary>
 		/// Loads the entity's child properties in a new <see cref="DeepSession"/>, raising
-		/// <see cref="DeepLoading"/> before and <see cref="DeepLoaded"/> after.
+		/// <see cref="DeepLoading"/> before.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object; may be null.</param>
 		/// <param name="entity">The entity.</param>
@@ -553,7 +399,6 @@ namespace AlneVan.Data.Bases
 
 			session.Add(sessionKey);
 			DeepLoad(transactionManager, entity, deep, deepLoadType, childTypes, session);
-			OnDeepLoaded(new DeepSessionEventArgs(session));
 			return true;
 		}
 		#endregion

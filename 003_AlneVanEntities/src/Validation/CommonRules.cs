@@ -66,17 +66,6 @@ namespace AlneVan.Entities.Validation
 			private int maxLength;
 
 			/// <summary>
-			/// Initializes a new instance of the <see cref="MaxLengthRuleArgs"/> class; the property
-			/// name is also used as the friendly name.
-			/// </summary>
-			/// <param name="propertyName">The name of the property to validate.</param>
-			/// <param name="maxLength">The maximum length of the text.</param>
-			public MaxLengthRuleArgs(string propertyName, int maxLength)
-				: this(propertyName, propertyName, maxLength)
-			{
-			}
-
-			/// <summary>
 			/// Initializes a new instance of the <see cref="MaxLengthRuleArgs"/> class.
 			/// </summary>
 			/// <param name="propertyName">The name of the property to validate.</param>

@@ -15,16 +15,6 @@ namespace AlneVan.Entities.Validation
 		private string description;
 
 		/// <summary>
-		/// Initializes a new instance of the <see cref="ValidationRuleArgs"/> class; the property
-		/// name is also used as the friendly name.
-		/// </summary>
-		/// <param name="propertyName">The name of the property to validate.</param>
-		public ValidationRuleArgs(string propertyName)
-			: this(propertyName, propertyName)
-		{
-		}
-
-		/// <summary>
 		/// Initializes a new instance of the <see cref="ValidationRuleArgs"/> class.
 		/// </summary>
 		/// <param name="propertyName">The name of the property to validate.</param>
@@ -58,14 +48,6 @@ namespace AlneVan.Entities.Validation
 		{
 			get { return description; }
 			set { description = value; }
-		}
-
-		/// <summary>
-		/// Returns the property name.
-		/// </summary>
-		public override string ToString()
-		{
-			return propertyName;
 		}
 	}
 

@@ -70,7 +70,7 @@ namespace AlneVan.Entities.Validation
 		{
 			rule.Value.Description = null;
 			if (!rule.Key(target, rule.Value))
-				brokenRules.Add(new BrokenRule(rule.Key.Method.Name, rule.Value));
+				brokenRules.Add(new BrokenRule(rule.Value));
 		}
 
 		#endregion ValidateRules
