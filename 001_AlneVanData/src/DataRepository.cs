@@ -253,8 +253,8 @@ public sealed class DataRepository
 			/// Each ConnectionProvider keeps its own provider set, bound to its connection string
 			/// name.
 			/// </summary>
-			private AlneVan.Data.Bases.NetTiersProvider _provider;
-			private AlneVan.Data.Bases.NetTiersProviderCollection _providers;
+			private volatile AlneVan.Data.Bases.NetTiersProvider _provider;
+			private volatile AlneVan.Data.Bases.NetTiersProviderCollection _providers;
 			private string _connectionStringName; 
 			private string _connectionString;   
 			#endregion
@@ -361,13 +361,14 @@ public sealed class DataRepository
 							}
 							
 							// Load registered providers
-							_providers = new Bases.NetTiersProviderCollection();
+							Bases.NetTiersProviderCollection providers = new Bases.NetTiersProviderCollection();
 							// The providers are instantiated from the parameters just changed, so
 							// each one is created bound to this instance's connection.
-							ProvidersHelper.InstantiateProviders(DataRepository.NetTiersSection.Providers, _providers, typeof(Bases.NetTiersProvider)); 
+							ProvidersHelper.InstantiateProviders(DataRepository.NetTiersSection.Providers, providers, typeof(Bases.NetTiersProvider)); 
 							
 							// Set Default Provider
-							_provider = _providers[DataRepository.NetTiersSection.DefaultProvider];
+							_provider = providers[DataRepository.NetTiersSection.DefaultProvider];
+							_providers = providers;
 						}
 					}
 				}
@@ -379,7 +380,7 @@ public sealed class DataRepository
 		/// This map is keyed by connection string name, with one ConnectionProvider per name. It is
 		/// built lazily under SyncRoot.
 		/// </summary>
-		private static System.Collections.Generic.Dictionary<string, ConnectionProvider> _connections;
+		private static volatile System.Collections.Generic.Dictionary<string, ConnectionProvider> _connections;
 		
 		/// <summary>
 		/// Allows you to specify the ConnectionStringName and return the Provider 
@@ -403,13 +404,14 @@ public sealed class DataRepository
 							// One entry is created for each connection string in the
 							// configuration. The providers themselves are not created until each
 							// entry's Provider is first read.
-							_connections = new System.Collections.Generic.Dictionary<string, ConnectionProvider>();
+							System.Collections.Generic.Dictionary<string, ConnectionProvider> connections = new System.Collections.Generic.Dictionary<string, ConnectionProvider>();
 							foreach(ConnectionStringSettings cs in ConnectionStrings)
 							{
 								// Dictionary.Add throws on a duplicate key, so every configured
 								// connection string name must be unique.
-								_connections.Add(cs.Name, new ConnectionProvider(cs.Name));
+								connections.Add(cs.Name, new ConnectionProvider(cs.Name));
 							}
+							_connections = connections;
 						}
 					}
 				}
