@@ -516,7 +516,14 @@ namespace AlneVan.Data.SqlClient
 				bulkTable.Rows.Add(currow);
 			}
 			
-			bulkCopy.WriteToServer(bulkTable);
+			try
+			{
+				bulkCopy.WriteToServer(bulkTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer completes, so a failed copy leaves the
 			// entities still marked Added for a retry.
