@@ -156,6 +156,8 @@ namespace AlneVan.Data.SqlClient
 			
 			// Check for an ; in the where parameter.  This kind of character will 
 			// produce an Unclosed quotation mark error.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1)
 				return new TList<ProfilPerusahaan>();
 			
@@ -193,7 +195,7 @@ namespace AlneVan.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lower-casing the whole string also lower-cases the values, so every value reaches
 			// the parameters in lower case.
-			string[] val = whereClause.ToLower().Split('|');
+			string[] val = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			
             foreach (string s in val)
 			{
@@ -635,6 +637,8 @@ namespace AlneVan.Data.SqlClient
 				bulkCopy = new SqlBulkCopy(this._connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 
+			try
+			{
 			// The value is in seconds, so a copy running longer than 6 minutes fails.
 			bulkCopy.BulkCopyTimeout = 360;
 			
@@ -714,6 +718,11 @@ namespace AlneVan.Data.SqlClient
             // the entities remain Added.
             bulkCopy.WriteToServer(tmp);       
             
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 	        // The Added filter is repeated so that only the entities actually copied are marked
 	        // unchanged.
 	        foreach (ProfilPerusahaan entity in entities)
