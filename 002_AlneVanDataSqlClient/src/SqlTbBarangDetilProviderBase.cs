@@ -717,7 +717,14 @@ namespace AlneVan.Data.SqlClient
 			
 			// WriteToServer sends all rows in one call. If it throws, the loop below never runs
 			// and no entity is marked accepted.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// States are accepted only after the copy succeeds. The same Added filter picks
 			// exactly the entities that were sent.
