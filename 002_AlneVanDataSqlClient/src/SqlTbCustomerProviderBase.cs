@@ -713,7 +713,14 @@ namespace AlneVan.Data.SqlClient
 			 	
 			// All rows go in one WriteToServer call. If it throws, no entity has been marked
 			// accepted and the states stay Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes only after the write has succeeded keeps entity state in step with
 			// the table. The same Added filter is applied so that only copied entities are marked.
