@@ -591,7 +591,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			
 			// Write from the source to the destination.
-			copy.WriteToServer(dt);
+			try
+			{
+				copy.WriteToServer(dt);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be retried.
