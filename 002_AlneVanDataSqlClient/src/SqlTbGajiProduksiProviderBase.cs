@@ -585,6 +585,8 @@ namespace AlneVan.Data.SqlClient
                 bulkCopy = new SqlBulkCopy(_connectionString, (SqlBulkCopyOptions.CheckConstraints));
             }
 
+            try
+            {
             // Timeout in seconds; 360 is six minutes for the whole copy.
             bulkCopy.BulkCopyTimeout = 360;
             bulkCopy.DestinationTableName = "TBGajiProduksi";
@@ -668,6 +670,11 @@ namespace AlneVan.Data.SqlClient
                 continue;
 
                 entity.AcceptChanges();
+            }
+            }
+            finally
+            {
+                bulkCopy.Close();
             }
         }
 
