@@ -605,7 +605,14 @@ namespace AlneVan.Data.SqlClient
 			
 			// Acceptance comes after WriteToServer, so if the copy throws, no entity is marked as
 			// saved.
-			bc.WriteToServer(dt);
+			try
+			{
+				bc.WriteToServer(dt);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			foreach (TbHarga entity in entities)
 			{
