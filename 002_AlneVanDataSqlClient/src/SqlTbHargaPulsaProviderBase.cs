@@ -582,7 +582,14 @@ namespace AlneVan.Data.SqlClient
 				}
 			}
 
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach (TbHargaPulsa entity in entities)
 			{
