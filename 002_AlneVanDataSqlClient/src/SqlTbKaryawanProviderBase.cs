@@ -590,6 +590,8 @@ namespace AlneVan.Data.SqlClient
             	bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
             }
 			
+			try
+			{
 			// Timeout in seconds: 360 means six minutes for the whole copy.
 			bulkCopy.BulkCopyTimeout = 360;
             bulkCopy.DestinationTableName = "TBKaryawan";
@@ -653,6 +655,11 @@ namespace AlneVan.Data.SqlClient
 			// Any entity not in the Added state is left out of the table, so a list with none of
 			// them still calls WriteToServer with no rows.
 			bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			
 			// reacceptchanges after bulk insert
