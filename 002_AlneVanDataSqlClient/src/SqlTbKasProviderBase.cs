@@ -707,7 +707,14 @@ namespace AlneVan.Data.SqlClient
 
 			// All rows are sent in a single call. If it throws, no entity reaches the
 			// AcceptChanges loop below.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 
 			// States are accepted only after the write succeeds, and again only for Added
 			// entities.
