@@ -532,7 +532,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(dataTableValues);
+			try
+			{
+				bulkCopy.WriteToServer(dataTableValues);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// call AcceptChanges on each entity so future calls to Save() will not
 			// try to re-insert the entity.
