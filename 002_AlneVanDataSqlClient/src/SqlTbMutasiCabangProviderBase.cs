@@ -689,7 +689,14 @@ namespace AlneVan.Data.SqlClient
 			}
             
             // execute the Bulk Insert operation
-		    destination.WriteToServer(dt);
+			try
+			{
+				destination.WriteToServer(dt);
+			}
+			finally
+			{
+				destination.Close();
+			}
 		
 			// States are accepted only after WriteToServer returns. If the copy throws, the
 			// entities keep the Added state and can be submitted again.
