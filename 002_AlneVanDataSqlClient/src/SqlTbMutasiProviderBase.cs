@@ -577,7 +577,14 @@ namespace AlneVan.Data.SqlClient
 			}	
 			
 			//write the datatable contents to the database table
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//reset the state of the entities in the batch
 			foreach (TbMutasi entity in entities)
