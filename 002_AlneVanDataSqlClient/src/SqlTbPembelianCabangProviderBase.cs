@@ -633,7 +633,14 @@ namespace AlneVan.Data.SqlClient
 			
 			// If the write throws, the loop below never runs and the entities stay Added, so the
 			// same list can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (TbPembelianCabang entity in entities)
 			{
