@@ -675,7 +675,14 @@ namespace AlneVan.Data.SqlClient
 			
 			// Every row is sent in a single call. If this throws, the loop below does not run, so
 			// the entities stay Added and can be retried.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbPembelianDetilCabang entity in entities)
 			{
