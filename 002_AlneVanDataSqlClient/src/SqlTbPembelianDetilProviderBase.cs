@@ -765,7 +765,14 @@ namespace AlneVan.Data.SqlClient
 
 			// All rows are sent in one call. If it throws, the loop below does not run, so the
 			// entities keep their Added state and can be sent again.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// explicity set the entities to unchanged state. 							
 			foreach (TbPembelianDetil entity in entities)
