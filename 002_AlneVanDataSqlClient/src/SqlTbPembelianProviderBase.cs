@@ -626,7 +626,14 @@ namespace AlneVan.Data.SqlClient
 			}
 
 			// All rows go in one call; if it throws, no entity below is marked as saved.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Run after the write so entity state is reset only once the rows are on the server;
 			// the same Added filter keeps the two loops over the same entities.
