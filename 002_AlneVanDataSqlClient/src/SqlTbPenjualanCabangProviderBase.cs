@@ -733,7 +733,14 @@ namespace AlneVan.Data.SqlClient
 
 			// All rows are sent in one call; if it throws, no entity has AcceptChanges applied and
 			// all keep the Added state.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// finally, let AcceptChanges for all added entities
             foreach (TbPenjualanCabang entity in entities)
