@@ -616,7 +616,14 @@ namespace AlneVan.Data.SqlClient
 			
 			// All qualifying rows go in one WriteToServer call; if it throws, no entity has been
 			// accepted yet and all keep their Added state.
-			bulkData.WriteToServer(data);
+			try
+			{
+				bulkData.WriteToServer(data);
+			}
+			finally
+			{
+				bulkData.Close();
+			}
 			
 			foreach (TbPenjualanDetilCabang entity in entities)
 			{
