@@ -637,7 +637,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			
 			// copy the data
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// cleanup
 			foreach(TbPenjualanDetil e in entities)
