@@ -739,6 +739,8 @@ namespace AlneVan.Data.SqlClient
 				bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 	
+			try
+			{
 			// Timeout in seconds for the whole copy: 360 seconds, six minutes.
 			bulkCopy.BulkCopyTimeout = 360;
 			bulkCopy.DestinationTableName = "TBPenjualan";
@@ -842,6 +844,11 @@ namespace AlneVan.Data.SqlClient
 			// One round trip for all collected rows. If it throws, the loop below does not run and
 			// the entities stay in the Added state.
 			bulkCopy.WriteToServer(tmp);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes only after the copy succeeds keeps the Added state available for
 			// another attempt when the copy fails.
