@@ -621,7 +621,14 @@ namespace AlneVan.Data.SqlClient
             } //foreach
 
             // write the data in the "dataTable"
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // States are accepted only after WriteToServer returns, so a failed copy leaves every
             // entity still marked Added.
