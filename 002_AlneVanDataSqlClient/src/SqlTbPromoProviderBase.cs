@@ -663,7 +663,14 @@ namespace AlneVan.Data.SqlClient
 
 			// All rows are sent in one call. If it throws, the loop below never runs, so every
 			// entity keeps its Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbPromo entity in entities)
 			{
