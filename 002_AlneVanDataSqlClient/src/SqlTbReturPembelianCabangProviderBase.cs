@@ -678,7 +678,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			
 			// Write from the source to the destination.
-			bulkCopy.WriteToServer(tbl);
+			try
+			{
+				bulkCopy.WriteToServer(tbl);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// we only intend to send inserted rows, so all rows can be accepted
 			foreach(TbReturPembelianCabang entity in entities)
