@@ -616,7 +616,14 @@ namespace AlneVan.Data.SqlClient
 		
 			// All rows are sent at once. If the copy throws, the loop below never runs, and every
 			// entity stays in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges is called only after the write succeeds, so entities are marked
 			// unchanged only once the server holds them. The loop checks the same Added filter as
