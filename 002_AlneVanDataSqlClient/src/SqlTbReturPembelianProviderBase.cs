@@ -601,7 +601,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			// The whole table goes to the server in one call. If it throws, no entity below has
 			// its changes accepted, so the list keeps its Added states.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after a successful write, and again only for the Added
 			// entities that were copied.
