@@ -572,7 +572,14 @@ namespace AlneVan.Data.SqlClient
 				bulkData.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbReturPenjualanCabang entity in entities)
 			{
