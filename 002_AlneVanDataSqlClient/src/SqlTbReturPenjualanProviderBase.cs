@@ -568,7 +568,14 @@ namespace AlneVan.Data.SqlClient
 				dataTable.Rows.Add(dataRow);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(TbReturPenjualan entity in entities)
 			{
