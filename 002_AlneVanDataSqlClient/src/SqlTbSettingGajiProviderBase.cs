@@ -522,6 +522,8 @@ namespace AlneVan.Data.SqlClient
 				copy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 			
+			try
+			{
 			// Timeout in seconds, i.e. six minutes for the whole copy.
 			copy.BulkCopyTimeout = 360;
 			copy.DestinationTableName = "TBSettingGaji";
@@ -570,6 +572,11 @@ namespace AlneVan.Data.SqlClient
 				// entities marked Added for a retry.
 				if (entity.EntityState != EntityState.Added) continue;
 				entity.AcceptChanges();
+			}
+			}
+			finally
+			{
+				copy.Close();
 			}
 		}
 		
