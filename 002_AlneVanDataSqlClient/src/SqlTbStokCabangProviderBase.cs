@@ -582,7 +582,14 @@ namespace AlneVan.Data.SqlClient
 
 			// WriteToServer runs before any AcceptChanges, so if it throws, every entity stays
 			// Added and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This second pass picks out the same Added entities that were copied and marks them
 			// unchanged.
