@@ -612,6 +612,9 @@ namespace AlneVan.Data.SqlClient
 				bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 
+			try
+			{
+
 			// Timeout in seconds, so the copy may run up to six minutes.
 			bulkCopy.BulkCopyTimeout = 360;
 			bulkCopy.DestinationTableName = "TBStok";
@@ -653,6 +656,11 @@ namespace AlneVan.Data.SqlClient
 				entity.AcceptChanges();
 			}
 			//done with bulk operation, all finished.
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 		}
 		#endregion
 		
