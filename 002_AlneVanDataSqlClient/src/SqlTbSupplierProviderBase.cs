@@ -152,8 +152,10 @@ namespace AlneVan.Data.SqlClient
 		{
 			// validate the where clause is nearly safe
 			count = -1;
-			// Any semicolon returns an empty list without querying, and count stays -1; a null
-			// whereClause throws here, so an empty string is needed to match all rows.
+			// Any semicolon returns an empty list without querying, and count stays -1; a null or
+			// empty whereClause matches all rows.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1)
 				return new TList<TbSupplier>();		
 			
@@ -227,7 +229,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@Email", condition.Trim().Remove(0, 5).Trim().TrimStart('=').Trim().Trim('\''));
 				}
-				else throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + condition);
+				else if (condition.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + condition);
 			}
 			
 			IDataReader reader = null;
@@ -682,7 +684,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			// All new rows go to the server in one write; if it throws, no entity has had
 			// AcceptChanges called yet.
-			bulkCopy.WriteToServer(myDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(myDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// This second pass runs only after a successful write, so entities are marked
 			// unchanged only once the copy has taken place.
