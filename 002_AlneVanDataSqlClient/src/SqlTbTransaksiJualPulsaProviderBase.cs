@@ -661,7 +661,14 @@ namespace AlneVan.Data.SqlClient
 
 			// The whole table is sent in one call; if it throws, no entity below is marked as
 			// saved, so the list still shows them as Added.
-			copy.WriteToServer(tbl);
+			try
+			{
+				copy.WriteToServer(tbl);
+			}
+			finally
+			{
+				copy.Close();
+			}
 
 			// A second pass marks entities as saved only after the copy succeeds, so a failed copy
 			// leaves them pending for a retry.
