@@ -625,7 +625,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			
 			// All rows go in one WriteToServer call; if it throws, no entity is marked accepted.
-			bulkCopy.WriteToServer( dataTable );
+			try
+			{
+				bulkCopy.WriteToServer( dataTable );
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Iterate through entities and change the Entity state
 			foreach(TbakBarang entity in entities)
