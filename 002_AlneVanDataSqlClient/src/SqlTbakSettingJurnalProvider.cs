@@ -604,7 +604,14 @@ namespace AlneVan.Data.SqlClient
 				}
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
