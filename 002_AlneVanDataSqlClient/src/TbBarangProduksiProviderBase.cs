@@ -732,7 +732,14 @@ namespace AlneVan.Data.SqlClient
 				}
 
 	
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 
 			foreach (TbBarangProduksi entity in entities)
