@@ -440,9 +440,10 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbBarangDetilColumn column)
 		{
-			// This compares against the snapshot taken by the last AcceptChanges, which must have
-			// been called first. Decimals compare by numeric value, so 2.5 and 2.50 count as
+			// This compares against the snapshot taken by the last AcceptChanges; without one every
+			// column counts as changed. Decimals compare by numeric value, so 2.5 and 2.50 count as
 			// unchanged. An unknown column reports false.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbBarangDetilColumn.IdDetil:
@@ -481,9 +482,9 @@ namespace AlneVan.Entities
 		/// <returns>true if data is changed, otherwise false</returns>
 		public bool HasDataChanged()
 		{
-			// Every field is compared against the snapshot from the last AcceptChanges, which must
-			// exist. Once a difference is found, the remaining comparisons are skipped.
-			bool changed = false;
+			// Every field is compared against the snapshot from the last AcceptChanges; without one
+			// the data counts as changed. Once a difference is found, the remaining comparisons are skipped.
+			bool changed = _originalData == null;
 			
 			changed = changed || entityData.IdDetil != _originalData.IdDetil;
 			changed = changed || entityData.KodeMasterBarang != _originalData.KodeMasterBarang;
@@ -882,7 +883,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
-			entityData = null;
 			if (_originalData != null)
 			{
 				// The current data becomes a clone of the snapshot, so later edits cannot alter
