@@ -47,10 +47,13 @@ namespace AlneVan.Entities
 		TbBarangDetilColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, whichComparison holds the enum's default value, so comparisons use
+		/// With no column given, whichComparison holds the enum's first defined member, so comparisons use
 		/// that member's property name.
 		/// </summary>
-		public TbBarangDetilComparer() { }
+		public TbBarangDetilComparer()
+		{
+			this.whichComparison = TbBarangDetilColumn.IdDetil;
+		}
 
 		public TbBarangDetilComparer(TbBarangDetilColumn column)
 		{
