@@ -690,7 +690,6 @@ namespace AlneVan.Entities
             // The open edit, if any, is cancelled first, then the current data is replaced from
             // the original snapshot taken at the last AcceptChanges.
             self.CancelEdit();
-			this.entityData = null;
 			if (this._originalData != null)
 			{
 				// A clone is used so later edits to the entity do not change the stored original
@@ -725,6 +724,7 @@ namespace AlneVan.Entities
 		{
 			// Each case compares the current value with the snapshot from the last AcceptChanges;
 			// a column not listed here is reported as unchanged.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbHargaPulsaColumn.NamaServer:
@@ -750,7 +750,7 @@ namespace AlneVan.Entities
 		/// <returns>A boolean indicating if the entity has been changed.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// The checks are joined with short-circuit or, so comparison stops at the first column
 			// that differs.
 			result = result || entityData.NamaServer != _originalData.NamaServer;
@@ -801,9 +801,9 @@ namespace AlneVan.Entities
 	        // The hash is the XOR of every column's hash, with absent nullable values hashed as
 	        // the empty string; two records equal under ValueEquals give the same hash. For
 	        // example Nominal of 10000 hashes the text "10000".
-	        return  this.NamaServer.GetHashCode() ^ 
-				this.Produk.GetHashCode() ^ 
-				this.Kode.GetHashCode() ^ 
+	        return  (this.NamaServer == null ? String.Empty : this.NamaServer).GetHashCode() ^ 
+				(this.Produk == null ? String.Empty : this.Produk).GetHashCode() ^ 
+				(this.Kode == null ? String.Empty : this.Kode).GetHashCode() ^ 
 				(!this.Nominal.HasValue ? String.Empty : this.Nominal.ToString()).GetHashCode() ^ 
 				(!this.HargaJual.HasValue ? String.Empty : this.HargaJual.ToString()).GetHashCode() ^ 
 				(this.FormatSms==null ? String.Empty : this.FormatSms.ToString()).GetHashCode();
@@ -1286,7 +1286,7 @@ namespace AlneVan.Entities
         /// </summary>
         public TbHargaPulsaComparer()
         {
-
+            this.whichComparison = TbHargaPulsaColumn.NamaServer;
         }
 
         /// <summary>
