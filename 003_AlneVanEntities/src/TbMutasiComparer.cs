@@ -19,6 +19,7 @@ namespace AlneVan.Entities
  		/// </summary>
 		public TbMutasiComparer()
 		{
+			whichComparison = TbMutasiColumn.KodeMutasi;
 		}
 
 		/// <summary>
@@ -27,7 +28,7 @@ namespace AlneVan.Entities
 		/// <param name="column">An enumerated value representing the column requested.</param>
 		public TbMutasiComparer(TbMutasiColumn column)
 		{
-			// The parameterless constructor leaves the default enum member, which then picks the
+			// The parameterless constructor uses the first defined enum member, which then picks the
 			// sort column.
 			whichComparison = column;
 		}
