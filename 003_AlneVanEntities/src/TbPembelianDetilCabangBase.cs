@@ -621,7 +621,6 @@ namespace AlneVan.Entities
 			// restored data.
 			IEditableObject obj = this as IEditableObject;
 			obj.CancelEdit();
-			entityData = null;
 			if (_originalData != null)
 			{			
 				// A clone is restored so that further edits cannot alter the snapshot itself.
@@ -642,6 +641,7 @@ namespace AlneVan.Entities
 		{
 			// Compares current values with the snapshot from the last AcceptChanges. Unknown
 			// columns report false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbPembelianDetilCabangColumn.IdTrx:
@@ -669,7 +669,7 @@ namespace AlneVan.Entities
 		
 		public bool HasDataChanged()
 		{
-			bool _dataChanged = false;
+			bool _dataChanged = _originalData == null;
 			// True if any column differs from the snapshot from the last AcceptChanges.
 			_dataChanged = _dataChanged || entityData.IdTrx != _originalData.IdTrx;
 			_dataChanged = _dataChanged || entityData.IdDetil != _originalData.IdDetil;
@@ -718,7 +718,7 @@ namespace AlneVan.Entities
 			// The hash is built from every current field value, so it changes whenever any
 			// property is set. Null values hash as the empty string.
 			return (((this.IdTrx == null) ? String.Empty : this.IdTrx.ToString()).GetHashCode()) ^
-					((this.IdDetil).GetHashCode()) ^
+					(((this.IdDetil == null) ? String.Empty : this.IdDetil).GetHashCode()) ^
 					(((this.KodeBarang == null) ? String.Empty : this.KodeBarang.ToString()).GetHashCode()) ^
 					(((this.Harga == null) ? String.Empty : this.Harga.ToString()).GetHashCode()) ^
 					(((this.Hpp == null) ? String.Empty : this.Hpp.ToString()).GetHashCode()) ^
