@@ -763,11 +763,12 @@ namespace AlneVan.Entities
 		#region Source Level Methods
 		public bool IsPropertyChanged(TbPoColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbPoColumn.IdTrx:
 					// These comparisons read _originalData, which exists only after AcceptChanges
-					// has run. Strings compare by ordinal value. For nullable values, null equals
+					// has run; before that every column counts as changed. Strings compare by ordinal value. For nullable values, null equals
 					// null and null never equals a value.
 					return entityData.IdTrx != _originalData.IdTrx;
 				case TbPoColumn.Tgltrx:
@@ -793,7 +794,7 @@ namespace AlneVan.Entities
 
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// The || short-circuits, so checking stops at the first field that differs.
 			result = result || entityData.IdTrx != _originalData.IdTrx;
 			result = result || entityData.Tgltrx != _originalData.Tgltrx;
@@ -850,7 +851,7 @@ namespace AlneVan.Entities
 			// Nullable values hash through their string form, with null treated as an empty
 			// string. The hash changes with every property edit, so don't edit an instance while
 			// it sits in a hashed collection.
-			return	IdTrx.GetHashCode() ^ 
+			return	(IdTrx == null ? string.Empty : IdTrx).GetHashCode() ^ 
 					(Tgltrx == null ? string.Empty : Tgltrx.ToString()).GetHashCode() ^ 
 					(IdSupplier == null ? string.Empty : IdSupplier.ToString()).GetHashCode() ^ 
 					(Jenis == null ? string.Empty : Jenis.ToString()).GetHashCode() ^ 
@@ -1267,7 +1268,6 @@ namespace AlneVan.Entities
 			// CancelEdit runs first, which may restore the edit snapshot and remove a new row from
 			// its collection. The accepted snapshot then replaces the data as a clone, so later
 			// edits leave the snapshot intact.
-			entityData = null;
 			if (_originalData != null)
             {
                 entityData = _originalData.Clone() as TbPoEntityData;
