@@ -791,7 +791,6 @@ namespace AlneVan.Entities
 			eo.CancelEdit();
 
 			// revert _entityData to _originalData
-			entityData = null;
 			if (_originalData != null)
 			{
 				// A clone is used so that later edits never write into the snapshot itself.
@@ -826,11 +825,11 @@ namespace AlneVan.Entities
 		/// <param name="column">The column to be checked for modifications.</param>
 		public bool IsPropertyChanged(AlneVan.Entities.TbSupplierColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
                 case TbSupplierColumn.Idsupplier:
-                    // _originalData is read without a null check, so AcceptChanges must have run
-                    // before this is called. Strings compare by value here.
+                    // Strings compare by value here.
                     return (this.entityData.Idsupplier != this._originalData.Idsupplier);
                 case TbSupplierColumn.Namasupplier:
                     return (this.entityData.Namasupplier != this._originalData.Namasupplier);
@@ -859,7 +858,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 
 			// Each check after the first difference short-circuits. The result is true as soon as
 			// any one column differs from the snapshot.
@@ -922,7 +921,7 @@ namespace AlneVan.Entities
 			// Notlp "1" with Fax "2" hashes the same as Notlp "2" with Fax "1". A null field
 			// hashes like an empty string. The hash changes whenever a field changes, so the
 			// entity must not be edited while it is a key in a hash table.
-			return (this.Idsupplier.GetHashCode() ^ 
+			return ((this.Idsupplier == null ? string.Empty : this.Idsupplier.ToString()).GetHashCode() ^ 
 				((this.Namasupplier == null ? string.Empty : this.Namasupplier.ToString()).GetHashCode()) ^ 
 				((this.Alamat == null ? string.Empty : this.Alamat.ToString()).GetHashCode()) ^ 
 				((this.Notlp == null ? string.Empty : this.Notlp.ToString()).GetHashCode()) ^ 
