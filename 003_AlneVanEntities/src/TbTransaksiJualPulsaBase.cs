@@ -844,7 +844,6 @@ namespace AlneVan.Entities
 			// Any open edit is cancelled first. The data is then reloaded from a clone, so later
 			// edits cannot alter the stored original.
 			obj.CancelEdit();
-			entityData = null;
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbTransaksiJualPulsaEntityData;
@@ -874,11 +873,10 @@ namespace AlneVan.Entities
 		/// <param name="column">The column to check for modifications</param>
 		/// <returns>true if the column has been modified</returns>
 		public bool IsPropertyChanged(TbTransaksiJualPulsaColumn column)
-		{			switch(column)
+		{			if (_originalData == null) return true;
+			switch(column)
 			{
 				case TbTransaksiJualPulsaColumn.IdTransaksi:
-					// This needs a snapshot from AcceptChanges, because _originalData is read
-					// without a null check.
 					return (entityData.IdTransaksi != _originalData.IdTransaksi);
 				case TbTransaksiJualPulsaColumn.Tanggal:
 					bool tmpTanggal;
@@ -957,8 +955,9 @@ namespace AlneVan.Entities
 		/// <returns>true if any data in the instance has been modified</returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs a snapshot from AcceptChanges. The result is true
+			// Like IsPropertyChanged, this is true without a snapshot from AcceptChanges, and else
 			// if any of the eleven fields differs under the same null rules.
+			if (_originalData == null) return true;
 			bool retVal = false;
 			
 			retVal = retVal || (entityData.IdTransaksi != _originalData.IdTransaksi); 
@@ -1061,7 +1060,7 @@ namespace AlneVan.Entities
 			// The hash is the XOR of every field, so it changes whenever any field changes. Do not
 			// change an instance while it is a key in a hash-based collection.
 			return 
-				this.IdTransaksi.GetHashCode() ^ 
+				((IdTransaksi == null) ? String.Empty : IdTransaksi).GetHashCode() ^ 
 				(!Tanggal.HasValue ? String.Empty : Tanggal.ToString()).GetHashCode() ^ 
 				((NamaServer == null) ? String.Empty : NamaServer.ToString()).GetHashCode() ^ 
 				((Produk == null) ? String.Empty : Produk.ToString()).GetHashCode() ^ 
