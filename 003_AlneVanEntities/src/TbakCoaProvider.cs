@@ -51,11 +51,12 @@ namespace AlneVan.Entities
 		private TbakCoaColumn whichComparison;
 	
 		/// <summary>
-		/// Leaves whichComparison at the enum's zero value, so records sort by that column until
+		/// Sets whichComparison to the enum's first member, so records sort by that column until
 		/// WhichComparison is set.
 		/// </summary>
 		public TbakCoaComparer()
 		{
+			this.whichComparison = TbakCoaColumn.NoAkun;
 		}
 		
 		public TbakCoaComparer(TbakCoaColumn column)
