@@ -47,10 +47,13 @@ namespace AlneVan.Entities
 		TbakJurnalPenyesuaianColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, whichComparison holds the enum's default value, so comparisons use
+		/// With no column given, whichComparison holds the enum's lowest defined member, so comparisons use
 		/// that member's property name.
 		/// </summary>
-		public TbakJurnalPenyesuaianComparer() { }
+		public TbakJurnalPenyesuaianComparer()
+		{
+			this.whichComparison = TbakJurnalPenyesuaianColumn.IdJurnal;
+		}
 
 		public TbakJurnalPenyesuaianComparer(TbakJurnalPenyesuaianColumn column)
 		{
