@@ -528,7 +528,14 @@ namespace AlneVan.Data.SqlClient
 				dt.Rows.Add(dr); 
 			}
 		
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Log entity in entities)
 			{

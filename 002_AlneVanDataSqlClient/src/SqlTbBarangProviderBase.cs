@@ -553,7 +553,14 @@ namespace AlneVan.Data.SqlClient
 				table.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			
 			// Set the status of the objects, no need to retrieve again from db.

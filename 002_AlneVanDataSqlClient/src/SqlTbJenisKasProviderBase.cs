@@ -492,7 +492,14 @@ namespace AlneVan.Data.SqlClient
 				dt.Rows.Add(dr); 
 			}
 		
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbJenisKas entity in entities)
 			{

@@ -630,7 +630,14 @@ namespace AlneVan.Data.SqlClient
 				}
 			}
 			
-			sqlBulkCopy.WriteToServer(table);
+			try
+			{
+				sqlBulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			foreach (TbPenjualanAntri entity in entities)
 			{

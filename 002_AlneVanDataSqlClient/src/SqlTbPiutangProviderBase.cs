@@ -615,7 +615,14 @@ namespace AlneVan.Data.SqlClient
 			
 			// One call writes every collected row; a failure throws before any entity has its
 			// changes accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbPiutang entity in entities)	
 			{

@@ -564,7 +564,14 @@ namespace AlneVan.Data.SqlClient
 				dt.Rows.Add(dr); 
 			}
 		
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbPoDetil entity in entities)
 			{

@@ -644,7 +644,14 @@ namespace AlneVan.Data.SqlClient
 			}
 
 			// If this throws, no entity reaches AcceptChanges and all stay Added for a retry.
-			loader.WriteToServer(t);
+			try
+			{
+				loader.WriteToServer(t);
+			}
+			finally
+			{
+				loader.Close();
+			}
 
 			// now sync the rows
 			foreach (TbReturPembelianDetil entity in entities)

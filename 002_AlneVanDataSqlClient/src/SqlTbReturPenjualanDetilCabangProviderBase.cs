@@ -546,7 +546,14 @@ namespace AlneVan.Data.SqlClient
 				dt.Rows.Add(dr); 
 			}
 		
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbReturPenjualanDetilCabang entity in entities)
 			{

@@ -650,7 +650,14 @@ namespace AlneVan.Data.SqlClient
 			}
 			
 			// write the data in the "dataTable"
-			bc.WriteToServer(dataTable);
+			try
+			{
+				bc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bc.Close();
+			}
 			
 			// reset
 			foreach (TbReturPenjualanDetil entity in entities)

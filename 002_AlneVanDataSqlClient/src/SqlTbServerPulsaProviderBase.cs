@@ -512,7 +512,14 @@ namespace AlneVan.Data.SqlClient
 				dt.Rows.Add(dr); 
 			}
 		
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbServerPulsa entity in entities)
 			{

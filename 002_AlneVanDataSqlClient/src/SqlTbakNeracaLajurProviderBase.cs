@@ -629,7 +629,14 @@ namespace AlneVan.Data.SqlClient
 			#region Perform Bulk Copy
 			// All the selected rows go in a single WriteToServer call. If it throws, no entity
 			// reaches AcceptChanges and all remain Added.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#endregion
 			
