@@ -295,9 +295,8 @@ namespace AlneVan.Servise
 		/// </summary>
 		public virtual AlneVan.Entities.TList<AdminType> Find(AlneVan.Data.IFilterParameterCollection parameters, AlneVan.Data.ISortColumnCollection sortColumns)
 		{
-			// The sort columns are turned into an order-by string here, so sortColumns must not be
-			// null.
-			return Find(parameters, sortColumns.ToString());
+			// The sort columns are turned into an order-by string here.
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString());
 		}
 
 		/// <summary cref="Find(AlneVan.Data.IFilterParameterCollection)"/>
@@ -312,9 +311,8 @@ namespace AlneVan.Servise
 		/// <summary cref="Find(AlneVan.Data.IFilterParameterCollection, string, int, int, out int)"/>
 		public virtual AlneVan.Entities.TList<AdminType> Find(AlneVan.Data.IFilterParameterCollection parameters, AlneVan.Data.ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// The sort collection is converted to text before paging, so it must be non-null here
-			// as well.
-			return Find(parameters, sortColumns.ToString(), start, pageLength, out count);
+			// The sort collection is converted to text before paging.
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString(), start, pageLength, out count);
 		}
 
 		/// <summary>

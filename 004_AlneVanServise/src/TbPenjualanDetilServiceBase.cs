@@ -362,7 +362,7 @@ namespace AlneVan.Servise
 		{
 			// ToString turns the sort columns into the order-by text that the string overload
 			// expects.
-			return Find(parameters, sortColumns.ToString());
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString());
 		}
 
 		/// <summary>
@@ -393,7 +393,7 @@ namespace AlneVan.Servise
 		/// </returns>
 		public virtual TList<TbPenjualanDetil> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			return Find(parameters, sortColumns.ToString(), start, pageLength, out count);
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString(), start, pageLength, out count);
 		}
 		
 		/// <summary>

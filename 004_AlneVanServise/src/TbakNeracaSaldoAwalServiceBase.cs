@@ -358,7 +358,7 @@ namespace AlneVan.Servise
 		{
 			// ToString turns the sort columns into the order-by text that the string overload
 			// expects.
-			return Find(parameters, sortColumns.ToString());
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString());
 		}
 
 		/// <summary>
@@ -389,7 +389,7 @@ namespace AlneVan.Servise
 		/// </returns>
 		public virtual TList<TbakNeracaSaldoAwal> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			return Find(parameters, sortColumns.ToString(), start, pageLength, out count);
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString(), start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -319,8 +319,7 @@ namespace AlneVan.Servise
 		/// <returns>A TbakSettingJurnal object</returns>
 		public virtual TList<TbakSettingJurnal> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// sortColumns must not be null; ToString is called on it directly.
-			return Find(parameters, sortColumns.ToString());
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString());
 		}
 		
 		///<summary>
@@ -349,7 +348,7 @@ namespace AlneVan.Servise
 		public virtual TList<TbakSettingJurnal> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns,
 													int start, int pageLength, out int count)
 		{
-			return Find(parameters, sortColumns.ToString(), start, pageLength, out count);
+			return Find(parameters, sortColumns == null ? null : sortColumns.ToString(), start, pageLength, out count);
 		}
 		
 		///<summary>

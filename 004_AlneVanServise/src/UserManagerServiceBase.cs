@@ -601,10 +601,8 @@ namespace AlneVan.Servise
 		/// <returns>A <see cref="TList{UserManager}"/> object.</returns>
 		public virtual TList<UserManager> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// sortColumns must not be null: ToString on a null reference throws
-			// NullReferenceException before authorization runs. The sort string produced by
-			// ToString is passed on as a raw order-by clause.
-			return this.Find(parameters, sortColumns.ToString());		
+			// The sort string produced by ToString is passed on as a raw order-by clause.
+			return this.Find(parameters, sortColumns == null ? null : sortColumns.ToString());		
 		}
 		
 		/// <summary>
@@ -637,9 +635,7 @@ namespace AlneVan.Servise
         /// <param name="count">out. The total number of records.</param>
 		public virtual TList<UserManager> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-		    // Same null rule for sortColumns as the overload above. The exception is thrown before
-		    // the "Find" check.
-		    return Find(parameters, sortColumns.ToString(), start, pageLength, out count);
+		    return Find(parameters, sortColumns == null ? null : sortColumns.ToString(), start, pageLength, out count);
 		}
 		
         /// <summary>
