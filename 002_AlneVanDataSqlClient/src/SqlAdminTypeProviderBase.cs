@@ -149,6 +149,8 @@ namespace AlneVan.Data.SqlClient
 			
 			// A clause containing a semicolon is rejected outright with an empty list, so a second
 			// statement can never ride along; count stays -1 in that case.
+			if (whereClause == null)
+				whereClause = string.Empty;
 			if (!(whereClause.IndexOf(";") <= -1))
 				return new TList<AdminType>();
 			
@@ -183,7 +185,7 @@ namespace AlneVan.Data.SqlClient
 					// lowercased with the rest of the clause.
 					database.SetParameterValue(commandWrapper, "@AdminType", str.Trim().Remove(0,9).Trim().TrimStart(equalTo).Trim().Trim(singleQuote));
 				}
-				else
+				else if (str.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + str);
 			}
 			IDataReader reader = null;

@@ -162,8 +162,9 @@ namespace AlneVan.Data.SqlClient
 		{
 			count = -1;
 			// A where clause containing ';' returns an empty list without querying, and count
-			// stays -1. A null whereClause throws NullReferenceException here, before any database
-			// work.
+			// stays -1. A null whereClause is read as an empty one, which matches all rows.
+			if ( whereClause == null)
+				whereClause = String.Empty;
 			if ( whereClause.IndexOf(";") > -1)
 				return new TList<TbBarangDetil>();
 
@@ -269,10 +270,10 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@Subtotal", param.Trim().Remove(0,8).Trim().TrimStart(equalOperator).Trim().Trim(stringQualifier));
 				}
-				else
+				else if (param.Trim().Length > 0)
 				{
-					// Any term that names none of the known columns rejects the whole search,
-					// including an empty term left by a trailing " AND ".
+					// Any term that names none of the known columns rejects the whole search. An
+					// empty term, such as one left by a trailing " AND ", is skipped.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + param);
 				}
 

@@ -143,6 +143,8 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbBarang> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if ( whereClause == null )
+				whereClause = String.Empty;
 			if ( whereClause.IndexOf(";") > -1 )
 				return new TList<TbBarang>();
 				
@@ -197,7 +199,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@IsPenjualan", whereClauseElement.Trim().Remove(0, 12).Trim().TrimStart('=').Trim().Trim('\''));
 				}	
-				else
+				else if (whereClauseElement.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + whereClauseElement);
 			}
 		

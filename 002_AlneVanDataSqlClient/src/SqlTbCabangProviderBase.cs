@@ -137,6 +137,8 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbCabang> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+            if(whereClause == null)
+                whereClause = String.Empty;
             if(whereClause.IndexOf(";") > -1) return new TList<TbCabang>(); //Avoid scripting attack
 			
 			Database database = new SqlDatabase(_connectionString);
@@ -178,7 +180,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(dbCommand, "@Kota", keyPair.Trim().Remove(0, 4).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 				}
-				else
+				else if (keyPair.Trim().Length > 0)
 				{
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + keyPair);
 				}

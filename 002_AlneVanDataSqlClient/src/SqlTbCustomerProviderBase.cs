@@ -158,6 +158,8 @@ namespace AlneVan.Data.SqlClient
 
 			// A clause containing ';' returns an empty list before any command is built, and count
 			// stays -1.
+			if ( whereClause == null)
+			    whereClause = String.Empty;
 			if ( whereClause.IndexOf(";")>-1)
 			    return new TList<TbCustomer>();
 			
@@ -267,7 +269,7 @@ namespace AlneVan.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@Status", word.Trim().Remove(0, 6).Trim().TrimStart(splitter).Trim().Trim(trimmer));
 				}
 				
-				else
+				else if (word.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + word);
 			}
 			

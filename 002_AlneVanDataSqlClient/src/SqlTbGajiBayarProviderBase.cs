@@ -153,6 +153,8 @@ namespace AlneVan.Data.SqlClient
 			
 			// A filter containing a semicolon returns an empty list without reaching the database,
 			// and count stays -1.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";")>-1) return new TList<TbGajiBayar>();
 		
 			Database database = new SqlDatabase(_connectionString);
@@ -217,10 +219,10 @@ namespace AlneVan.Data.SqlClient
 					continue;
 				}
 				
-				// Any part that names no known column throws. This includes an empty whereClause,
-				// because Split returns one empty part. A part repeating a column overwrites the
+				// Any part that names no known column throws. An empty part is skipped, so an
+				// empty whereClause matches all rows. A part repeating a column overwrites the
 				// earlier value.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + clause);
+				if (clause.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + clause);
 			}
 			
 			IDataReader reader = null;			

@@ -155,6 +155,8 @@ namespace AlneVan.Data.SqlClient
 			// Any semicolon in the criteria makes the method return an empty list without touching
 			// the database, so a legitimate value containing a semicolon can never be searched
 			// for.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) {
 				return new TList<TbGajiProduksi>();}
 
@@ -241,7 +243,7 @@ namespace AlneVan.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@Keterangan", column.Trim().Remove(0,10).Trim().TrimStart(equalChars).Trim().Trim(quoteChars));
 				}
 
-				else
+				else if (column.Trim().Length > 0)
 				{
 					// Any piece not naming one of the seven columns aborts the whole search with
 					// an exception rather than being ignored.

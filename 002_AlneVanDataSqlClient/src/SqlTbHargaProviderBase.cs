@@ -164,6 +164,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A semicolon anywhere in the clause returns an empty list with count left at -1, so
 			// multi-statement text never reaches the command.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) 
 				return new TList<TbHarga>();
 
@@ -217,7 +219,7 @@ namespace AlneVan.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@HargajualSales", condition.Trim().Remove(0, 14).Trim().TrimStart(new char[] {'='}).Trim().Trim(new char[] {'\''}));
 				else if (condition.Trim().StartsWith("tanggalupdate ") || condition.Trim().StartsWith("tanggalupdate="))
 					database.SetParameterValue(commandWrapper, "@TanggalUpdate", condition.Trim().Remove(0, 13).Trim().TrimStart(new char[] {'='}).Trim().Trim(new char[] {'\''}));
-				else throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + condition);
+				else if (condition.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + condition);
 			}
 
 			IDataReader reader = null;

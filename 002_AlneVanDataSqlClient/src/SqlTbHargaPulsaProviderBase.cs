@@ -158,6 +158,8 @@ namespace AlneVan.Data.SqlClient
 		{
 			count = -1;
 			
+			if ( whereClause == null )
+				whereClause = String.Empty;
 			if ( whereClause.IndexOf(";") > -1 )
 				return new AlneVan.Entities.TList<TbHargaPulsa>();
 				
@@ -207,7 +209,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@FormatSms", currentFilter.Trim().Remove(0, 9).Trim().TrimStart(charArr).Trim().Trim(charArr2));
 				}
-				else
+				else if (currentFilter.Trim().Length > 0)
 				{
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentFilter);
 				}

@@ -157,6 +157,8 @@ namespace AlneVan.Data.SqlClient
 
 			// A where clause containing a semicolon yields an empty list and leaves count at -1,
 			// so a second statement never reaches the command.
+			if(whereClause == null)
+				whereClause = String.Empty;
 			if(whereClause.IndexOf(";")>-1)
 				return new TList<AlneVan.Entities.TbKaryawan>();
 
@@ -232,7 +234,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@Status", condition.Trim().Remove(0,6).Trim().TrimStart(equalArr).Trim().Trim(apostrophe));
 				}
-                else 
+                else if (condition.Trim().Length > 0)
                 {
                     // Any condition that names no known column stops the whole search, so one bad
                     // term fails the call instead of being ignored.

@@ -168,6 +168,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A clause containing a semicolon returns an empty list without running any command,
 			// and count stays -1.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbKas>();
 
 			Database database = new SqlDatabase(_connectionString);			
@@ -258,10 +260,10 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@Cabang", param.Trim().Remove(0, 6).Trim().TrimStart('=').Trim().Trim('\''));
 				}
-				else
+				else if (param.Trim().Length > 0)
 				{
-					// Any term that names no known column throws, including the empty term left by
-					// a trailing AND.
+					// Any term that names no known column throws. An empty term, such as one left
+					// by a trailing AND, is skipped.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + param);
 				}
 			}

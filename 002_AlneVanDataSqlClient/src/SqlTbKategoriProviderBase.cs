@@ -145,6 +145,8 @@ namespace AlneVan.Data.SqlClient
 		{
 			//make sure they're not trying to sneak in a second SQL statement
 	        count = -1;
+            if ( whereClause == null)
+                whereClause = String.Empty;
             if ( whereClause.IndexOf(";") > -1)
                 return new TList<TbKategori>();
                             
@@ -171,7 +173,7 @@ namespace AlneVan.Data.SqlClient
                  {
                     database.SetParameterValue(commandWrapper, "@Kategori", currentWhereClause.Trim().Remove(0, 8).Trim().TrimStart(equalsDelim).Trim().Trim(quotesDelim));
                  }
-                  else
+                  else if (currentWhereClause.Trim().Length > 0)
                     throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentWhereClause);
             }
 

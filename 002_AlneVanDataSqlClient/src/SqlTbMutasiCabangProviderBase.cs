@@ -166,6 +166,8 @@ namespace AlneVan.Data.SqlClient
 			// second result set holding a row count.
 			count = -1;
 			//split the where clause to see if there is any join statement
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbMutasiCabang>();
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBMutasiCabang_Find", _useStoredProcedure);
@@ -176,8 +178,8 @@ namespace AlneVan.Data.SqlClient
 			if(whereClause.IndexOf(" OR ") > 0) _searchUsingOR = true;
 			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, _searchUsingOR);
 			// Every filter parameter starts as DBNull, and only the columns named in the clause
-			// are set below. An empty clause gives one empty piece, which matches no column name
-			// and throws.
+			// are set below. An empty clause gives one empty piece, which is skipped, so all rows
+			// match.
 			database.AddInParameter(commandWrapper, "@KodeMutasi", DbType.AnsiString, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Tanggal", DbType.DateTime, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@KodeBarang", DbType.AnsiString, DBNull.Value);
@@ -246,7 +248,7 @@ namespace AlneVan.Data.SqlClient
 					// Remove(0, 6) strips "cabang", which is 6 characters.
 					database.SetParameterValue(commandWrapper, "@Cabang", act.Trim().Remove(0, 6).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else
+				else if (act.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + act);
 			}
 	

@@ -157,6 +157,8 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbMutasi> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength,out int count)
 		{
             count = -1;
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbMutasi>(); //sql injection
 			
 			// @hidden param = 'SearchUsingOR' 			
@@ -227,7 +229,7 @@ namespace AlneVan.Data.SqlClient
 					continue;
 				}
 				
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentPattern);
+				if (currentPattern.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentPattern);
 			}
 			
 			IDataReader reader = null;

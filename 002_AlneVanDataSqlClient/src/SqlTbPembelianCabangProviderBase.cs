@@ -160,6 +160,8 @@ namespace AlneVan.Data.SqlClient
 
 			// Any clause containing ';' returns an empty list at once, before a command is built,
 			// so the text never reaches the database.
+			if(whereClause == null)
+				whereClause = String.Empty;
 			if(whereClause.IndexOf(";") > -1)
 				return new AlneVan.Entities.TList<TbPembelianCabang>();
 
@@ -237,7 +239,7 @@ namespace AlneVan.Data.SqlClient
 			  {
 				  database.SetParameterValue(commandWrapper, "@Cabang", clause.Trim().Remove(0, 6).Trim().TrimStart('=').Trim().Trim('\''));
 			  }
-			  else
+			  else if (clause.Trim().Length > 0)
 				  throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + clause);
 			}
 		

@@ -158,6 +158,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// Any where clause containing a semicolon returns an empty list instead of being
 			// parsed, and count stays -1.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbPembelianDetilCabang>();
 			SqlDatabase database = new SqlDatabase(_connectionString);	
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPembelianDetilCabang_Find", _useStoredProcedure);
@@ -253,7 +255,7 @@ namespace AlneVan.Data.SqlClient
 				
 				// Any term that is not "column = value" for a known column, such as LIKE or "<",
 				// aborts the whole Find before the database is called.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + split);
+				if (split.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + split);
 			}
 
 			IDataReader reader = null;

@@ -164,6 +164,8 @@ namespace AlneVan.Data.SqlClient
 			// A where clause containing a semicolon returns an empty list and never reaches the
 			// database. count stays -1 in that case, so callers can tell this result from a real
 			// zero-row search.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbPembelianDetil>();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -291,7 +293,7 @@ namespace AlneVan.Data.SqlClient
 				
 				// Any condition that names an unknown column, or uses a form not handled above,
 				// stops the whole search before the database is called.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + searchCondition);
+				if(searchCondition.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + searchCondition);
 			}
 			
 			// Create Collection

@@ -152,6 +152,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A where clause containing a semicolon anywhere is not parsed or sent; the caller
 			// gets an empty list and count stays -1.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";")>-1) return new TList<TbPembelian>();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -247,7 +249,7 @@ namespace AlneVan.Data.SqlClient
 				
 				// A condition naming no known column stops the search with an exception, so
 				// nothing is queried for a clause that cannot be mapped in full.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + searchCondition);
+				if (searchCondition.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + searchCondition);
 			}
 
 			IDataReader reader = null;

@@ -152,6 +152,8 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbPenjualanAntri> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{	
 			count = -1;
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbPenjualanAntri>();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -247,7 +249,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@AlamatKirim", myCriteria.Trim().Remove(0, 11).Trim().TrimStart(trimChar).Trim().Trim(trimChar2));
 				}
-				else
+				else if (myCriteria.Trim().Length > 0)
 				{
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + myCriteria);
 				}

@@ -167,6 +167,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
             // A semicolon anywhere in the clause yields an empty list instead of running the
             // command, and count stays -1.
+            if(whereClause == null)
+				whereClause = String.Empty;
             if(whereClause.IndexOf(";") > -1)
 				return new TList<TbPenjualanCabang>();					
 			Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase database = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(_connectionString);
@@ -280,7 +282,7 @@ namespace AlneVan.Data.SqlClient
 				}
 				// Any term that matches none of the known columns aborts the whole search rather
 				// than being ignored.
-				throw(new ArgumentException("Unable to use this part of the where clause in this version of Find: " + tempString));
+				if(tempString.Trim().Length > 0) throw(new ArgumentException("Unable to use this part of the where clause in this version of Find: " + tempString));
 			}
 							
 			IDataReader reader = null;

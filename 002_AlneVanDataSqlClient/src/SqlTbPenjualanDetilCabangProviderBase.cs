@@ -153,6 +153,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// Any semicolon returns an empty list before touching the database, and count stays
 			// -1, so callers cannot tell this from a search that matched nothing.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";")>-1) return new TList<TbPenjualanDetilCabang>();
 			
 			Database database = new SqlDatabase(_connectionString);
@@ -234,8 +236,8 @@ namespace AlneVan.Data.SqlClient
 				continue;
 				}
 				// Every part must name one of the nine columns listed above; anything else throws,
-				// so an empty whereClause also throws, because Split yields one empty part.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + part);
+				// except an empty part, which is skipped, so an empty whereClause matches all rows.
+				if (part.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + part);
 			}
 		
 			IDataReader reader = null;

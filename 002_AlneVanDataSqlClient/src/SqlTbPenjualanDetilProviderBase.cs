@@ -125,6 +125,8 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbPenjualanDetil> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if(whereClause == null)
+				whereClause = String.Empty;
 			if(whereClause.IndexOf(";") > -1)
 				return new TList<TbPenjualanDetil>(); 
 			
@@ -211,7 +213,7 @@ namespace AlneVan.Data.SqlClient
 					continue;
 				}
 			
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: "+ whereCondition);			
+				if (whereCondition.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: "+ whereCondition);			
 			}			
 			
 			IDataReader reader = null;			

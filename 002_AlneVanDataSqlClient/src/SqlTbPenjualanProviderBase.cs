@@ -190,6 +190,8 @@ namespace AlneVan.Data.SqlClient
 			
 			// A where clause containing a semicolon is not run. An empty list comes back with
 			// count still -1.
+			if(whereClause == null)
+				whereClause = String.Empty;
 			if(whereClause.IndexOf(";") > -1) return new TList<TbPenjualan>();
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Find", _useStoredProcedure);
@@ -227,7 +229,7 @@ namespace AlneVan.Data.SqlClient
 			string[] clauses = whereClause.ToLower().Split('|');
 			
 			// An empty where clause still yields one empty clause, which matches no column and
-			// reaches the throw at the end of the loop.
+			// is skipped at the end of the loop, so all rows match.
 			foreach (string clause in clauses)
 			{
 				// The column name must be followed by a space or '='. This keeps one column name
@@ -332,7 +334,7 @@ namespace AlneVan.Data.SqlClient
 				
 				// Any clause that names no known column, or uses a form other than "column =
 				// value", stops the search before the database is called.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + clause);
+				if (clause.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + clause);
 			}
 			IDataReader reader = null;
 			TList<TbPenjualan> tmp = new TList<TbPenjualan>();

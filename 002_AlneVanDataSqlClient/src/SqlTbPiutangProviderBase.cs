@@ -157,6 +157,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A where clause containing a semicolon yields an empty list with count left at -1 and
 			// no command built or run.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1)
 				return new TList<TbPiutang>();
 			
@@ -252,7 +254,7 @@ namespace AlneVan.Data.SqlClient
 				}		
 				// Any part naming a column not listed above aborts the call before the database is
 				// reached.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameterValue);
+				if (parameterValue.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameterValue);
 			}
 			
 			IDataReader reader = null;

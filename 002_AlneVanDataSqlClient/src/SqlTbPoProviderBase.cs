@@ -154,6 +154,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// Any semicolon in the clause makes the method return an empty list with count left at
 			// -1, without touching the database, instead of throwing.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbPo>();
 			
 			// Create instance of the database object through the EL
@@ -228,7 +230,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@Nip", parameterNameValue.Trim().Remove(0,3).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 				}
-				else throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameterNameValue);
+				else if (parameterNameValue.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameterNameValue);
 			}
 				
 			IDataReader reader = null;

@@ -152,6 +152,8 @@ namespace AlneVan.Data.SqlClient
 					
 			// Any semicolon anywhere in the filter ends the search at once: an empty list comes
 			// back, no query runs, and count stays -1.
+			if ( whereClause == null )
+				whereClause = String.Empty;
 			if ( whereClause.IndexOf(";") > -1 )
 				return new TList<TbPromo>();
 						
@@ -238,7 +240,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@Keterangan", Parameter.Trim().Remove(0,10).Trim().TrimStart(Separador).Trim().Trim(Buang));
 				}
-				else
+				else if (Parameter.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: "+Parameter);
 
             // A condition naming no known column has already thrown ArgumentException above,

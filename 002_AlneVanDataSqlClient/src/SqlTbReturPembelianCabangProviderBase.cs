@@ -155,6 +155,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A clause containing any semicolon returns an empty list before a command is built.
 			// In that case count stays -1, no database call is made and no events are raised.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) 
 				return new TList<TbReturPembelianCabang>();
 			
@@ -220,7 +222,7 @@ namespace AlneVan.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@Nip", part.Trim().Remove(0,3).Trim().TrimStart('=').Trim().Trim('\''));
 				else if (part.Trim().StartsWith("cabang ") || part.Trim().StartsWith("cabang="))
 					database.SetParameterValue(commandWrapper, "@Cabang", part.Trim().Remove(0,6).Trim().TrimStart('=').Trim().Trim('\''));
-				else
+				else if (part.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + part);
 			}
 			

@@ -142,6 +142,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			
 			// If the WHERE clause contains a semicolon then we want to return an EmptyList
+			if (whereClause == null )
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1 )
 				return new TList<TbReturPembelianDetilCabang>();
 
@@ -211,7 +213,7 @@ namespace AlneVan.Data.SqlClient
             	database.SetParameterValue(commandWrapper, "@Subtotal", s.Trim().Remove(0, 8).Trim().TrimStart(_delim_1).Trim().Trim(_delim_2));
             }
             
-            else throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + s);
+            else if (s.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + s);
             }
 
             IDataReader reader = null;

@@ -162,6 +162,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// Any semicolon in the clause makes Find return an empty list without running a
 			// command, and count stays -1.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbReturPembelianDetil>();
 			
 			
@@ -229,7 +231,7 @@ namespace AlneVan.Data.SqlClient
 				{
  					database.SetParameterValue(commandWrapper, "@Subtotal", fieldName.Trim().Remove(0, 8).Trim().TrimStart(eqSplitter).Trim().Trim(apos));
 				} 
-				else
+				else if (fieldName.Trim().Length > 0)
 				{
 					// This throws before any command executes, so no events fire for a rejected
 					// clause.

@@ -140,6 +140,8 @@ namespace AlneVan.Data.SqlClient
 		    // A semicolon anywhere in the clause makes the method return an empty list without
 		    // touching the database, and count stays -1. Callers cannot tell this from a search
 		    // that matched nothing.
+		    if (whereClause == null)
+		        whereClause = String.Empty;
 		    if (whereClause.IndexOf(";") > -1)
 		        return new TList<TbReturPembelian>();
 
@@ -230,10 +232,10 @@ namespace AlneVan.Data.SqlClient
 					database.SetParameterValue(commandWrapper, "@Nip", s.Trim().Remove(0, 3).Trim().TrimStart(splitChar).Trim().Trim(charsToTrim));
 					continue;
 				}
-				// Any part that matches no column throws. This includes an empty whereClause,
-				// because Split yields a single empty string. Operators other than '=' are also
+				// Any part that matches no column throws. An empty part is skipped, so an empty
+				// whereClause matches all rows. Operators other than '=' are also
 				// not understood; "diskon > 5" would pass "> 5" as the value.
-				throw new System.ArgumentException("Unable to use this part of the where clause in this version of Find: " + s);
+				if (s.Trim().Length > 0) throw new System.ArgumentException("Unable to use this part of the where clause in this version of Find: " + s);
 			}
 
 			IDataReader reader = null;

@@ -122,6 +122,8 @@ namespace AlneVan.Data.SqlClient
 		{
 			count = -1;
 			
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbReturPenjualanCabang>();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -205,7 +207,7 @@ namespace AlneVan.Data.SqlClient
 					continue;
 				}
 			
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item);
+				if(item.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item);
 			}
 			
 			IDataReader reader = null;

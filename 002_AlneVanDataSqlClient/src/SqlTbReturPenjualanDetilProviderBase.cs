@@ -159,6 +159,8 @@ namespace AlneVan.Data.SqlClient
 			
 			// A semicolon anywhere in the clause makes the method return an empty list without
 			// touching the database, and count stays -1.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1)
 				return new TList<TbReturPenjualanDetil>();
 					
@@ -252,7 +254,7 @@ namespace AlneVan.Data.SqlClient
 			
 				// Any condition that names no known column, or uses an operator other than "=",
 				// stops the search with an ArgumentException before the query runs.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + q);
+				if (q.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + q);
 			}
 
 			IDataReader reader = null;

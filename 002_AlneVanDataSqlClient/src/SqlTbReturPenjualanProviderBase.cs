@@ -161,6 +161,8 @@ namespace AlneVan.Data.SqlClient
 			//-- This is to hide the actual db table and column names for better security
 			//-- Also added the formatting of the where clause if the user input spaces between the delimeters
 
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";")>-1)
 				return new TList<TbReturPenjualan>();
 
@@ -211,7 +213,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(commandWrapper, "@Nip", item.Trim().Remove(0,3).Trim().TrimStart(splitchar).Trim().Trim(charsToTrim));
 				}
-				else
+				else if (item.Trim().Length > 0)
 				{
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item);
 				}

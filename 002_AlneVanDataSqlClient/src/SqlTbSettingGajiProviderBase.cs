@@ -145,6 +145,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A clause containing a semicolon returns an empty list with count left at -1 rather
 			// than reaching the database; callers cannot tell this apart from "no rows found".
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbSettingGaji>();
 			// Create instance of the database using the specified ConnectionString
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -205,7 +207,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(cmd, "@Bank", searchString.Trim().Remove(0, 4).Trim().TrimStart(equalSign).Trim().Trim(singleQuote));
 				}
-				else
+				else if(searchString.Trim().Length > 0)
 				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + searchString);
 			} // end of foreach
 			

@@ -155,6 +155,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A semicolon anywhere in the filter returns an empty list instead of querying, so a
 			// filter value that itself contains ';' can never match; count stays -1 in that case.
+			if(whereClause == null)
+				whereClause = String.Empty;
 			if(whereClause.IndexOf(";") > -1) return new TList<TbStokCabang>();
 			Database database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBStokCabang_Find", this._useStoredProcedure);
@@ -182,7 +184,7 @@ namespace AlneVan.Data.SqlClient
 			foreach(string item in items)
 			{
 				// Each item must start with a known column name followed by a space or '=';
-				// anything else, including a leading "WHERE", raises ArgumentException.
+				// any other non-blank item, including a leading "WHERE", raises ArgumentException.
 				if(item.Trim().StartsWith("kodebarang ")||  item.Trim().StartsWith("kodebarang=")) 
 				{
 					// Remove(0,10) drops the ten characters of "kodebarang", then the '=' and
@@ -201,7 +203,7 @@ namespace AlneVan.Data.SqlClient
 					// Remove(0,6) drops "cabang" before the '=' and quotes are trimmed.
 					database.SetParameterValue(commandWrapper, "@Cabang",item.Trim().Remove(0,6).Trim().TrimStart(splitToken).Trim().Trim(paramValue));
 				}
-				else
+				else if(item.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item);
 			}
 			IDataReader reader = null;

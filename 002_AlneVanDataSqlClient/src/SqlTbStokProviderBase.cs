@@ -198,6 +198,8 @@ namespace AlneVan.Data.SqlClient
 			
 			// Any semicolon anywhere, even inside a quoted value, makes Find return an empty list
 			// without touching the database; count stays -1.
+			if(whereClause == null )
+				whereClause = String.Empty;
 			if(whereClause.IndexOf(";") > -1 ) return new TList<TbStok>();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -221,8 +223,8 @@ namespace AlneVan.Data.SqlClient
 			string[] arr = whereClause.ToLower().Split('|');
 			foreach(string s in arr)
 			{
-				// Each piece must start with a known column name; anything else fails below with
-				// ArgumentException.
+				// Each piece must start with a known column name; anything else but a blank piece
+				// fails below with ArgumentException.
 				if( s.Trim().StartsWith("kodebarang ") || s.Trim().StartsWith("kodebarang=") )
 				{
 					// Removes the ten characters of "kodebarang", then the '=', spaces and single
@@ -242,9 +244,9 @@ namespace AlneVan.Data.SqlClient
 					continue;
 				}
 				
-				// Unknown columns, and parts the split leaves behind such as an empty piece, stop
-				// the whole call here.
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + s);
+				// Unknown columns stop the whole call here. Parts the split leaves behind such as
+				// an empty piece are skipped.
+				if(s.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + s);
 			}
 			
             IDataReader reader = null;

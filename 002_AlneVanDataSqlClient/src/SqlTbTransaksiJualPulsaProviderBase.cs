@@ -154,6 +154,8 @@ namespace AlneVan.Data.SqlClient
             // A clause containing a semicolon yields an empty list with count left at -1 instead
             // of an exception, so callers cannot tell a rejected clause from a search with no
             // matches.
+            if (whereClause == null)
+                whereClause = String.Empty;
             if (whereClause.IndexOf(";") > -1) return new TList<TbTransaksiJualPulsa>();
 
 			// Create instance of the database class.
@@ -266,7 +268,7 @@ namespace AlneVan.Data.SqlClient
         
                 // Any term whose field name matches none of the known columns aborts the whole
                 // search, so a clause with a typo or an unsupported column never runs partially.
-                throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item);
+                if (item.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item);
             }
 
 			IDataReader reader = null;

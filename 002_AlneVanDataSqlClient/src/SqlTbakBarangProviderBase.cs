@@ -170,6 +170,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
  			// A semicolon anywhere in the clause yields an empty list with count left at -1, and
  			// no query is run.
+ 			if (whereClause == null)
+ 				whereClause = String.Empty;
  			if (whereClause.IndexOf(";") > -1) return new TList<TbakBarang>();
 			
 			// Create a new Database instance.
@@ -228,7 +230,7 @@ namespace AlneVan.Data.SqlClient
  					database.SetParameterValue(commandWrapper, "@PerkiraanNilaiAkhir",  parameterStr.Trim().Remove(0, 19).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
  				else if (parameterStr.Trim().StartsWith("bebanpenyusutan ") || parameterStr.Trim().StartsWith("bebanpenyusutan="))
  					database.SetParameterValue(commandWrapper, "@BebanPenyusutan",  parameterStr.Trim().Remove(0, 15).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
-				else throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameterStr); 
+				else if (parameterStr.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameterStr); 
 			}
  			
 			IDataReader reader = null;

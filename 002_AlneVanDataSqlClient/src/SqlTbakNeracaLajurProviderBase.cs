@@ -132,6 +132,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// Any semicolon in the clause ends the call before a command is built: the result is
 			// an empty list and count stays -1.
+			if(whereClause == null)
+				whereClause = String.Empty;
 			if(whereClause.IndexOf(";") > -1) return new TList<TbakNeracaLajur>();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
@@ -238,9 +240,9 @@ namespace AlneVan.Data.SqlClient
 					continue;
 				}				
 				
-				// A part naming no known column throws here. This includes an empty part, such as
-				// one left by a trailing " AND ".
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + wClause);
+				// A part naming no known column throws here. An empty part, such as one left by a
+				// trailing " AND ", is skipped.
+				if (wClause.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + wClause);
 			}
 			
 			IDataReader reader = null;

@@ -138,6 +138,8 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbakNeracaSaldoPenutupan> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+            if(whereClause == null)
+                whereClause = String.Empty;
             if(whereClause.IndexOf(";") > -1) return new TList<TbakNeracaSaldoPenutupan>(); //Avoid scripting attack
 			
 			Database database = new SqlDatabase(_connectionString);
@@ -174,7 +176,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					database.SetParameterValue(dbCommand, "@Kredit", keyPair.Trim().Remove(0, 6).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 				}
-				else
+				else if (keyPair.Trim().Length > 0)
 				{
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + keyPair);
 				}

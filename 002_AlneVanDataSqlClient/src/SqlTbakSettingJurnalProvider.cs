@@ -156,6 +156,8 @@ namespace AlneVan.Data.SqlClient
 			count = -1;
 			// A where clause containing a semicolon yields an empty list without querying, and
 			// count stays -1, so callers cannot tell this case apart from an unknown total.
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbakSettingJurnal>();
 			Database database = new SqlDatabase(_connectionString);
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAK_SettingJurnal_Find", _useStoredProcedure);
@@ -183,8 +185,8 @@ namespace AlneVan.Data.SqlClient
 				foreach (string currentWhere in whereArray)
 				{
 					// Each accepted part must start with a known column name followed by a space
-					// or '='. Any other text, including an empty part from a leading or trailing
-					// AND, throws ArgumentException before the database is touched.
+					// or '='. Any other text throws ArgumentException before the database is
+					// touched; an empty part from a leading or trailing AND is skipped.
 					if (currentWhere.Trim().StartsWith("idsetting ") || currentWhere.Trim().StartsWith("idsetting="))
 					{
 						// The Remove count must equal the column name length: "idsetting" and
@@ -205,7 +207,7 @@ namespace AlneVan.Data.SqlClient
 					{
 						database.SetParameterValue(dbCommand, "@CoaKredit", currentWhere.Trim().Remove(0, 9).Trim().TrimStart(delimiterChars).Trim().Trim(quoteChar));
 					}
-					else
+					else if (currentWhere.Trim().Length > 0)
 						throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + currentWhere);
 				}
 			#endregion

@@ -207,6 +207,8 @@ namespace AlneVan.Data.SqlClient
 			SqlDatabase database;
 			DbCommand commandWrapper;
 			// only allow procedures to be executed
+			if (whereClause == null)
+				whereClause = String.Empty;
 			if (whereClause.IndexOf(";") > -1) return new TList<TbBarangProduksi>();
 			
 			database = new SqlDatabase(_connectionString);
@@ -278,7 +280,7 @@ namespace AlneVan.Data.SqlClient
 					continue;
 				}
 				
-				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + arg);
+				if (arg.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + arg);
 			} // end foreach 
 			
 			IDataReader reader = null;	
