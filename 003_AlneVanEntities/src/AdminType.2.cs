@@ -73,6 +73,7 @@ namespace AlneVan.Entities
 	    /// </summary>
 	    public AdminTypeComparer()
         {
+            whichComparison = AdminTypeColumn.AdminType;
         }
 				
         /// <summary>

@@ -451,9 +451,8 @@ namespace AlneVan.Entities
 			// data later.
 			IEditableObject me = (IEditableObject)this;
 			me.CancelEdit();
-			this.entityData = null;
 
-			// If AcceptChanges has never run, entityData stays null after this.
+			// If AcceptChanges has never run, entityData keeps its current values.
 			if (this._originalData != null)
 			{
 
@@ -490,11 +489,11 @@ namespace AlneVan.Entities
 		/// </remarks>
 		public bool IsPropertyChanged(AdminTypeColumn column)
 		{
+			if (_originalData == null) return true;
 			switch ( column )
 			{ 
 				case AdminTypeColumn.AdminType:
-					// Needs AcceptChanges to have run before, since _originalData is read without
-					// a null check.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.AdminType != _originalData.AdminType;
 
 			} // end switch
@@ -507,7 +506,7 @@ namespace AlneVan.Entities
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
-			bool changed = false;
+			bool changed = _originalData == null;
 			// AdminType is the only column, so it is the only field compared.
 			changed = changed ||  entityData.AdminType != _originalData.AdminType;
 			return changed;

@@ -558,7 +558,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -578,11 +577,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(LogColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case LogColumn.No:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.No != _originalData.No;
 				case LogColumn.UserName:
 					return entityData.UserName != _originalData.UserName;
@@ -604,7 +603,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.No != _originalData.No;

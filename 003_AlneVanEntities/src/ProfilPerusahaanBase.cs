@@ -903,9 +903,8 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			(this as System.ComponentModel.IEditableObject).CancelEdit();
-            // When no original snapshot exists, the data stays null after a cancel and every
-            // property read then throws. AcceptChanges is what creates the snapshot.
-            entityData = null;
+            // When no original snapshot exists, the current data is kept after a cancel.
+            // AcceptChanges is what creates the snapshot.
 
             // set to original values
             if (_originalData != null)
@@ -933,11 +932,12 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool IsPropertyChanged(ProfilPerusahaanColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case ProfilPerusahaanColumn.NamaPerusahaan:
-					// This reads _originalData directly, so it throws before the first
-					// AcceptChanges. Logo is compared by reference and not by content.
+					// Before the first AcceptChanges there is no _originalData and every column counts
+					// as changed. Logo is compared by reference and not by content.
 					return entityData.NamaPerusahaan != _originalData.NamaPerusahaan;
 				case ProfilPerusahaanColumn.AlamatPerusahaan:
 					return entityData.AlamatPerusahaan != _originalData.AlamatPerusahaan;
@@ -967,9 +967,9 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Every field is compared by value except Logo, which is compared by reference. This
-			// throws when no snapshot exists yet.
-			bool result = false;
+			// Every field is compared by value except Logo, which is compared by reference. It
+			// reports a change when no snapshot exists yet.
+			bool result = _originalData == null;
 			result = result || entityData.NamaPerusahaan != _originalData.NamaPerusahaan;
 			result = result || entityData.AlamatPerusahaan != _originalData.AlamatPerusahaan;
 			result = result || entityData.NoTelpon != _originalData.NoTelpon;
@@ -1024,8 +1024,8 @@ namespace AlneVan.Entities
         {
             // Fields are XORed together, so two records with the same values in swapped fields
             // give the same hash. Logo adds only its type name, so logo bytes never affect the
-            // hash. A null NamaPerusahaan throws here.
-            return NamaPerusahaan.GetHashCode() ^ ((AlamatPerusahaan == null ? string.Empty : AlamatPerusahaan.ToString()).GetHashCode()) ^ ((NoTelpon == null ? string.Empty : NoTelpon.ToString()).GetHashCode()) ^ ((NoFax == null ? string.Empty : NoFax.ToString()).GetHashCode()) ^ ((PinBb == null ? string.Empty : PinBb.ToString()).GetHashCode()) ^ ((Email == null ? string.Empty : Email.ToString()).GetHashCode()) ^ ((Website == null ? string.Empty : Website.ToString()).GetHashCode()) ^ ((Logo == null ? string.Empty : Logo.ToString()).GetHashCode()) ^ ((Mesin == null ? string.Empty : Mesin.ToString()).GetHashCode()) ^ ((Serial == null ? string.Empty : Serial.ToString()).GetHashCode())
+            // hash. A null NamaPerusahaan hashes like an empty string.
+            return (NamaPerusahaan == null ? string.Empty : NamaPerusahaan).GetHashCode() ^ ((AlamatPerusahaan == null ? string.Empty : AlamatPerusahaan.ToString()).GetHashCode()) ^ ((NoTelpon == null ? string.Empty : NoTelpon.ToString()).GetHashCode()) ^ ((NoFax == null ? string.Empty : NoFax.ToString()).GetHashCode()) ^ ((PinBb == null ? string.Empty : PinBb.ToString()).GetHashCode()) ^ ((Email == null ? string.Empty : Email.ToString()).GetHashCode()) ^ ((Website == null ? string.Empty : Website.ToString()).GetHashCode()) ^ ((Logo == null ? string.Empty : Logo.ToString()).GetHashCode()) ^ ((Mesin == null ? string.Empty : Mesin.ToString()).GetHashCode()) ^ ((Serial == null ? string.Empty : Serial.ToString()).GetHashCode())
             ;
         }		
 		

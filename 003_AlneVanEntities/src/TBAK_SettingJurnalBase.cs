@@ -463,8 +463,7 @@ EntityId.IdSetting = value;
 			TbakSettingJurnal newTbakSettingJurnal = new TbakSettingJurnal();
 			
 			// Hashtable.Add throws on a duplicate key. Because Equals and GetHashCode are
-			// value-based, a second entity with equal values in the same dictionary also throws,
-			// and a null IdSetting throws from GetHashCode.
+			// value-based, a second entity with equal values in the same dictionary also throws.
 			existingCopies.Add(this, newTbakSettingJurnal);
 			// Events are suppressed so the copy's setters raise no column or collection
 			// notifications.
@@ -575,9 +574,8 @@ EntityId.IdSetting = value;
 			// accepted snapshot.
 			IEditableObject obj = (IEditableObject) this;
 			obj.CancelEdit();
-            entityData = null;
             // Clone so later edits do not change the snapshot. Without an earlier AcceptChanges,
-            // entityData is left null and every property read afterwards throws.
+            // entityData keeps its current values.
             if (_originalData != null) { entityData = _originalData.Clone() as TbakSettingJurnalEntityData; }			
 		}
 		
@@ -606,8 +604,9 @@ EntityId.IdSetting = value;
 		/// <returns><c>true</c> if the property has changed; otherwise.<c>false</c></returns>
 		public bool IsPropertyChanged(TbakSettingJurnalColumn column)
 		{
-			// Needs a snapshot from AcceptChanges; with none, any listed column throws
-			// NullReferenceException.
+			// Compares with the snapshot from AcceptChanges; with none, every column counts as
+			// changed.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbakSettingJurnalColumn.IdSetting:
@@ -630,10 +629,10 @@ EntityId.IdSetting = value;
 		/// <returns><c>true</c> if this instance has changes; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
-			bool retVal = false;
+			bool retVal = _originalData == null;
 			
-			// Same precondition as IsPropertyChanged. Comparison is ordinal string equality, so
-			// "a" and "A" differ.
+			// Like IsPropertyChanged, this reports a change when there is no snapshot. Comparison
+			// is ordinal string equality, so "a" and "A" differ.
 			retVal = retVal || entityData.IdSetting != _originalData.IdSetting;
 			retVal = retVal || entityData.Jenis != _originalData.Jenis;
 			retVal = retVal || entityData.CoAdebet != _originalData.CoAdebet;
@@ -704,9 +703,9 @@ EntityId.IdSetting = value;
         /// <returns>A 32-bit signed integer that is the hash code for the entire instance.</returns>
 		public override int GetHashCode()
 		{
-			// IdSetting must be non-null here, while null Jenis, CoAdebet or CoaKredit hash as an
+			// A null IdSetting, Jenis, CoAdebet or CoaKredit hashes as an
 			// empty string. With XOR, swapping CoAdebet "X" and CoaKredit "Y" gives the same hash.
-			return IdSetting.GetHashCode() ^ 
+			return (IdSetting == null ? String.Empty : IdSetting).GetHashCode() ^ 
 				(Jenis == null ? String.Empty : Jenis.ToString()).GetHashCode() ^
  				(CoAdebet == null ? String.Empty : CoAdebet.ToString()).GetHashCode() ^
  				(CoaKredit == null ? String.Empty : CoaKredit.ToString()).GetHashCode();

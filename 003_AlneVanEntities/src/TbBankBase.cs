@@ -30,8 +30,8 @@ namespace AlneVan.Entities
 		/// </summary>
 		private TbBankEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and
-		/// IsPropertyChanged and HasDataChanged need it to be set.
+		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and until
+		/// then IsPropertyChanged and HasDataChanged report a change.
 		/// </summary>
 		private TbBankEntityData _originalData;
 		/// <summary>
@@ -496,7 +496,6 @@ namespace AlneVan.Entities
 			// First drops any pending binding edit, then restores the AcceptChanges snapshot.
 			eo.CancelEdit();
 			
-			entityData = null;
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbBankEntityData;
@@ -513,11 +512,11 @@ namespace AlneVan.Entities
 		
 		public bool IsPropertyChanged(TbBankColumn column)
 		{
+		    if (this._originalData == null) return true;
 		    switch(column)
 		    {
 				case TbBankColumn.Bank:
-					// Requires AcceptChanges to have run, because _originalData is read without a
-					// null check.
+					// Compares against the snapshot from AcceptChanges.
 					return this.entityData.Bank != this._originalData.Bank;
 				default:
 					break;
@@ -528,9 +527,9 @@ namespace AlneVan.Entities
 		
 		public bool HasDataChanged()
 		{
-		    bool result = false;
+		    bool result = this._originalData == null;
 		    
-		    // Same precondition as IsPropertyChanged: _originalData must be set.
+		    // As in IsPropertyChanged, a null _originalData counts as a change.
 		    result = result || this.entityData.Bank != this._originalData.Bank;
 		    return result;
 		}
@@ -576,9 +575,9 @@ namespace AlneVan.Entities
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// Based on Bank alone, consistent with ValueEquals. Bank must not be null. Changing
+			// Based on Bank alone, consistent with ValueEquals. A null Bank hashes as "". Changing
 			// Bank changes the hash.
-			return this.Bank.GetHashCode();
+			return (this.Bank == null ? String.Empty : this.Bank).GetHashCode();
 		}
 		
 		/// <summary>

@@ -7,10 +7,11 @@ namespace AlneVan.Entities
 		private TbBankColumn whichComparison;
 		
 		/// <summary>
-		/// Without a column, whichComparison keeps the enum's default value.
+		/// Without a column, whichComparison starts at the first column, Bank.
 		/// </summary>
 		public TbBankComparer()
 		{
+			this.whichComparison = TbBankColumn.Bank;
 		}
 		
 		public TbBankComparer(TbBankColumn column)

@@ -808,7 +808,6 @@ namespace AlneVan.Entities
 		// reset object state
 		(this as IEditableObject).CancelEdit();
 		
-		entityData = null;
 		
 		if ( _originalData != null)
 		{
@@ -843,7 +842,8 @@ namespace AlneVan.Entities
 	public bool IsPropertyChanged(TbBarangColumn column)
 	{
 		// Compares current data with the values captured at the last AcceptChanges. Columns not
-		// listed report false.
+		// listed report false. Without a snapshot every column counts as changed.
+		if (_originalData == null) return true;
 		switch( column )
 		{
 			case TbBarangColumn.KodeBarang:
@@ -872,7 +872,7 @@ namespace AlneVan.Entities
 	///<value><c>True</c> if any of the properties value(s) were changed, otherwise <c>False</c>.</value>
 	public bool HasDataChanged()
 	{
-		bool changed = false;
+		bool changed = _originalData == null;
 		
 		changed =  changed || entityData.KodeBarang != _originalData.KodeBarang;
 		changed =  changed || entityData.KodeBarcode != _originalData.KodeBarcode;
@@ -923,7 +923,7 @@ namespace AlneVan.Entities
         // value is in: Nama "A" with Satuan "B" hashes the same as Nama "B" with Satuan "A".
         // Changing any column changes the hash, so an entity must not be edited while it is a
         // Hashtable key, as in Copy.
-        return KodeBarang.GetHashCode() ^ (KodeBarcode == null ? string.Empty : KodeBarcode.ToString()).GetHashCode() ^ (Nama == null ? string.Empty : Nama.ToString()).GetHashCode() ^ (Satuan == null ? string.Empty : Satuan.ToString()).GetHashCode() ^ (Kategori == null ? string.Empty : Kategori.ToString()).GetHashCode() ^ (!StokMinimal.HasValue ? string.Empty : StokMinimal.ToString()).GetHashCode() ^ (!IsPenjualan.HasValue ? string.Empty : IsPenjualan.ToString()).GetHashCode();
+        return (KodeBarang == null ? string.Empty : KodeBarang).GetHashCode() ^ (KodeBarcode == null ? string.Empty : KodeBarcode.ToString()).GetHashCode() ^ (Nama == null ? string.Empty : Nama.ToString()).GetHashCode() ^ (Satuan == null ? string.Empty : Satuan.ToString()).GetHashCode() ^ (Kategori == null ? string.Empty : Kategori.ToString()).GetHashCode() ^ (!StokMinimal.HasValue ? string.Empty : StokMinimal.ToString()).GetHashCode() ^ (!IsPenjualan.HasValue ? string.Empty : IsPenjualan.ToString()).GetHashCode();
 	}
 	
 	public virtual bool Equals(TbBarangBase toObject)

@@ -666,7 +666,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -686,11 +685,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbBarangProduksiColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbBarangProduksiColumn.IdProduksi:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdProduksi != _originalData.IdProduksi;
 				case TbBarangProduksiColumn.KodeMasterBarang:
 					return entityData.KodeMasterBarang != _originalData.KodeMasterBarang;
@@ -718,7 +717,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdProduksi != _originalData.IdProduksi;
@@ -796,9 +795,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdProduksi is used directly and must be non-null here.
-			return	IdProduksi.GetHashCode()^	((KodeMasterBarang == null) ? string.Empty : KodeMasterBarang.ToString()).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((JumlahProduksi == null) ? string.Empty : JumlahProduksi.ToString()).GetHashCode()^	((TotalGaji == null) ? string.Empty : TotalGaji.ToString()).GetHashCode()^	((TotalBahan == null) ? string.Empty : TotalBahan.ToString()).GetHashCode()^	((BiayaProduksi == null) ? string.Empty : BiayaProduksi.ToString()).GetHashCode()^	((HargaSatuan == null) ? string.Empty : HargaSatuan.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdProduksi == null) ? string.Empty : IdProduksi).GetHashCode()^	((KodeMasterBarang == null) ? string.Empty : KodeMasterBarang.ToString()).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((JumlahProduksi == null) ? string.Empty : JumlahProduksi.ToString()).GetHashCode()^	((TotalGaji == null) ? string.Empty : TotalGaji.ToString()).GetHashCode()^	((TotalBahan == null) ? string.Empty : TotalBahan.ToString()).GetHashCode()^	((BiayaProduksi == null) ? string.Empty : BiayaProduksi.ToString()).GetHashCode()^	((HargaSatuan == null) ? string.Empty : HargaSatuan.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

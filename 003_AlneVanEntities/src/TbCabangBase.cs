@@ -579,7 +579,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -599,11 +598,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbCabangColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbCabangColumn.NamaPerusahaan:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.NamaPerusahaan != _originalData.NamaPerusahaan;
 				case TbCabangColumn.Cabang:
 					return entityData.Cabang != _originalData.Cabang;
@@ -625,7 +624,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.NamaPerusahaan != _originalData.NamaPerusahaan;
@@ -697,9 +696,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. Cabang is used directly and must be non-null here.
-			return	((NamaPerusahaan == null) ? string.Empty : NamaPerusahaan.ToString()).GetHashCode()^	Cabang.GetHashCode()^	((Alamat == null) ? string.Empty : Alamat.ToString()).GetHashCode()^	((NoTelp == null) ? string.Empty : NoTelp.ToString()).GetHashCode()^	((Kota == null) ? string.Empty : Kota.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((NamaPerusahaan == null) ? string.Empty : NamaPerusahaan.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang).GetHashCode()^	((Alamat == null) ? string.Empty : Alamat.ToString()).GetHashCode()^	((NoTelp == null) ? string.Empty : NoTelp.ToString()).GetHashCode()^	((Kota == null) ? string.Empty : Kota.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -8,15 +8,15 @@ namespace AlneVan.Entities
 	public class TbCabangComparer : IComparer<TbCabang>
     {
         /// <summary>
-        /// Without a column argument this holds the default enum value, so comparisons use that
-        /// column.
+        /// Without a column argument this holds the first column, NamaPerusahaan, so comparisons
+        /// use that column.
         /// </summary>
         private TbCabangColumn whichComparison;
         
         /// <summary>
 		/// Initializes a new instance of the <see cref="TbCabangComparer"/> class.
 		/// </summary>
-        public TbCabangComparer() { }
+        public TbCabangComparer() { this.whichComparison = TbCabangColumn.NamaPerusahaan; }
         
         /// <summary>
 		/// Initializes a new instance of the <see cref="TbCabangComparer"/> class.

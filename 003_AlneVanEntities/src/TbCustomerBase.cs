@@ -909,7 +909,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -929,11 +928,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbCustomerColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbCustomerColumn.IdCustomer:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdCustomer != _originalData.IdCustomer;
 				case TbCustomerColumn.NoKtp:
 					return entityData.NoKtp != _originalData.NoKtp;
@@ -975,7 +974,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdCustomer != _originalData.IdCustomer;
@@ -1067,9 +1066,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdCustomer is used directly and must be non-null here.
-			return	IdCustomer.GetHashCode()^	((NoKtp == null) ? string.Empty : NoKtp.ToString()).GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((Alamat == null) ? string.Empty : Alamat.ToString()).GetHashCode()^	((Sales == null) ? string.Empty : Sales.ToString()).GetHashCode()^	((NamaToko == null) ? string.Empty : NamaToko.ToString()).GetHashCode()^	((AlamatToko == null) ? string.Empty : AlamatToko.ToString()).GetHashCode()^	((NoTelp == null) ? string.Empty : NoTelp.ToString()).GetHashCode()^	((Nofax == null) ? string.Empty : Nofax.ToString()).GetHashCode()^	((NoTelpToko == null) ? string.Empty : NoTelpToko.ToString()).GetHashCode()^	((Email == null) ? string.Empty : Email.ToString()).GetHashCode()^	((Bank == null) ? string.Empty : Bank.ToString()).GetHashCode()^	((NoRekening == null) ? string.Empty : NoRekening.ToString()).GetHashCode()^	((AtasNama == null) ? string.Empty : AtasNama.ToString()).GetHashCode()^	((Status == null) ? string.Empty : Status.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdCustomer == null) ? string.Empty : IdCustomer).GetHashCode()^	((NoKtp == null) ? string.Empty : NoKtp.ToString()).GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((Alamat == null) ? string.Empty : Alamat.ToString()).GetHashCode()^	((Sales == null) ? string.Empty : Sales.ToString()).GetHashCode()^	((NamaToko == null) ? string.Empty : NamaToko.ToString()).GetHashCode()^	((AlamatToko == null) ? string.Empty : AlamatToko.ToString()).GetHashCode()^	((NoTelp == null) ? string.Empty : NoTelp.ToString()).GetHashCode()^	((Nofax == null) ? string.Empty : Nofax.ToString()).GetHashCode()^	((NoTelpToko == null) ? string.Empty : NoTelpToko.ToString()).GetHashCode()^	((Email == null) ? string.Empty : Email.ToString()).GetHashCode()^	((Bank == null) ? string.Empty : Bank.ToString()).GetHashCode()^	((NoRekening == null) ? string.Empty : NoRekening.ToString()).GetHashCode()^	((AtasNama == null) ? string.Empty : AtasNama.ToString()).GetHashCode()^	((Status == null) ? string.Empty : Status.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

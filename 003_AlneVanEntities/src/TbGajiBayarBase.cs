@@ -575,7 +575,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -595,11 +594,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbGajiBayarColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbGajiBayarColumn.IdTransaksi:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdTransaksi != _originalData.IdTransaksi;
 				case TbGajiBayarColumn.Tanggal:
 					return entityData.Tanggal != _originalData.Tanggal;
@@ -621,7 +620,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdTransaksi != _originalData.IdTransaksi;
@@ -693,9 +692,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdTransaksi is used directly and must be non-null here.
-			return	IdTransaksi.GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((Nip == null) ? string.Empty : Nip.ToString()).GetHashCode()^	((Nominal == null) ? string.Empty : Nominal.ToString()).GetHashCode()^	((AsalDana == null) ? string.Empty : AsalDana.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdTransaksi == null) ? string.Empty : IdTransaksi).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((Nip == null) ? string.Empty : Nip.ToString()).GetHashCode()^	((Nominal == null) ? string.Empty : Nominal.ToString()).GetHashCode()^	((AsalDana == null) ? string.Empty : AsalDana.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -646,7 +646,6 @@ namespace AlneVan.Entities
 		    IEditableObject obj = this;
 			obj.CancelEdit();
 			
-			this.entityData = null;
 			
 			if (_originalData != null )
 			{
@@ -676,8 +675,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbGajiProduksiColumn column)
 		{
-			// This needs a snapshot from AcceptChanges; with _originalData null, any listed column
-			// throws NullReferenceException. A column not listed returns false.
+			// This compares with the snapshot from AcceptChanges; with _originalData null, every
+			// column counts as changed. Otherwise a column not listed returns false.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbGajiProduksiColumn.IdGajiProduksi:
@@ -707,9 +707,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged. The || stops comparing once one
-			// field differs.
-			bool changed = false;
+			// Like IsPropertyChanged, this reports a change when there is no snapshot. The || stops
+			// comparing once one field differs.
+			bool changed = this._originalData == null;
 			changed = changed || entityData.IdGajiProduksi != this._originalData.IdGajiProduksi;
 			changed = changed || entityData.TanggalProduksi != this._originalData.TanggalProduksi;
 			changed = changed || entityData.Nip != this._originalData.Nip;
@@ -748,11 +748,11 @@ namespace AlneVan.Entities
 
 		public override int GetHashCode()
 		{
-			// All seven values go into the hash. It throws when IdGajiProduksi is null, and it
+			// All seven values go into the hash, and it
 			// changes whenever a property changes, so an entity used as a hash key must not be
 			// edited while stored. A null value hashes as the empty string.
 			return
-				IdGajiProduksi.GetHashCode () ^ (TanggalProduksi == null ? string.Empty : TanggalProduksi.ToString ()).GetHashCode () ^ (Nip == null ? string.Empty : Nip.ToString ()).GetHashCode () ^ (Nama == null ? string.Empty : Nama.ToString ()).GetHashCode () ^ (Debit == null ? string.Empty : Debit.ToString ()).GetHashCode () ^ (Kredit == null ? string.Empty : Kredit.ToString ()).GetHashCode () ^ (Keterangan == null ? string.Empty : Keterangan.ToString ()).GetHashCode ();
+				(IdGajiProduksi == null ? string.Empty : IdGajiProduksi).GetHashCode () ^ (TanggalProduksi == null ? string.Empty : TanggalProduksi.ToString ()).GetHashCode () ^ (Nip == null ? string.Empty : Nip.ToString ()).GetHashCode () ^ (Nama == null ? string.Empty : Nama.ToString ()).GetHashCode () ^ (Debit == null ? string.Empty : Debit.ToString ()).GetHashCode () ^ (Kredit == null ? string.Empty : Kredit.ToString ()).GetHashCode () ^ (Keterangan == null ? string.Empty : Keterangan.ToString ()).GetHashCode ();
 		}
 
 		public virtual bool Equals(TbGajiProduksiBase toObject)

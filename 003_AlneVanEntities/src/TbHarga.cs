@@ -55,7 +55,7 @@ namespace AlneVan.Entities
 	public class TbHargaComparer : IComparer<TbHarga> 
 	{
 		/// <summary>
-		/// With the parameterless constructor this keeps the zero value of TbHargaColumn.
+		/// With the parameterless constructor this is the first column, KodeBarang.
 		/// </summary>
 		private TbHargaColumn whichComparison;
 		
@@ -64,6 +64,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public TbHargaComparer()
 		{
+			this.whichComparison = TbHargaColumn.KodeBarang;
 		}
 		
 		/// <summary>

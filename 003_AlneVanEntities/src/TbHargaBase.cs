@@ -632,7 +632,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -652,11 +651,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbHargaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbHargaColumn.KodeBarang:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.KodeBarang != _originalData.KodeBarang;
 				case TbHargaColumn.HargaBeli:
 					return entityData.HargaBeli != _originalData.HargaBeli;
@@ -682,7 +681,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.KodeBarang != _originalData.KodeBarang;
@@ -758,9 +757,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. KodeBarang is used directly and must be non-null here.
-			return	KodeBarang.GetHashCode()^	((HargaBeli == null) ? string.Empty : HargaBeli.ToString()).GetHashCode()^	((HargaHpp == null) ? string.Empty : HargaHpp.ToString()).GetHashCode()^	((HargaJualUmum == null) ? string.Empty : HargaJualUmum.ToString()).GetHashCode()^	((HargaJualToko == null) ? string.Empty : HargaJualToko.ToString()).GetHashCode()^	((HargajualSales == null) ? string.Empty : HargajualSales.ToString()).GetHashCode()^	((TanggalUpdate == null) ? string.Empty : TanggalUpdate.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((KodeBarang == null) ? string.Empty : KodeBarang).GetHashCode()^	((HargaBeli == null) ? string.Empty : HargaBeli.ToString()).GetHashCode()^	((HargaHpp == null) ? string.Empty : HargaHpp.ToString()).GetHashCode()^	((HargaJualUmum == null) ? string.Empty : HargaJualUmum.ToString()).GetHashCode()^	((HargaJualToko == null) ? string.Empty : HargaJualToko.ToString()).GetHashCode()^	((HargajualSales == null) ? string.Empty : HargajualSales.ToString()).GetHashCode()^	((TanggalUpdate == null) ? string.Empty : TanggalUpdate.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -650,9 +650,8 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((System.ComponentModel.IEditableObject)this).CancelEdit();
-			// The current data is discarded first, so after the call the entity holds a fresh copy
+			// When a snapshot exists, after the call the entity holds a fresh copy
 			// of the last accepted values and later edits cannot alter the stored original.
-			this.entityData = null;
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as TbHutangEntityData;
@@ -684,6 +683,7 @@ namespace AlneVan.Entities
 		/// <returns>true if the specified column's value has been modified, otherwise false.</returns>
 		public bool IsPropertyChanged(TbHutangColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch(column)
 			{
 				case TbHutangColumn.Idtrx:
@@ -717,7 +717,7 @@ namespace AlneVan.Entities
 		/// <returns><c>true</c> if this instance has data changed; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = this._originalData == null;
 			// Once a field has differed the remaining comparisons are skipped by short-circuit.
 			result = result || entityData.Idtrx != _originalData.Idtrx;
 			result = result || entityData.IdSupplier != _originalData.IdSupplier;
@@ -766,7 +766,7 @@ namespace AlneVan.Entities
 			// Nulls hash as the empty string, so a null field and an empty-string field hash the
 			// same while ValueEquals still tells them apart; the hash uses every column, so it
 			// changes whenever a field changes.
-			return this.Idtrx.GetHashCode() ^ ((this.IdSupplier == null) ? string.Empty : this.IdSupplier.ToString()).GetHashCode() ^ ((!this.Tgl.HasValue) ? string.Empty : this.Tgl.ToString()).GetHashCode() ^ ((!this.TglJatuhTempo.HasValue) ? string.Empty : this.TglJatuhTempo.ToString()).GetHashCode() ^ ((!this.D.HasValue) ? string.Empty : this.D.ToString()).GetHashCode() ^ ((!this.K.HasValue) ? string.Empty : this.K.ToString()).GetHashCode() ^ ((this.Input == null) ? string.Empty : this.Input.ToString()).GetHashCode() ^ ((this.Keterangan == null) ? string.Empty : this.Keterangan.ToString()).GetHashCode();
+			return ((this.Idtrx == null) ? string.Empty : this.Idtrx).GetHashCode() ^ ((this.IdSupplier == null) ? string.Empty : this.IdSupplier.ToString()).GetHashCode() ^ ((!this.Tgl.HasValue) ? string.Empty : this.Tgl.ToString()).GetHashCode() ^ ((!this.TglJatuhTempo.HasValue) ? string.Empty : this.TglJatuhTempo.ToString()).GetHashCode() ^ ((!this.D.HasValue) ? string.Empty : this.D.ToString()).GetHashCode() ^ ((!this.K.HasValue) ? string.Empty : this.K.ToString()).GetHashCode() ^ ((this.Input == null) ? string.Empty : this.Input.ToString()).GetHashCode() ^ ((this.Keterangan == null) ? string.Empty : this.Keterangan.ToString()).GetHashCode();
 		}
 			
 

@@ -446,7 +446,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -466,11 +465,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbJenisKasColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbJenisKasColumn.JenisKas:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.JenisKas != _originalData.JenisKas;
 				default:
 					return false;
@@ -484,7 +483,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.JenisKas != _originalData.JenisKas;
@@ -548,8 +547,8 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// JenisKas is used directly and must be non-null here.
-			return	JenisKas.GetHashCode();
+			// A null JenisKas hashes like an empty string.
+			return	(JenisKas == null ? string.Empty : JenisKas).GetHashCode();
 		}
 			
 		/// <summary>

@@ -9,7 +9,7 @@ namespace AlneVan.Entities
 	public class TbJenisKasComparer : IComparer<TbJenisKas>
 	{
         /// <summary>
-        /// Defaults to the enum's zero value until set; the column name must match a property name
+        /// Defaults to the first column, JenisKas, until set; the column name must match a property name
         /// on TbJenisKas.
         /// </summary>
         private TbJenisKasColumn whichComparison;
@@ -19,7 +19,7 @@ namespace AlneVan.Entities
         /// </summary>
         public TbJenisKasComparer()
         {
-            
+            whichComparison = TbJenisKasColumn.JenisKas;
         }
         
         /// <summary>

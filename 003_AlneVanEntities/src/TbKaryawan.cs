@@ -36,11 +36,12 @@ namespace AlneVan.Entities
 	{
 		private TbKaryawanColumn whichComparison;
 		/// <summary>
-		/// With no column given, whichComparison keeps the enum's default value, so comparisons use
+		/// With no column given, whichComparison is the first column, Nip, so comparisons use
 		/// that field.
 		/// </summary>
 		public TbKaryawanComparer()
 		{
+			whichComparison = TbKaryawanColumn.Nip;
 		}
 		public TbKaryawanComparer(TbKaryawanColumn column)
 		{

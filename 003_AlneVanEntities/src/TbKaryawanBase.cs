@@ -737,7 +737,6 @@ namespace AlneVan.Entities
 			// values later.
 			obj.CancelEdit();
 			
-			entityData = null;
 			
 			if (_originalData != null)
 			{
@@ -770,10 +769,11 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool IsPropertyChanged (TbKaryawanColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbKaryawanColumn.Nip:
-				// This needs a snapshot from AcceptChanges; every case reads _originalData.
+				// Compares with the snapshot from AcceptChanges; every case reads _originalData.
 				return entityData.Nip != _originalData.Nip;
 				case TbKaryawanColumn.Nama:
 				return entityData.Nama != _originalData.Nama;
@@ -802,7 +802,7 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool HasDataChanged ()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Once one field differs, || skips the remaining comparisons.
 			result = result || entityData.Nip != _originalData.Nip;
 			result = result || entityData.Nama != _originalData.Nama;
@@ -857,7 +857,7 @@ namespace AlneVan.Entities
 		{
 			// Null text and null dates hash as the empty string. Entities that are equal under
 			// ValueEquals therefore still get the same hash.
-			return this.Nip.GetHashCode() ^ (this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode() ^ (this.Alamat == null ? string.Empty : this.Alamat.ToString()).GetHashCode() ^ (this.TempatLahir == null ? string.Empty : this.TempatLahir.ToString()).GetHashCode() ^ (!this.TanggalLahir.HasValue ? string.Empty : this.TanggalLahir.ToString()).GetHashCode() ^ (this.Telp == null ? string.Empty : this.Telp.ToString()).GetHashCode() ^ (!this.TanggalMasuk.HasValue ? string.Empty : this.TanggalMasuk.ToString()).GetHashCode() ^ (this.Status == null ? string.Empty : this.Status.ToString()).GetHashCode();
+			return (this.Nip == null ? string.Empty : this.Nip).GetHashCode() ^ (this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode() ^ (this.Alamat == null ? string.Empty : this.Alamat.ToString()).GetHashCode() ^ (this.TempatLahir == null ? string.Empty : this.TempatLahir.ToString()).GetHashCode() ^ (!this.TanggalLahir.HasValue ? string.Empty : this.TanggalLahir.ToString()).GetHashCode() ^ (this.Telp == null ? string.Empty : this.Telp.ToString()).GetHashCode() ^ (!this.TanggalMasuk.HasValue ? string.Empty : this.TanggalMasuk.ToString()).GetHashCode() ^ (this.Status == null ? string.Empty : this.Status.ToString()).GetHashCode();
 		}
 
 		///<summary>

@@ -813,19 +813,16 @@ namespace AlneVan.Entities
 		/// <summary>
 		/// Cancels the pending edit and restores the data from the original snapshot.
 		/// </summary>
-		/// <remarks>If no snapshot was taken, the entity data is left empty.</remarks>
+		/// <remarks>If no snapshot was taken, the entity data is left as it is.</remarks>
 		public override void CancelChanges()
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 			// CancelEdit above has already restored or dropped the binding backup. This step then
 			// replaces it with the snapshot.
-			entityData = null;
 			if (_originalData != null)
 			{
-				// A clone is used so later edits do not change the snapshot itself. Without a
-				// snapshot from AcceptChanges, entityData stays null, and every property and
-				// EntityState read goes through it.
+				// A clone is used so later edits do not change the snapshot itself.
 				entityData = _originalData.Clone() as TbKasEntityData;
 			}
 		}
@@ -854,8 +851,9 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbKasColumn column)
 		{
-			// Reads _originalData directly, so AcceptChanges must have run first. A column not
-			// listed returns false.
+			// Before the first AcceptChanges every column counts as changed. Otherwise a column
+			// not listed returns false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbKasColumn.Nomer:
@@ -892,9 +890,9 @@ namespace AlneVan.Entities
 		public bool HasDataChanged()
 		{
 			// Stops comparing after the first difference because of the short-circuit ||.
-			// OriginalNomer and EntityState are not compared. Like IsPropertyChanged, this needs a
-			// snapshot from AcceptChanges.
-			bool hasDataChanged = false;
+			// OriginalNomer and EntityState are not compared. Like IsPropertyChanged, this reports a
+			// change when there is no snapshot from AcceptChanges.
+			bool hasDataChanged = _originalData == null;
 			hasDataChanged = hasDataChanged || entityData.Nomer != _originalData.Nomer;
 			hasDataChanged = hasDataChanged || entityData.NoFaktur != _originalData.NoFaktur;
 			hasDataChanged = hasDataChanged || entityData.Tanggal != _originalData.Tanggal;
@@ -951,10 +949,10 @@ namespace AlneVan.Entities
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// Needs a non-null Nomer, matching its NotNull rule. The hash follows the current
+			// A null Nomer hashes like an empty string. The hash follows the current
 			// values, so it changes whenever a property is set. XOR does not depend on order:
 			// Jenis "A" with Kategori "B" hashes the same as Jenis "B" with Kategori "A".
-			return Nomer.GetHashCode() ^ (NoFaktur == null ? string.Empty : NoFaktur.ToString()).GetHashCode() ^ (Tanggal == null ? string.Empty : Tanggal.ToString()).GetHashCode() ^ (Jenis == null ? string.Empty : Jenis.ToString()).GetHashCode() ^ (Kategori == null ? string.Empty : Kategori.ToString()).GetHashCode() ^ (Pemasukan == null ? string.Empty : Pemasukan.ToString()).GetHashCode() ^ (Pengeluaran == null ? string.Empty : Pengeluaran.ToString()).GetHashCode() ^ (Keterangan == null ? string.Empty : Keterangan.ToString()).GetHashCode() ^ (NamaUser == null ? string.Empty : NamaUser.ToString()).GetHashCode() ^ (Cabang == null ? string.Empty : Cabang.ToString()).GetHashCode();
+			return (Nomer == null ? string.Empty : Nomer).GetHashCode() ^ (NoFaktur == null ? string.Empty : NoFaktur.ToString()).GetHashCode() ^ (Tanggal == null ? string.Empty : Tanggal.ToString()).GetHashCode() ^ (Jenis == null ? string.Empty : Jenis.ToString()).GetHashCode() ^ (Kategori == null ? string.Empty : Kategori.ToString()).GetHashCode() ^ (Pemasukan == null ? string.Empty : Pemasukan.ToString()).GetHashCode() ^ (Pengeluaran == null ? string.Empty : Pengeluaran.ToString()).GetHashCode() ^ (Keterangan == null ? string.Empty : Keterangan.ToString()).GetHashCode() ^ (NamaUser == null ? string.Empty : NamaUser.ToString()).GetHashCode() ^ (Cabang == null ? string.Empty : Cabang.ToString()).GetHashCode();
 		}
 		/// <summary>
 		/// Returns whether this entity has the same values as the

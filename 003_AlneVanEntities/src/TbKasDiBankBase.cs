@@ -699,7 +699,6 @@ namespace AlneVan.Entities
 			((IEditableObject)this).CancelEdit();
 			// Reverts to the snapshot taken by the last AcceptChanges. The CancelEdit call above
 			// first closes any open binding edit.
-			entityData = null;
 			if (_originalData != null) entityData = _originalData.Clone() as TbKasDiBankBase.TbKasDiBankEntityData;
 		}
      
@@ -725,8 +724,9 @@ namespace AlneVan.Entities
         /// <returns>Bool indicating if the specified table column has changed.</returns>
         public bool IsPropertyChanged(TbKasDiBankColumn column)
         {
-            // This needs _originalData, which is set by AcceptChanges. Each case compares the
-            // current value with that snapshot.
+            // Without _originalData, which is set by AcceptChanges, every column counts as
+            // changed. Each case compares the current value with that snapshot.
+            if (_originalData == null) return true;
             switch (column)
             {
                 case TbKasDiBankColumn.Idtransaksi:
@@ -774,8 +774,8 @@ namespace AlneVan.Entities
         public bool HasDataChanged()
         {
         	// Each field is ORed in, so the first difference makes the result true. Like
-        	// IsPropertyChanged, this relies on an AcceptChanges snapshot.
-        	var result = false;
+        	// IsPropertyChanged, this reports a change when there is no AcceptChanges snapshot.
+        	var result = _originalData == null;
 			result = result || entityData.Idtransaksi != _originalData.Idtransaksi;
 			result = result || entityData.Bank != _originalData.Bank;
 			result = result || ((entityData.Tanggal == null) ^ (_originalData.Tanggal == null))
@@ -838,10 +838,10 @@ namespace AlneVan.Entities
         public override int GetHashCode() 
         {
 			// Null fields hash as an empty string, so null and "" give the same contribution.
-			// Idtransaksi is used directly and must be non-null here. Because the hash changes
+			// Because the hash changes
 			// with the fields, it also changes when a field is edited, which matters for keys held
 			// in hashed collections.
-			return Idtransaksi.GetHashCode()
+			return ((Idtransaksi == null) ? string.Empty : Idtransaksi).GetHashCode()
 					^ (((object)Bank == null) ? string.Empty : Bank.ToString()).GetHashCode()
 					^ ((!Tanggal.HasValue) ? string.Empty : Tanggal.ToString()).GetHashCode()
 					^ ((!Debet.HasValue) ? string.Empty : Debet.ToString()).GetHashCode()

@@ -446,7 +446,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -466,11 +465,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbKategoriColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbKategoriColumn.Kategori:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.Kategori != _originalData.Kategori;
 				default:
 					return false;
@@ -484,7 +483,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.Kategori != _originalData.Kategori;
@@ -548,8 +547,8 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Kategori is used directly and must be non-null here.
-			return	Kategori.GetHashCode();
+			// A null Kategori hashes like an empty string.
+			return	(Kategori == null ? string.Empty : Kategori).GetHashCode();
 		}
 			
 		/// <summary>

@@ -668,7 +668,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -688,11 +687,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbMutasiColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbMutasiColumn.KodeMutasi:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.KodeMutasi != _originalData.KodeMutasi;
 				case TbMutasiColumn.Tanggal:
 					return entityData.Tanggal != _originalData.Tanggal;
@@ -720,7 +719,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.KodeMutasi != _originalData.KodeMutasi;
@@ -798,9 +797,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. KodeMutasi is used directly and must be non-null here.
-			return	KodeMutasi.GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((KodeBarang == null) ? string.Empty : KodeBarang.ToString()).GetHashCode()^	((MutasiKeluar == null) ? string.Empty : MutasiKeluar.ToString()).GetHashCode()^	((MutasiMasuk == null) ? string.Empty : MutasiMasuk.ToString()).GetHashCode()^	((MutasiAkhir == null) ? string.Empty : MutasiAkhir.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((KodeMutasi == null) ? string.Empty : KodeMutasi).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((KodeBarang == null) ? string.Empty : KodeBarang.ToString()).GetHashCode()^	((MutasiKeluar == null) ? string.Empty : MutasiKeluar.ToString()).GetHashCode()^	((MutasiMasuk == null) ? string.Empty : MutasiMasuk.ToString()).GetHashCode()^	((MutasiAkhir == null) ? string.Empty : MutasiAkhir.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -701,7 +701,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -721,11 +720,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbMutasiCabangColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbMutasiCabangColumn.KodeMutasi:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.KodeMutasi != _originalData.KodeMutasi;
 				case TbMutasiCabangColumn.Tanggal:
 					return entityData.Tanggal != _originalData.Tanggal;
@@ -755,7 +754,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.KodeMutasi != _originalData.KodeMutasi;
@@ -835,9 +834,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. KodeMutasi is used directly and must be non-null here.
-			return	KodeMutasi.GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((KodeBarang == null) ? string.Empty : KodeBarang.ToString()).GetHashCode()^	((MutasiKeluar == null) ? string.Empty : MutasiKeluar.ToString()).GetHashCode()^	((MutasiMasuk == null) ? string.Empty : MutasiMasuk.ToString()).GetHashCode()^	((MutasiAkhir == null) ? string.Empty : MutasiAkhir.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((KodeMutasi == null) ? string.Empty : KodeMutasi).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((KodeBarang == null) ? string.Empty : KodeBarang.ToString()).GetHashCode()^	((MutasiKeluar == null) ? string.Empty : MutasiKeluar.ToString()).GetHashCode()^	((MutasiMasuk == null) ? string.Empty : MutasiMasuk.ToString()).GetHashCode()^	((MutasiAkhir == null) ? string.Empty : MutasiAkhir.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -796,7 +796,6 @@ namespace AlneVan.Entities
 
 			// The current data is replaced by a clone of the snapshot from the last AcceptChanges,
 			// not by the snapshot object itself.
-			this.entityData = null;
 
 			if (this._originalData != null)
 			{
@@ -826,6 +825,7 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbPembelianColumn column)
 		{
+			if (this._originalData == null) return true;
 			switch ( column )
 			{
 				case TbPembelianColumn.IdTrx:
@@ -871,6 +871,7 @@ namespace AlneVan.Entities
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null) return true;
 			bool hasChanged = false;
 			// Uses |= so every field is compared, with no early exit.
 			hasChanged |= this.entityData.IdTrx != this._originalData.IdTrx;
@@ -927,7 +928,7 @@ namespace AlneVan.Entities
 			// XORs the hash of every field. Nullable and null fields hash as their string form or
 			// the empty string, so entities that are ValueEquals get equal hash codes. Changing
 			// any field changes the hash, so an entity stored as a hash key must not be edited.
-			return ( this.IdTrx.GetHashCode() ^ ( (!this.Tgltrx.HasValue ? String.Empty : this.Tgltrx.ToString()).GetHashCode() ) ^ ( (this.IdSupplier == null ? String.Empty : this.IdSupplier.ToString()).GetHashCode() ) ^ ( (this.Jenis == null ? String.Empty : this.Jenis.ToString()).GetHashCode() ) ^ ( (!this.TglJatuhTempo.HasValue ? String.Empty : this.TglJatuhTempo.ToString()).GetHashCode() ) ^ ( (!this.Diskon.HasValue ? String.Empty : this.Diskon.ToString()).GetHashCode() ) ^ ( (!this.Grandtotal.HasValue ? String.Empty : this.Grandtotal.ToString()).GetHashCode() ) ^ ( (this.Username == null ? String.Empty : this.Username.ToString()).GetHashCode() ) ^ ( (this.Nip == null ? String.Empty : this.Nip.ToString()).GetHashCode() ) ^ ( (this.NoFaktur == null ? String.Empty : this.NoFaktur.ToString()).GetHashCode() ) ) ;
+			return ( (this.IdTrx == null ? String.Empty : this.IdTrx).GetHashCode() ^ ( (!this.Tgltrx.HasValue ? String.Empty : this.Tgltrx.ToString()).GetHashCode() ) ^ ( (this.IdSupplier == null ? String.Empty : this.IdSupplier.ToString()).GetHashCode() ) ^ ( (this.Jenis == null ? String.Empty : this.Jenis.ToString()).GetHashCode() ) ^ ( (!this.TglJatuhTempo.HasValue ? String.Empty : this.TglJatuhTempo.ToString()).GetHashCode() ) ^ ( (!this.Diskon.HasValue ? String.Empty : this.Diskon.ToString()).GetHashCode() ) ^ ( (!this.Grandtotal.HasValue ? String.Empty : this.Grandtotal.ToString()).GetHashCode() ) ^ ( (this.Username == null ? String.Empty : this.Username.ToString()).GetHashCode() ) ^ ( (this.Nip == null ? String.Empty : this.Nip.ToString()).GetHashCode() ) ^ ( (this.NoFaktur == null ? String.Empty : this.NoFaktur.ToString()).GetHashCode() ) ) ;
 		}
 
 		///	<summary>

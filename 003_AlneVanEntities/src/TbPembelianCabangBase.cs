@@ -755,10 +755,9 @@ public void OnCancelAddNew()
 			IEditableObject obj = this as IEditableObject;
 			obj.CancelEdit();
 			
-			entityData = null;
 			
 			// The data is restored from the snapshot taken by the last AcceptChanges. If no
-			// snapshot exists, entityData stays null and the property getters will throw.
+			// snapshot exists, entityData keeps its current values.
 			if (this._originalData != null)
 			{
 				entityData = this._originalData.Clone() as TbPembelianCabangEntityData;
@@ -786,7 +785,8 @@ public void OnCancelAddNew()
 		/// </value>
 		public bool IsPropertyChanged(TbPembelianCabangColumn column)
 		{
-			// Requires a prior AcceptChanges; _originalData is dereferenced without a null check.
+			// Without a prior AcceptChanges (_originalData null) every column counts as changed.
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case TbPembelianCabangColumn.IdTrx:
@@ -826,9 +826,9 @@ public void OnCancelAddNew()
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Requires a prior AcceptChanges, like IsPropertyChanged. Once one field differs, the
-			// rest are not compared.
-			bool hasChanged = false;
+			// Without a prior AcceptChanges this reports a change, like IsPropertyChanged. Once one
+			// field differs, the rest are not compared.
+			bool hasChanged = this._originalData == null;
 			hasChanged = hasChanged || this.entityData.IdTrx != this._originalData.IdTrx;
 			hasChanged = hasChanged || !Nullable.Equals(entityData.Tgltrx, this._originalData.Tgltrx);
 			hasChanged = hasChanged || this.entityData.IdSupplier != this._originalData.IdSupplier;
@@ -874,10 +874,10 @@ public void OnCancelAddNew()
 		/// <returns>An integer value.</returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when IdTrx is null. Other null fields hash as the
+			// Null fields, IdTrx included, hash as the
 			// empty string. Every column takes part, so the hash changes when any field is set; do
 			// not change an entity while it is a key in a hashed collection.
-			return (this.IdTrx.GetHashCode() ^ (!this.Tgltrx.HasValue ? string.Empty : this.Tgltrx.ToString()).GetHashCode() ^ (this.IdSupplier == null ? string.Empty : this.IdSupplier.ToString()).GetHashCode() ^ (this.Jenis == null ? string.Empty : this.Jenis.ToString()).GetHashCode() ^ (!this.TglJatuhTempo.HasValue ? string.Empty : this.TglJatuhTempo.ToString()).GetHashCode() ^ (!this.Diskon.HasValue ? string.Empty : this.Diskon.ToString()).GetHashCode() ^ (!this.Grandtotal.HasValue ? string.Empty : this.Grandtotal.ToString()).GetHashCode() ^ (this.Username == null ? string.Empty : this.Username.ToString()).GetHashCode() ^ (this.Nip == null ? string.Empty : this.Nip.ToString()).GetHashCode() ^ (this.Cabang == null ? string.Empty : this.Cabang.ToString()).GetHashCode());
+			return ((this.IdTrx == null ? string.Empty : this.IdTrx).GetHashCode() ^ (!this.Tgltrx.HasValue ? string.Empty : this.Tgltrx.ToString()).GetHashCode() ^ (this.IdSupplier == null ? string.Empty : this.IdSupplier.ToString()).GetHashCode() ^ (this.Jenis == null ? string.Empty : this.Jenis.ToString()).GetHashCode() ^ (!this.TglJatuhTempo.HasValue ? string.Empty : this.TglJatuhTempo.ToString()).GetHashCode() ^ (!this.Diskon.HasValue ? string.Empty : this.Diskon.ToString()).GetHashCode() ^ (!this.Grandtotal.HasValue ? string.Empty : this.Grandtotal.ToString()).GetHashCode() ^ (this.Username == null ? string.Empty : this.Username.ToString()).GetHashCode() ^ (this.Nip == null ? string.Empty : this.Nip.ToString()).GetHashCode() ^ (this.Cabang == null ? string.Empty : this.Cabang.ToString()).GetHashCode());
 		}
 		
 		/// <summary>

@@ -1028,9 +1028,7 @@ namespace AlneVan.Entities
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 			// After any open edit is cancelled, values and state revert to the last AcceptChanges
-			// snapshot. If AcceptChanges never ran, entityData stays null, so AcceptChanges must
-			// come first for the entity to stay usable.
-			this.entityData = null;
+			// snapshot. If AcceptChanges never ran, entityData keeps its current values.
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as TbPembelianDetilEntityData;
@@ -1058,8 +1056,9 @@ namespace AlneVan.Entities
 		/// <returns>true if the specified property value has been modified; otherwise, false.</returns>
 		public bool IsPropertyChanged(TbPembelianDetilColumn column)
 		{
-			// This needs an AcceptChanges snapshot in _originalData. Comparison is by value:
-			// strings ordinal, decimals numeric, and null differs from any value.
+			// Without an AcceptChanges snapshot in _originalData every column counts as changed.
+			// Comparison is by value: strings ordinal, decimals numeric, and null differs from any value.
+			if (_originalData == null) return true;
 			switch ( column )
 			{
 				case TbPembelianDetilColumn.IdTrx:
@@ -1101,8 +1100,9 @@ namespace AlneVan.Entities
 		public bool HasDataChanged()
 		{
 			// EntityState and OriginalIdDetil are not compared. Every field is checked without
-			// short-circuit, and any single difference makes the result true. This also needs
-			// _originalData.
+			// short-circuit, and any single difference makes the result true. Without
+			// _originalData it returns true at once.
+			if (_originalData == null) return true;
 			bool _ret = false;
 			_ret |= entityData.IdTrx != _originalData.IdTrx;
 			_ret |= entityData.IdDetil != _originalData.IdDetil;
@@ -1362,7 +1362,7 @@ namespace AlneVan.Entities
 			 // key in a hash-based collection.
 			 return
 				 ((this.IdTrx == null) ? string.Empty : this.IdTrx.ToString()).GetHashCode() ^
-				 this.IdDetil.GetHashCode() ^
+				 ((this.IdDetil == null) ? string.Empty : this.IdDetil).GetHashCode() ^
 				 ((this.KodeBarang == null) ? string.Empty : this.KodeBarang.ToString()).GetHashCode() ^
 				 ((this.Harga == null) ? string.Empty : this.Harga.ToString()).GetHashCode() ^
 				 ((this.Hpp == null) ? string.Empty : this.Hpp.ToString()).GetHashCode() ^

@@ -833,7 +833,6 @@ namespace AlneVan.Entities
 			(this as IEditableObject).CancelEdit();
 			// Any open binding edit is rolled back first. Then the live values are replaced by the
 			// baseline from AcceptChanges.
-			this.entityData = null;
     		if(this._originalData != null)
     		{
     		    // A clone, so later edits do not alter the stored baseline.
@@ -864,11 +863,11 @@ namespace AlneVan.Entities
 		/// <returns>true/false</returns>
 		public bool IsPropertyChanged(TbPenjualanAntriColumn column)
 		{
+		    if (_originalData == null) return true;
 		    switch (column)
 		    {
 		        case TbPenjualanAntriColumn.IdTrx:
-		            // Needs a baseline from AcceptChanges. Without one, _originalData is null and
-		            // this dereference throws.
+		            // Compares against the baseline from AcceptChanges.
 		            return entityData.IdTrx != _originalData.IdTrx;
 		        case TbPenjualanAntriColumn.Penjualan:
 		            return entityData.Penjualan != _originalData.Penjualan;
@@ -943,9 +942,9 @@ namespace AlneVan.Entities
 		/// <returns>true/false</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 
-			// Same precondition as IsPropertyChanged: a baseline must exist. The || stops
+			// As in IsPropertyChanged, a missing baseline counts as a change. The || stops
 			// comparing at the first difference.
 			result = result || entityData.IdTrx != _originalData.IdTrx;
 			result = result || entityData.Penjualan != _originalData.Penjualan;
@@ -1004,10 +1003,10 @@ namespace AlneVan.Entities
 		public override int GetHashCode()
 		{
 		    // Built from every mutable field, so the hash changes whenever a property changes. Do
-		    // not edit an entity while it is a key in a hashed collection. IdTrx must be non-null.
+		    // not edit an entity while it is a key in a hashed collection.
 		    // Null and empty strings contribute the same hash.
 		    return
-		        this.IdTrx.GetHashCode() ^
+		        (this.IdTrx == null ? string.Empty : this.IdTrx).GetHashCode() ^
 		        ((this.Penjualan == null)?string.Empty:this.Penjualan.ToString()).GetHashCode() ^
 		        ((!this.Tgltrx.HasValue)?string.Empty:this.Tgltrx.ToString()).GetHashCode() ^
 		        ((this.IdCustomer == null)?string.Empty:this.IdCustomer.ToString()).GetHashCode() ^

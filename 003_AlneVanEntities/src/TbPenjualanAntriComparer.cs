@@ -9,8 +9,7 @@ namespace AlneVan.Entities
 	public class TbPenjualanAntriComparer : IComparer<TbPenjualanAntri>
 	{
         /// <summary>
-        /// Defaults to the enum's zero value when the parameterless constructor is used, which may
-        /// not name any column, so set WhichComparison before comparing.
+        /// Defaults to the first column, IdTrx, when the parameterless constructor is used.
         /// </summary>
         private TbPenjualanAntriColumn whichComparison;
         
@@ -19,7 +18,7 @@ namespace AlneVan.Entities
         /// </summary>
         public TbPenjualanAntriComparer()
         {
-            
+            whichComparison = TbPenjualanAntriColumn.IdTrx;
         }
         
         /// <summary>

@@ -779,7 +779,6 @@ namespace AlneVan.Entities
 			// AcceptChanges snapshot, so later edits leave the snapshot intact.
 			IEditableObject iEditableObject = (IEditableObject)this;
 			iEditableObject.CancelEdit();
-			entityData = null;
 			if (_originalData != null)
 			{
 			entityData = _originalData.Clone() as TbPenjualanCabangEntityData;
@@ -799,12 +798,13 @@ namespace AlneVan.Entities
 		}
 		
 		/// <summary>
-		/// Compares against the AcceptChanges snapshot, so AcceptChanges must have run first. A
+		/// Compares against the AcceptChanges snapshot; without one every column counts as changed. A
 		/// lifted != is true when exactly one side is null and false when both are. Decimals
 		/// compare by value, so 5.0 against 5.00 counts as unchanged.
 		/// </summary>
 		public bool IsPropertyChanged(TbPenjualanCabangColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbPenjualanCabangColumn.IdTrx:
@@ -846,11 +846,11 @@ namespace AlneVan.Entities
 
 		/// <summary>
 		/// Same comparison as IsPropertyChanged across every column. Evaluation stops at the first
-		/// difference, and it also needs the snapshot.
+		/// difference, and a missing snapshot also counts as a change.
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			bool changed = false;
+			bool changed = _originalData == null;
 			changed = changed || entityData.IdTrx != _originalData.IdTrx;
 			changed = changed || entityData.Penjualan != _originalData.Penjualan;
 			changed = changed || !((entityData.Tgltrx == null && _originalData.Tgltrx == null) || (entityData.Tgltrx != null && _originalData.Tgltrx != null));
@@ -898,10 +898,10 @@ namespace AlneVan.Entities
 		
 		public override int GetHashCode()
 		{
-			// XOR of the per-column hashes, with null columns hashed as an empty string. IdTrx is
-			// hashed directly, so it must be non-null. The hash follows every column, so an entity
+			// XOR of the per-column hashes, with null columns hashed as an empty string. The hash
+			// follows every column, so an entity
 			// must not change while it sits in a hashed collection.
-			return this.IdTrx.GetHashCode()
+			return (this.IdTrx == null ? string.Empty : this.IdTrx).GetHashCode()
 				 ^ (Penjualan ?? string.Empty).ToString().GetHashCode()
 				 ^ (Tgltrx == null ? string.Empty : Tgltrx.ToString()).GetHashCode()
 				 ^ (IdCustomer ?? string.Empty).ToString().GetHashCode()

@@ -9,7 +9,7 @@ namespace AlneVan.Entities
 	public class TbPenjualanCabangComparer : IComparer<TbPenjualanCabang>
 	{
         /// <summary>
-        /// Holds the enum's zero value until a column is assigned.
+        /// Holds the first column, IdTrx, until a column is assigned.
         /// </summary>
         private TbPenjualanCabangColumn whichComparison;
         
@@ -18,7 +18,7 @@ namespace AlneVan.Entities
         /// </summary>
         public TbPenjualanCabangComparer()
         {
-            
+            whichComparison = TbPenjualanCabangColumn.IdTrx;
         }
         
         /// <summary>

@@ -732,7 +732,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -752,11 +751,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbPenjualanDetilColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbPenjualanDetilColumn.IdTrx:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdTrx != _originalData.IdTrx;
 				case TbPenjualanDetilColumn.IdDetil:
 					return entityData.IdDetil != _originalData.IdDetil;
@@ -788,7 +787,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdTrx != _originalData.IdTrx;
@@ -870,9 +869,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdDetil is used directly and must be non-null here.
-			return	((IdTrx == null) ? string.Empty : IdTrx.ToString()).GetHashCode()^	IdDetil.GetHashCode()^	((Idbarang == null) ? string.Empty : Idbarang.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((HargaJual == null) ? string.Empty : HargaJual.ToString()).GetHashCode()^	((Jumlah == null) ? string.Empty : Jumlah.ToString()).GetHashCode()^	((Diskon == null) ? string.Empty : Diskon.ToString()).GetHashCode()^	((Pajak == null) ? string.Empty : Pajak.ToString()).GetHashCode()^	((Subtotal == null) ? string.Empty : Subtotal.ToString()).GetHashCode()^	((Dimensi == null) ? string.Empty : Dimensi.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdTrx == null) ? string.Empty : IdTrx.ToString()).GetHashCode()^	((IdDetil == null) ? string.Empty : IdDetil).GetHashCode()^	((Idbarang == null) ? string.Empty : Idbarang.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((HargaJual == null) ? string.Empty : HargaJual.ToString()).GetHashCode()^	((Jumlah == null) ? string.Empty : Jumlah.ToString()).GetHashCode()^	((Diskon == null) ? string.Empty : Diskon.ToString()).GetHashCode()^	((Pajak == null) ? string.Empty : Pajak.ToString()).GetHashCode()^	((Subtotal == null) ? string.Empty : Subtotal.ToString()).GetHashCode()^	((Dimensi == null) ? string.Empty : Dimensi.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -703,9 +703,8 @@ namespace AlneVan.Entities
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject)this).CancelEdit();
 
-			// Expects AcceptChanges to have run at least once. Without a baseline in
-			// _originalData, entityData is left null here.
-			entityData = null;
+			// Restores the baseline from AcceptChanges. Without a baseline in
+			// _originalData, entityData keeps its current values.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbPenjualanDetilCabangEntityData;
@@ -731,11 +730,11 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbPenjualanDetilCabangColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbPenjualanDetilCabangColumn.IdTrx:
-					// Needs a baseline from AcceptChanges. With _originalData null this
-					// dereference throws NullReferenceException.
+					// Compares against the baseline from AcceptChanges.
 					return entityData.IdTrx != _originalData.IdTrx;
 				case TbPenjualanDetilCabangColumn.IdDetil:
 					return entityData.IdDetil != _originalData.IdDetil;
@@ -765,9 +764,9 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			bool retVal = false;
-			// Also needs the AcceptChanges baseline. Once one column differs, the remaining
-			// comparisons are short-circuited.
+			bool retVal = _originalData == null;
+			// Without the AcceptChanges baseline it reports a change. Once one column differs, the
+			// remaining comparisons are short-circuited.
 			retVal = retVal || ( entityData.IdTrx != _originalData.IdTrx );
 			retVal = retVal || ( entityData.IdDetil != _originalData.IdDetil );
 			retVal = retVal || ( entityData.Idbarang != _originalData.Idbarang );

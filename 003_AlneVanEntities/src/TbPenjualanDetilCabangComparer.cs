@@ -9,7 +9,7 @@ namespace AlneVan.Entities
 	public class TbPenjualanDetilCabangComparer : IComparer<TbPenjualanDetilCabang>
 	{
         /// <summary>
-        /// Unset, this holds the enum's zero value, so assign a column before comparing.
+        /// Unset, this holds the first column, IdTrx.
         /// </summary>
         private TbPenjualanDetilCabangColumn whichComparison;
         
@@ -18,7 +18,7 @@ namespace AlneVan.Entities
         /// </summary>
         public TbPenjualanDetilCabangComparer()
         {
-            
+            whichComparison = TbPenjualanDetilCabangColumn.IdTrx;
         }
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace AlneVan.Entities
 	public class TbPenjualanDetilComparer : IComparer<TbPenjualanDetil>
 	{
         /// <summary>
-        /// Holds the enum's zero value until set; the name must match a TbPenjualanDetil property.
+        /// Holds the first column, IdTrx, until set; the name must match a TbPenjualanDetil property.
         /// </summary>
         private TbPenjualanDetilColumn whichComparison;
         
@@ -18,7 +18,7 @@ namespace AlneVan.Entities
         /// </summary>
         public TbPenjualanDetilComparer()
         {
-            
+            whichComparison = TbPenjualanDetilColumn.IdTrx;
         }
         
         /// <summary>

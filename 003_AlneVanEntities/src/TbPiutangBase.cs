@@ -792,7 +792,6 @@ namespace AlneVan.Entities
 			// The data is then reset to the snapshot from the last AcceptChanges.
 			obj.CancelEdit();
 
-			this.entityData = null;
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as TbPiutangBase.TbPiutangEntityData;
@@ -814,11 +813,12 @@ namespace AlneVan.Entities
 		#region IsPropertyChanged
 
 		/// <summary>
-		/// _originalData is read without a check, so AcceptChanges must have run before this is
-		/// called. A column not listed here reports false.
+		/// Before the first AcceptChanges (_originalData null) every column counts as changed.
+		/// Otherwise a column not listed here reports false.
 		/// </summary>
 		public bool IsPropertyChanged(TbPiutangColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column)
 			{ 
 				case TbPiutangColumn.Idtrx:
@@ -849,9 +849,9 @@ namespace AlneVan.Entities
 
 		public bool HasDataChanged()
 		{
-			bool retVal = false;
+			bool retVal = _originalData == null;
 			// Every field is checked against the snapshot taken at the last AcceptChanges. As in
-			// IsPropertyChanged, that snapshot must exist.
+			// IsPropertyChanged, a missing snapshot counts as a change.
 			retVal = retVal || entityData.Idtrx != _originalData.Idtrx;
 			retVal = retVal || entityData.IdCustomer != _originalData.IdCustomer;
 			retVal = retVal || (entityData.Tgl == null && _originalData.Tgl != null) || (entityData.Tgl != null && (_originalData.Tgl == null || entityData.Tgl.Value != _originalData.Tgl.Value));
@@ -912,7 +912,7 @@ namespace AlneVan.Entities
 		{
 			// The field hashes are combined with XOR. A null string and a missing value hash like
 			// an empty string, so a null IdCustomer and an empty one give the same hash code.
-			return this.Idtrx.GetHashCode()
+			return ((this.Idtrx == null) ? String.Empty : this.Idtrx).GetHashCode()
 				^((this.IdCustomer == null) ? String.Empty : this.IdCustomer.ToString()).GetHashCode()
 				^((!this.Tgl.HasValue) ? String.Empty : this.Tgl.ToString()).GetHashCode()
 				^((!this.TglJatuhTempo.HasValue) ? String.Empty : this.TglJatuhTempo.ToString()).GetHashCode()

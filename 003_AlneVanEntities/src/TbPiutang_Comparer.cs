@@ -47,9 +47,9 @@ namespace AlneVan.Entities
 		TbPiutangColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, whichComparison holds the enum's default value.
+		/// With no column given, whichComparison holds the first column, Idtrx.
 		/// </summary>
-		public TbPiutangComparer() { }
+		public TbPiutangComparer() { this.whichComparison = TbPiutangColumn.Idtrx; }
 
 		public TbPiutangComparer(TbPiutangColumn column)
 		{

@@ -64,8 +64,8 @@ namespace AlneVan.Entities
 	{	
 	
 	    /// <summary>
-	    /// With the parameterless constructor this keeps the enum's default, which is its first
-	    /// member.
+	    /// With the parameterless constructor this is set to the enum's first
+	    /// member, IdTrx.
 	    /// </summary>
 	    TbPoDetilColumn whichComparison;
 	        
@@ -74,6 +74,7 @@ namespace AlneVan.Entities
 	    /// </summary>
 	    public TbPoDetilComparer()
         {
+            whichComparison = TbPoDetilColumn.IdTrx;
         }
 				
         /// <summary>

@@ -699,7 +699,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -719,11 +718,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbPoDetilColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbPoDetilColumn.IdTrx:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdTrx != _originalData.IdTrx;
 				case TbPoDetilColumn.IdDetil:
 					return entityData.IdDetil != _originalData.IdDetil;
@@ -753,7 +752,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdTrx != _originalData.IdTrx;
@@ -833,9 +832,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdDetil is used directly and must be non-null here.
-			return	((IdTrx == null) ? string.Empty : IdTrx.ToString()).GetHashCode()^	IdDetil.GetHashCode()^	((KodeBarang == null) ? string.Empty : KodeBarang.ToString()).GetHashCode()^	((Harga == null) ? string.Empty : Harga.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((Jumlah == null) ? string.Empty : Jumlah.ToString()).GetHashCode()^	((Diskon == null) ? string.Empty : Diskon.ToString()).GetHashCode()^	((Pajak == null) ? string.Empty : Pajak.ToString()).GetHashCode()^	((Subtotal == null) ? string.Empty : Subtotal.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdTrx == null) ? string.Empty : IdTrx.ToString()).GetHashCode()^	((IdDetil == null) ? string.Empty : IdDetil).GetHashCode()^	((KodeBarang == null) ? string.Empty : KodeBarang.ToString()).GetHashCode()^	((Harga == null) ? string.Empty : Harga.ToString()).GetHashCode()^	((Hpp == null) ? string.Empty : Hpp.ToString()).GetHashCode()^	((Jumlah == null) ? string.Empty : Jumlah.ToString()).GetHashCode()^	((Diskon == null) ? string.Empty : Diskon.ToString()).GetHashCode()^	((Pajak == null) ? string.Empty : Pajak.ToString()).GetHashCode()^	((Subtotal == null) ? string.Empty : Subtotal.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

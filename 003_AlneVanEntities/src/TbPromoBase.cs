@@ -699,7 +699,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -719,11 +718,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbPromoColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbPromoColumn.KodePromo:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.KodePromo != _originalData.KodePromo;
 				case TbPromoColumn.Kodebarang:
 					return entityData.Kodebarang != _originalData.Kodebarang;
@@ -753,7 +752,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.KodePromo != _originalData.KodePromo;
@@ -833,9 +832,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. KodePromo is used directly and must be non-null here.
-			return	KodePromo.GetHashCode()^	((Kodebarang == null) ? string.Empty : Kodebarang.ToString()).GetHashCode()^	((JumlahMin == null) ? string.Empty : JumlahMin.ToString()).GetHashCode()^	((DiskonPersen == null) ? string.Empty : DiskonPersen.ToString()).GetHashCode()^	((DiskonRp == null) ? string.Empty : DiskonRp.ToString()).GetHashCode()^	((HargaSatuan == null) ? string.Empty : HargaSatuan.ToString()).GetHashCode()^	((Mulai == null) ? string.Empty : Mulai.ToString()).GetHashCode()^	((Sampai == null) ? string.Empty : Sampai.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((KodePromo == null) ? string.Empty : KodePromo).GetHashCode()^	((Kodebarang == null) ? string.Empty : Kodebarang.ToString()).GetHashCode()^	((JumlahMin == null) ? string.Empty : JumlahMin.ToString()).GetHashCode()^	((DiskonPersen == null) ? string.Empty : DiskonPersen.ToString()).GetHashCode()^	((DiskonRp == null) ? string.Empty : DiskonRp.ToString()).GetHashCode()^	((HargaSatuan == null) ? string.Empty : HargaSatuan.ToString()).GetHashCode()^	((Mulai == null) ? string.Empty : Mulai.ToString()).GetHashCode()^	((Sampai == null) ? string.Empty : Sampai.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -8,9 +8,9 @@ namespace AlneVan.Entities
 		TbPromoColumn whichComparison;
 		
 		/// <summary>
-		/// WhichComparison keeps the enum default.
+		/// WhichComparison starts at the first column, KodePromo.
 		/// </summary>
-		public TbPromoComparer() {}
+		public TbPromoComparer() { this.whichComparison = TbPromoColumn.KodePromo; }
 		
         public TbPromoComparer(TbPromoColumn column)
         {

@@ -733,10 +733,8 @@ namespace AlneVan.Entities
 			// CancelEdit runs first. It discards any binding backup and removes a cancelled
 			// add-new row from the parent collection before the values are reset.
 			editable.CancelEdit();
-			// entityData is cleared first and is refilled only from the accepted snapshot. If
-			// AcceptChanges has never run, _originalData is null and entityData stays null after
-			// this call.
-			this.entityData = null;
+			// entityData is refilled only from the accepted snapshot. If
+			// AcceptChanges has never run, _originalData is null and entityData keeps its values.
 			if (_originalData != null)
 			{
 				// A clone is restored so that edits after the cancel leave the snapshot intact.
@@ -760,11 +758,12 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbReturPembelianColumn column)
 		{
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbReturPembelianColumn.IdTrx:
-					// This needs a snapshot from AcceptChanges. With _originalData null, every
-					// listed column throws NullReferenceException, while an unknown column returns
+					// This compares with the snapshot from AcceptChanges. With _originalData null, every
+					// column counts as changed; otherwise an unknown column returns
 					// false.
 					return entityData.IdTrx != _originalData.IdTrx; 
 				case TbReturPembelianColumn.Tgltrx:
@@ -791,9 +790,9 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// The same snapshot precondition applies here. The || stops further comparisons once
+			// A missing snapshot counts as a change here too. The || stops further comparisons once
 			// one field differs.
-			bool retVal = false;
+			bool retVal = _originalData == null;
 			retVal = retVal || entityData.IdTrx != _originalData.IdTrx;
 			retVal = retVal || entityData.Tgltrx != _originalData.Tgltrx;
 			retVal = retVal || entityData.IdSupplier != _originalData.IdSupplier;

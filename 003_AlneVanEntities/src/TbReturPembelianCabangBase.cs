@@ -770,7 +770,6 @@ namespace AlneVan.Entities
 			// Any open edit is undone first, so the backup is dropped before the data is replaced.
 			obj.CancelEdit();
 			
-			this.entityData = null; 
 		    if ( _originalData != null ) 
 		    {
 		        // The snapshot is cloned so that later edits do not alter it and CancelChanges can
@@ -797,6 +796,7 @@ namespace AlneVan.Entities
 		///</summary>
 		public bool IsPropertyChanged(TbReturPembelianCabangColumn column)
 		{
+            if (_originalData == null) return true;
             switch (column)
 			{
 				case TbReturPembelianCabangColumn.IdTrx:
@@ -833,7 +833,7 @@ namespace AlneVan.Entities
 		///</summary>
 		public bool HasDataChanged()
 		{
-			bool retValue = false;
+			bool retValue = _originalData == null;
 			// Once one field differs, the remaining comparisons short-circuit.
 			retValue = retValue || (entityData.IdTrx != _originalData.IdTrx);
 			retValue = retValue || (entityData.Tgltrx.HasValue != _originalData.Tgltrx.HasValue || (entityData.Tgltrx.HasValue && entityData.Tgltrx.Value != _originalData.Tgltrx.Value));

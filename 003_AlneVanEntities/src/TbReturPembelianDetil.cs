@@ -632,7 +632,6 @@ namespace AlneVan.Entities
 			// over the reverted values.
 			IEditableObject ieditable = this as IEditableObject;
 			ieditable.CancelEdit();
-			this.entityData = null;
 			if (_originalData != null)
 			{
 				// A clone is used so that later edits cannot change the saved snapshot.
@@ -665,8 +664,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbReturPembelianDetilColumn column)
 		{
-			// Call only after AcceptChanges has taken a snapshot, because _originalData is read
-			// directly. A column not listed here reports false.
+			// Before AcceptChanges has taken a snapshot every column counts as changed. Otherwise
+			// a column not listed here reports false.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbReturPembelianDetilColumn.IdTrx:
@@ -690,9 +690,9 @@ namespace AlneVan.Entities
 		
 		public bool HasDataChanged()
 		{
-			// Compares the seven column values against the snapshot, with the same precondition as
-			// IsPropertyChanged. EntityState and OriginalIdDetil are not compared.
-			bool retVal = false;
+			// Compares the seven column values against the snapshot; like IsPropertyChanged, no
+			// snapshot counts as a change. EntityState and OriginalIdDetil are not compared.
+			bool retVal = _originalData == null;
 			retVal = retVal || entityData.IdTrx != _originalData.IdTrx;
 			retVal = retVal || entityData.IdDetil != _originalData.IdDetil;
 			retVal = retVal || entityData.KodeBarang != _originalData.KodeBarang;

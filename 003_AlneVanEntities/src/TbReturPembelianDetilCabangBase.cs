@@ -681,10 +681,9 @@ namespace AlneVan.Entities
 	{
 		this.EntityId = null; // rebuilt from the restored values on its next read
 		((IEditableObject)this).CancelEdit();
-		this.entityData = null;
 		
-		// When AcceptChanges has never run there are no originals, and entityData stays null.
-		// Every property read after that needs originals to have been stored first.
+		// When AcceptChanges has never run there are no originals, and entityData keeps its
+		// current values.
 		if (this._originalData != null)
 		{
 			// A clone is restored rather than the stored object, so further edits cannot alter the
@@ -715,8 +714,9 @@ namespace AlneVan.Entities
 	/// <param name="column">The enumeration of the column to check.</param>	
 	public bool IsPropertyChanged(TbReturPembelianDetilCabangColumn column)
 	{
-		// This requires _originalData, which is set only by AcceptChanges. Before that, every
-		// listed column dereferences null. Unknown columns report false.
+		// This compares with _originalData, which is set only by AcceptChanges. Before that, every
+		// column counts as changed. Otherwise unknown columns report false.
+		if (this._originalData == null) return true;
 		switch(column)
 		{
 			case TbReturPembelianDetilCabangColumn.IdTrx:
@@ -743,9 +743,9 @@ namespace AlneVan.Entities
 	/// </summary>
 	public bool HasDataChanged()
 	{
-		bool retVal = false;
+		bool retVal = this._originalData == null;
 		// Only the seven column values are compared. OriginalIdDetil and EntityState are not part
-		// of the check, and it needs _originalData set.
+		// of the check, and a null _originalData counts as a change.
 		retVal = retVal || this.entityData.IdTrx != this._originalData.IdTrx;
 		retVal = retVal || this.entityData.IdDetil != this._originalData.IdDetil;
 		retVal = retVal || this.entityData.KodeBarang != this._originalData.KodeBarang;
@@ -801,7 +801,7 @@ namespace AlneVan.Entities
 		// an entity must not be edited while it is a key in a hashed collection.
 		return
 			(this.IdTrx == null ? String.Empty : this.IdTrx.ToString()).GetHashCode()			^
-			this.IdDetil.GetHashCode()			^
+			(this.IdDetil == null ? String.Empty : this.IdDetil).GetHashCode()			^
 			(this.KodeBarang == null ? String.Empty : this.KodeBarang.ToString()).GetHashCode()			^
 			(this.HargaBeli == null ? String.Empty : this.HargaBeli.ToString()).GetHashCode()			^
 			(this.HargaRetur == null ? String.Empty : this.HargaRetur.ToString()).GetHashCode()			^

@@ -641,7 +641,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -661,11 +660,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbReturPenjualanColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbReturPenjualanColumn.IdTrx:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdTrx != _originalData.IdTrx;
 				case TbReturPenjualanColumn.Tgltrx:
 					return entityData.Tgltrx != _originalData.Tgltrx;
@@ -691,7 +690,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdTrx != _originalData.IdTrx;
@@ -767,9 +766,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdTrx is used directly and must be non-null here.
-			return	IdTrx.GetHashCode()^	((Tgltrx == null) ? string.Empty : Tgltrx.ToString()).GetHashCode()^	((IdCustomer == null) ? string.Empty : IdCustomer.ToString()).GetHashCode()^	((Jenis == null) ? string.Empty : Jenis.ToString()).GetHashCode()^	((Grandtotal == null) ? string.Empty : Grandtotal.ToString()).GetHashCode()^	((Username == null) ? string.Empty : Username.ToString()).GetHashCode()^	((Nip == null) ? string.Empty : Nip.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdTrx == null) ? string.Empty : IdTrx).GetHashCode()^	((Tgltrx == null) ? string.Empty : Tgltrx.ToString()).GetHashCode()^	((IdCustomer == null) ? string.Empty : IdCustomer.ToString()).GetHashCode()^	((Jenis == null) ? string.Empty : Jenis.ToString()).GetHashCode()^	((Grandtotal == null) ? string.Empty : Grandtotal.ToString()).GetHashCode()^	((Username == null) ? string.Empty : Username.ToString()).GetHashCode()^	((Nip == null) ? string.Empty : Nip.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

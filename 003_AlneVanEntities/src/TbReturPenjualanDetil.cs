@@ -64,7 +64,7 @@ namespace AlneVan.Entities
 	{	
 	
 	    /// <summary>
-	    /// Left at its default when the parameterless constructor is used, so sorting then uses the
+	    /// Set to IdTrx by the parameterless constructor, so sorting then uses the
 	    /// first member of TbReturPenjualanDetilColumn.
 	    /// </summary>
 	    TbReturPenjualanDetilColumn whichComparison;
@@ -74,6 +74,7 @@ namespace AlneVan.Entities
 	    /// </summary>
 	    public TbReturPenjualanDetilComparer()
         {
+            whichComparison = TbReturPenjualanDetilColumn.IdTrx;
         }
 				
         /// <summary>

@@ -544,7 +544,6 @@ namespace AlneVan.Entities
 		{	
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			(this as IEditableObject).CancelEdit();
-			this.entityData = null;
 			if (_originalData != null)
 			{
 				// Restores a clone of the values from the last AcceptChanges, so the snapshot
@@ -583,8 +582,9 @@ namespace AlneVan.Entities
 		/// <returns>true if the value has changed</returns>
 		public bool IsPropertyChanged(TbReturPenjualanDetilColumn column)
 		{
-			// Compares against the snapshot from AcceptChanges, so that must have run at least
-			// once before this is called. Columns not listed here report false.
+			// Compares against the snapshot from AcceptChanges; before the first one every column
+			// counts as changed. Otherwise columns not listed here report false.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbReturPenjualanDetilColumn.IdTrx:
@@ -611,9 +611,9 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: _originalData must exist. Every column
+			// As in IsPropertyChanged, a missing _originalData counts as a change. Every column
 			// counts; a single difference makes the result true.
-			bool result = false;
+			bool result = _originalData == null;
 			result = result || this.entityData.IdTrx != _originalData.IdTrx;
 			result = result || this.entityData.IdDetil != _originalData.IdDetil;
 			result = result || this.entityData.KodeBarang != _originalData.KodeBarang;
@@ -663,7 +663,7 @@ namespace AlneVan.Entities
 		/// <returns>A hash code for the current <see cref="TbReturPenjualanDetil"/>.</returns>
 		public override int GetHashCode()
 		{
-			return ((this.IdTrx == null ? string.Empty : this.IdTrx.ToString()).GetHashCode() ^ this.IdDetil.GetHashCode() ^ (this.KodeBarang == null ? string.Empty : this.KodeBarang.ToString()).GetHashCode() ^ (this.HargaJual == null ? string.Empty : this.HargaJual.ToString()).GetHashCode() ^ (this.HargaRetur == null ? string.Empty : this.HargaRetur.ToString()).GetHashCode() ^ (this.Jumlah == null ? string.Empty : this.Jumlah.ToString()).GetHashCode() ^ (this.Subtotal == null ? string.Empty : this.Subtotal.ToString()).GetHashCode());
+			return ((this.IdTrx == null ? string.Empty : this.IdTrx.ToString()).GetHashCode() ^ (this.IdDetil == null ? string.Empty : this.IdDetil).GetHashCode() ^ (this.KodeBarang == null ? string.Empty : this.KodeBarang.ToString()).GetHashCode() ^ (this.HargaJual == null ? string.Empty : this.HargaJual.ToString()).GetHashCode() ^ (this.HargaRetur == null ? string.Empty : this.HargaRetur.ToString()).GetHashCode() ^ (this.Jumlah == null ? string.Empty : this.Jumlah.ToString()).GetHashCode() ^ (this.Subtotal == null ? string.Empty : this.Subtotal.ToString()).GetHashCode());
 		}
 
 		///<summary>

@@ -611,7 +611,6 @@ namespace AlneVan.Entities
 			// is replaced.
 			IEditableObject obj = (IEditableObject) this; 
 			obj.CancelEdit();
-			entityData = null;
 
 			if (_originalData != null)
 			{
@@ -668,8 +667,9 @@ namespace AlneVan.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbReturPenjualanDetilCabangColumn column)
 		{
-			// Precondition: _originalData must be set, which happens in AcceptChanges. An unknown
-			// column returns false.
+			// Until AcceptChanges sets _originalData, every column counts as changed. Otherwise an
+			// unknown column returns false.
+			if (_originalData == null) return true;
 			switch (column)
 			{
 				case TbReturPenjualanDetilCabangColumn.IdTrx:
@@ -697,8 +697,8 @@ namespace AlneVan.Entities
 		public bool HasDataChanged()
 		{
 			// Every field is compared against the AcceptChanges snapshot, with the same
-			// precondition as IsPropertyChanged.
-			bool hasDataChanged = false;
+			// rule as IsPropertyChanged when there is no snapshot.
+			bool hasDataChanged = _originalData == null;
             hasDataChanged = hasDataChanged || (entityData.IdTrx != _originalData.IdTrx);
             hasDataChanged = hasDataChanged || (entityData.IdDetil != _originalData.IdDetil);
             hasDataChanged = hasDataChanged || (entityData.KodeBarang != _originalData.KodeBarang);
@@ -887,7 +887,7 @@ namespace AlneVan.Entities
 			// The hash changes whenever any field changes, so the entity should not be mutated
 			// while it is a key in a hash-based collection.
 			return (IdTrx == null ? String.Empty : IdTrx.ToString()).GetHashCode() 
-	 ^ IdDetil.GetHashCode() 
+	 ^ (IdDetil == null ? String.Empty : IdDetil).GetHashCode() 
 	 ^ (KodeBarang == null ? String.Empty : KodeBarang.ToString()).GetHashCode() 
 	 ^ (HargaJual == null ? String.Empty : HargaJual.ToString()).GetHashCode() 
 	 ^ (HargaRetur == null ? String.Empty : HargaRetur.ToString()).GetHashCode() 

@@ -9,9 +9,9 @@ namespace AlneVan.Entities
 	public class TbSatuanComparer : IComparer<TbSatuan>
 	{
 		/// <summary>
-		/// WhichComparison is left at the enum's default, zero, until set.
+		/// WhichComparison starts at the first column, Satuan, until set.
 		/// </summary>
-		public TbSatuanComparer() { }
+		public TbSatuanComparer() { this.whichComparison = TbSatuanColumn.Satuan; }
 		public TbSatuanComparer(TbSatuanColumn column)
 		{
 			this.whichComparison = column;

@@ -516,8 +516,7 @@ namespace AlneVan.Entities
 			((IEditableObject) this).CancelEdit();
 			
 			// CancelEdit first drops any open edit; then values and state come from a clone of the
-			// AcceptChanges snapshot, or entityData is left null when there is none.
-			entityData = null;
+			// AcceptChanges snapshot, or entityData is kept when there is none.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbServerPulsaEntityData;				
@@ -546,8 +545,9 @@ namespace AlneVan.Entities
 		/// <returns>A boolean true or false.</returns>
 		public bool IsPropertyChanged(TbServerPulsaColumn column)
 		{
-			// Requires AcceptChanges to have run, since _originalData is null before that. Unknown
-			// columns report no change.
+			// Before AcceptChanges has run _originalData is null and every column counts as
+			// changed. Otherwise unknown columns report no change.
+			if (_originalData == null) return true;
 			switch(column)
 			{
 				case TbServerPulsaColumn.NamaServer:
@@ -571,8 +571,8 @@ namespace AlneVan.Entities
 		/// <returns>A boolean true or false.</returns>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: _originalData must be set.
-			bool hasDataChanged = false;
+			// As in IsPropertyChanged, a null _originalData counts as a change.
+			bool hasDataChanged = _originalData == null;
 			
 			hasDataChanged = hasDataChanged || (entityData.NamaServer != _originalData.NamaServer);
 			hasDataChanged = hasDataChanged || (entityData.NoServer != _originalData.NoServer);
@@ -621,11 +621,11 @@ namespace AlneVan.Entities
 		/// <returns>A hash code for the current <see cref="T:System.Object"></see>.</returns>
 		public override int GetHashCode()
 		{
-			// NamaServer and NoServer must be non-null here; a null Pin hashes as an empty string,
+			// A null NamaServer, NoServer or Pin hashes as an empty string,
 			// which is allowed because unequal entities may share a hash.
 			return
-				NamaServer.GetHashCode() ^
-				NoServer.GetHashCode() ^
+				(NamaServer == null ? string.Empty : NamaServer).GetHashCode() ^
+				(NoServer == null ? string.Empty : NoServer).GetHashCode() ^
 				((Pin == null)?string.Empty:Pin.ToString()).GetHashCode()
 				;
 		}

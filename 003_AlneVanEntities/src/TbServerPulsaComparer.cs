@@ -11,7 +11,7 @@ namespace AlneVan.Entities
 	public class TbServerPulsaComparer : System.Collections.Generic.IComparer<TbServerPulsa>
 	{
 		/// <summary>
-		/// Holds the enum's zero value unless set.
+		/// Holds the first column, NamaServer, unless set.
 		/// </summary>
 		private TbServerPulsaColumn whichComparison;
 
@@ -20,6 +20,7 @@ namespace AlneVan.Entities
     /// </summary>
 		public TbServerPulsaComparer()
 		{
+            this.whichComparison = TbServerPulsaColumn.NamaServer;
 		}
 		
 		/// <summary>

@@ -577,7 +577,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -597,11 +596,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbSettingGajiColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbSettingGajiColumn.Nip:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.Nip != _originalData.Nip;
 				case TbSettingGajiColumn.JenisGaji:
 					return entityData.JenisGaji != _originalData.JenisGaji;
@@ -623,7 +622,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.Nip != _originalData.Nip;
@@ -695,9 +694,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. Nip is used directly and must be non-null here.
-			return	Nip.GetHashCode()^	((JenisGaji == null) ? string.Empty : JenisGaji.ToString()).GetHashCode()^	((Nominal == null) ? string.Empty : Nominal.ToString()).GetHashCode()^	((Pembayaran == null) ? string.Empty : Pembayaran.ToString()).GetHashCode()^	((Bank == null) ? string.Empty : Bank.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((Nip == null) ? string.Empty : Nip).GetHashCode()^	((JenisGaji == null) ? string.Empty : JenisGaji.ToString()).GetHashCode()^	((Nominal == null) ? string.Empty : Nominal.ToString()).GetHashCode()^	((Pembayaran == null) ? string.Empty : Pembayaran.ToString()).GetHashCode()^	((Bank == null) ? string.Empty : Bank.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -11,7 +11,7 @@ namespace AlneVan.Entities
 	public class TbSettingGajiComparer : System.Collections.Generic.IComparer<TbSettingGaji>
 	{
 		/// <summary>
-		/// Holds the enum's zero value unless set.
+		/// Holds the first column, Nip, unless set.
 		/// </summary>
 		private TbSettingGajiColumn whichComparison;
 
@@ -20,6 +20,7 @@ namespace AlneVan.Entities
     /// </summary>
 		public TbSettingGajiComparer()
 		{
+            this.whichComparison = TbSettingGajiColumn.Nip;
 		}
 		
 		/// <summary>

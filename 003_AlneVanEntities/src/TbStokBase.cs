@@ -477,7 +477,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -497,11 +496,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbStokColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbStokColumn.KodeBarang:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.KodeBarang != _originalData.KodeBarang;
 				case TbStokColumn.Stok:
 					return entityData.Stok != _originalData.Stok;
@@ -517,7 +516,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.KodeBarang != _originalData.KodeBarang;
@@ -583,9 +582,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. KodeBarang is used directly and must be non-null here.
-			return	KodeBarang.GetHashCode()^	((Stok == null) ? string.Empty : Stok.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((KodeBarang == null) ? string.Empty : KodeBarang).GetHashCode()^	((Stok == null) ? string.Empty : Stok.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

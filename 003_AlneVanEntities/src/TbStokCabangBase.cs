@@ -523,7 +523,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -543,11 +542,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbStokCabangColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbStokCabangColumn.KodeBarang:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.KodeBarang != _originalData.KodeBarang;
 				case TbStokCabangColumn.Stok:
 					return entityData.Stok != _originalData.Stok;
@@ -565,7 +564,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.KodeBarang != _originalData.KodeBarang;
@@ -633,9 +632,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. KodeBarang and Cabang are used directly and must be non-null here.
-			return	KodeBarang.GetHashCode()^	((Stok == null) ? string.Empty : Stok.ToString()).GetHashCode()^	Cabang.GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((KodeBarang == null) ? string.Empty : KodeBarang).GetHashCode()^	((Stok == null) ? string.Empty : Stok.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang).GetHashCode();
 		}
 			
 		/// <summary>

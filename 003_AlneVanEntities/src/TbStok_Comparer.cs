@@ -47,9 +47,9 @@ namespace AlneVan.Entities
 		TbStokColumn whichComparison;
 
 		/// <summary>
-		/// With no column given, whichComparison holds the enum's default value.
+		/// With no column given, whichComparison holds the first column, KodeBarang.
 		/// </summary>
-		public TbStokComparer() { }
+		public TbStokComparer() { this.whichComparison = TbStokColumn.KodeBarang; }
 
 		public TbStokComparer(TbStokColumn column)
 		{

@@ -17,6 +17,7 @@ namespace AlneVan.Entities
     /// </summary>
 		public TbSupplierComparer()
 		{
+            this.whichComparison = TbSupplierColumn.Idsupplier;
 		}
 		
 		/// <summary>

@@ -672,7 +672,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -692,11 +691,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbTransaksiLainColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbTransaksiLainColumn.Idtransaksi:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.Idtransaksi != _originalData.Idtransaksi;
 				case TbTransaksiLainColumn.Nama:
 					return entityData.Nama != _originalData.Nama;
@@ -724,7 +723,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.Idtransaksi != _originalData.Idtransaksi;
@@ -802,9 +801,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. Idtransaksi is used directly and must be non-null here.
-			return	Idtransaksi.GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((Jenis == null) ? string.Empty : Jenis.ToString()).GetHashCode()^	((Nominal == null) ? string.Empty : Nominal.ToString()).GetHashCode()^	((Ket == null) ? string.Empty : Ket.ToString()).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((NamaUser == null) ? string.Empty : NamaUser.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((Idtransaksi == null) ? string.Empty : Idtransaksi).GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((Jenis == null) ? string.Empty : Jenis.ToString()).GetHashCode()^	((Nominal == null) ? string.Empty : Nominal.ToString()).GetHashCode()^	((Ket == null) ? string.Empty : Ket.ToString()).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((NamaUser == null) ? string.Empty : NamaUser.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -53,9 +53,9 @@ namespace AlneVan.Entities
 	{
 		private TbakBarangColumn whichComparison;
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Sets whichComparison to the first column, IdBarang.
 		/// </summary>
-		public TbakBarangComparer() {}
+		public TbakBarangComparer() { this.whichComparison = TbakBarangColumn.IdBarang; }
 		
 		public TbakBarangComparer(TbakBarangColumn column)
 		{

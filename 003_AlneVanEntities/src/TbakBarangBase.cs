@@ -668,7 +668,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -688,11 +687,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbakBarangColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbakBarangColumn.IdBarang:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdBarang != _originalData.IdBarang;
 				case TbakBarangColumn.NamaBarang:
 					return entityData.NamaBarang != _originalData.NamaBarang;
@@ -720,7 +719,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdBarang != _originalData.IdBarang;
@@ -798,9 +797,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdBarang is used directly and must be non-null here.
-			return	IdBarang.GetHashCode()^	((NamaBarang == null) ? string.Empty : NamaBarang.ToString()).GetHashCode()^	((Jenis == null) ? string.Empty : Jenis.ToString()).GetHashCode()^	((TanggalPerolehan == null) ? string.Empty : TanggalPerolehan.ToString()).GetHashCode()^	((NilaiPerolehan == null) ? string.Empty : NilaiPerolehan.ToString()).GetHashCode()^	((PerkiraanMasaPakai == null) ? string.Empty : PerkiraanMasaPakai.ToString()).GetHashCode()^	((PerkiraanNilaiAkhir == null) ? string.Empty : PerkiraanNilaiAkhir.ToString()).GetHashCode()^	((BebanPenyusutan == null) ? string.Empty : BebanPenyusutan.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdBarang == null) ? string.Empty : IdBarang).GetHashCode()^	((NamaBarang == null) ? string.Empty : NamaBarang.ToString()).GetHashCode()^	((Jenis == null) ? string.Empty : Jenis.ToString()).GetHashCode()^	((TanggalPerolehan == null) ? string.Empty : TanggalPerolehan.ToString()).GetHashCode()^	((NilaiPerolehan == null) ? string.Empty : NilaiPerolehan.ToString()).GetHashCode()^	((PerkiraanMasaPakai == null) ? string.Empty : PerkiraanMasaPakai.ToString()).GetHashCode()^	((PerkiraanNilaiAkhir == null) ? string.Empty : PerkiraanNilaiAkhir.ToString()).GetHashCode()^	((BebanPenyusutan == null) ? string.Empty : BebanPenyusutan.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -674,7 +674,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -694,11 +693,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbakCoaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbakCoaColumn.NoAkun:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.NoAkun != _originalData.NoAkun;
 				case TbakCoaColumn.Nama:
 					return entityData.Nama != _originalData.Nama;
@@ -726,7 +725,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.NoAkun != _originalData.NoAkun;
@@ -804,9 +803,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. NoAkun is used directly and must be non-null here.
-			return	NoAkun.GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((SaldoNormal == null) ? string.Empty : SaldoNormal.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode()^	((Kategori == null) ? string.Empty : Kategori.ToString()).GetHashCode()^	((SubKategori == null) ? string.Empty : SubKategori.ToString()).GetHashCode()^	((No == null) ? string.Empty : No.ToString()).GetHashCode()^	((Kode == null) ? string.Empty : Kode.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((NoAkun == null) ? string.Empty : NoAkun).GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((SaldoNormal == null) ? string.Empty : SaldoNormal.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode()^	((Kategori == null) ? string.Empty : Kategori.ToString()).GetHashCode()^	((SubKategori == null) ? string.Empty : SubKategori.ToString()).GetHashCode()^	((No == null) ? string.Empty : No.ToString()).GetHashCode()^	((Kode == null) ? string.Empty : Kode.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

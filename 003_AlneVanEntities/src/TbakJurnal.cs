@@ -60,7 +60,7 @@ namespace AlneVan.Entities
 	public class TbakJurnalComparer : System.Collections.Generic.IComparer<TbakJurnal>
 	{
 		/// <summary>
-		/// Left at the enum's default value when the parameterless constructor is used, so that
+		/// Set to IdJurnal, the first column, when the parameterless constructor is used, so that
 		/// column is what sorting falls back to.
 		/// </summary>
 		TbakJurnalColumn whichComparison;
@@ -70,6 +70,7 @@ namespace AlneVan.Entities
 		///</Summary>
 		public TbakJurnalComparer()
 		{
+			this.whichComparison = TbakJurnalColumn.IdJurnal;
 		}
 
 		///<Summary>

@@ -606,7 +606,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -626,11 +625,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbakJurnalPenyesuaianColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbakJurnalPenyesuaianColumn.IdJurnal:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.IdJurnal != _originalData.IdJurnal;
 				case TbakJurnalPenyesuaianColumn.Tanggal:
 					return entityData.Tanggal != _originalData.Tanggal;
@@ -654,7 +653,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.IdJurnal != _originalData.IdJurnal;
@@ -728,9 +727,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. IdJurnal is used directly and must be non-null here.
-			return	IdJurnal.GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((NoAkun == null) ? string.Empty : NoAkun.ToString()).GetHashCode()^	((Debet == null) ? string.Empty : Debet.ToString()).GetHashCode()^	((Kredit == null) ? string.Empty : Kredit.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((IdJurnal == null) ? string.Empty : IdJurnal).GetHashCode()^	((Tanggal == null) ? string.Empty : Tanggal.ToString()).GetHashCode()^	((NoAkun == null) ? string.Empty : NoAkun.ToString()).GetHashCode()^	((Debet == null) ? string.Empty : Debet.ToString()).GetHashCode()^	((Kredit == null) ? string.Empty : Kredit.ToString()).GetHashCode()^	((Keterangan == null) ? string.Empty : Keterangan.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

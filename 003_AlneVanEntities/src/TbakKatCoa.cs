@@ -54,6 +54,7 @@ namespace AlneVan.Entities
 
 		public TbakKatCoaComparer()
 		{
+			this.whichComparison = TbakKatCoaColumn.NamaKategori;
 		}
 
 		public TbakKatCoaComparer(TbakKatCoaColumn column)

@@ -802,7 +802,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -822,11 +821,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbakNeracaLajurColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbakNeracaLajurColumn.Tahun:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.Tahun != _originalData.Tahun;
 				case TbakNeracaLajurColumn.NoAkun:
 					return entityData.NoAkun != _originalData.NoAkun;
@@ -862,7 +861,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.Tahun != _originalData.Tahun;
@@ -948,9 +947,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. Tahun and NoAkun are used directly and must be non-null here.
-			return	Tahun.GetHashCode()^	NoAkun.GetHashCode()^	((TbDebet == null) ? string.Empty : TbDebet.ToString()).GetHashCode()^	((TbKredit == null) ? string.Empty : TbKredit.ToString()).GetHashCode()^	((AdDebet == null) ? string.Empty : AdDebet.ToString()).GetHashCode()^	((AdKredit == null) ? string.Empty : AdKredit.ToString()).GetHashCode()^	((BtbDebet == null) ? string.Empty : BtbDebet.ToString()).GetHashCode()^	((BtbKredit == null) ? string.Empty : BtbKredit.ToString()).GetHashCode()^	((InDebet == null) ? string.Empty : InDebet.ToString()).GetHashCode()^	((InKredit == null) ? string.Empty : InKredit.ToString()).GetHashCode()^	((BDebet == null) ? string.Empty : BDebet.ToString()).GetHashCode()^	((BKredit == null) ? string.Empty : BKredit.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((Tahun == null) ? string.Empty : Tahun).GetHashCode()^	((NoAkun == null) ? string.Empty : NoAkun).GetHashCode()^	((TbDebet == null) ? string.Empty : TbDebet.ToString()).GetHashCode()^	((TbKredit == null) ? string.Empty : TbKredit.ToString()).GetHashCode()^	((AdDebet == null) ? string.Empty : AdDebet.ToString()).GetHashCode()^	((AdKredit == null) ? string.Empty : AdKredit.ToString()).GetHashCode()^	((BtbDebet == null) ? string.Empty : BtbDebet.ToString()).GetHashCode()^	((BtbKredit == null) ? string.Empty : BtbKredit.ToString()).GetHashCode()^	((InDebet == null) ? string.Empty : InDebet.ToString()).GetHashCode()^	((InKredit == null) ? string.Empty : InKredit.ToString()).GetHashCode()^	((BDebet == null) ? string.Empty : BDebet.ToString()).GetHashCode()^	((BKredit == null) ? string.Empty : BKredit.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -53,9 +53,9 @@ namespace AlneVan.Entities
 	{
 		private TbakNeracaSaldoColumn whichComparison;
 		/// <summary>
-		/// whichComparison keeps the enum's default value.
+		/// whichComparison starts at the first column, Tahun.
 		/// </summary>
-		public TbakNeracaSaldoComparer() {}
+		public TbakNeracaSaldoComparer() { this.whichComparison = TbakNeracaSaldoColumn.Tahun; }
 		
 		public TbakNeracaSaldoComparer(TbakNeracaSaldoColumn column)
 		{

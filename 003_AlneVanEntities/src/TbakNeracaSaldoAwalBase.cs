@@ -554,7 +554,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -574,11 +573,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbakNeracaSaldoAwalColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbakNeracaSaldoAwalColumn.Tahun:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.Tahun != _originalData.Tahun;
 				case TbakNeracaSaldoAwalColumn.NoAkun:
 					return entityData.NoAkun != _originalData.NoAkun;
@@ -598,7 +597,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.Tahun != _originalData.Tahun;
@@ -668,9 +667,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. Tahun and NoAkun are used directly and must be non-null here.
-			return	Tahun.GetHashCode()^	NoAkun.GetHashCode()^	((Debet == null) ? string.Empty : Debet.ToString()).GetHashCode()^	((Kredit == null) ? string.Empty : Kredit.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((Tahun == null) ? string.Empty : Tahun).GetHashCode()^	((NoAkun == null) ? string.Empty : NoAkun).GetHashCode()^	((Debet == null) ? string.Empty : Debet.ToString()).GetHashCode()^	((Kredit == null) ? string.Empty : Kredit.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

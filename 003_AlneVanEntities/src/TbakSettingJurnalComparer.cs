@@ -9,7 +9,7 @@ namespace AlneVan.Entities
 	public class TbakSettingJurnalComparer : IComparer<TbakSettingJurnal>
 	{
 		/// <summary>
-		/// Left at the enum default when the parameterless constructor is used, so comparisons then
+		/// Set to the first column, IdSetting, by the parameterless constructor, so comparisons then
 		/// use that default column.
 		/// </summary>
 		private TbakSettingJurnalColumn whichComparison;
@@ -19,6 +19,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public TbakSettingJurnalComparer()
 		{
+			this.whichComparison = TbakSettingJurnalColumn.IdSetting;
 		}
 		
 		/// <summary>

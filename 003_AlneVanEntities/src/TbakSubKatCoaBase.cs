@@ -492,7 +492,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -512,11 +511,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbakSubKatCoaColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbakSubKatCoaColumn.NamaKategori:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.NamaKategori != _originalData.NamaKategori;
 				case TbakSubKatCoaColumn.NamaSubKategori:
 					return entityData.NamaSubKategori != _originalData.NamaSubKategori;
@@ -532,7 +531,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.NamaKategori != _originalData.NamaKategori;
@@ -598,8 +597,8 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// NamaKategori and NamaSubKategori are used directly and must be non-null here.
-			return	NamaKategori.GetHashCode()^	NamaSubKategori.GetHashCode();
+			// A null NamaKategori or NamaSubKategori hashes like an empty string.
+			return	(NamaKategori == null ? string.Empty : NamaKategori).GetHashCode()^	(NamaSubKategori == null ? string.Empty : NamaSubKategori).GetHashCode();
 		}
 			
 		/// <summary>

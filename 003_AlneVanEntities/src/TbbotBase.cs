@@ -513,7 +513,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -533,11 +532,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbbotColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbbotColumn.Notelepon:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.Notelepon != _originalData.Notelepon;
 				case TbbotColumn.Nama:
 					return entityData.Nama != _originalData.Nama;
@@ -555,7 +554,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.Notelepon != _originalData.Notelepon;
@@ -623,9 +622,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. Notelepon is used directly and must be non-null here.
-			return	Notelepon.GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((Telegramid == null) ? string.Empty : Telegramid.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((Notelepon == null) ? string.Empty : Notelepon).GetHashCode()^	((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode()^	((Telegramid == null) ? string.Empty : Telegramid.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

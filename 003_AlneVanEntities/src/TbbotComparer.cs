@@ -8,10 +8,10 @@ namespace AlneVan.Entities
         private TbbotColumn whichComparison;
             
         /// <summary>
-        /// Leaves whichComparison at the enum default, so sorting uses that column unless
+        /// Sets whichComparison to the first column, Notelepon, so sorting uses that column unless
         /// WhichComparison is set.
         /// </summary>
-        public TbbotComparer() { }
+        public TbbotComparer() { this.whichComparison = TbbotColumn.Notelepon; }
 
         public TbbotComparer(TbbotColumn column) {
             this.whichComparison = column;

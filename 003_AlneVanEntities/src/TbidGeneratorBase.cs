@@ -489,7 +489,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -509,11 +508,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(TbidGeneratorColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case TbidGeneratorColumn.NextNo:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.NextNo != _originalData.NextNo;
 				case TbidGeneratorColumn.TableNama:
 					return entityData.TableNama != _originalData.TableNama;
@@ -529,7 +528,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.NextNo != _originalData.NextNo;
@@ -595,8 +594,8 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// NextNo and TableNama are used directly and must be non-null here.
-			return	NextNo.GetHashCode()^	TableNama.GetHashCode();
+			// NextNo is an int; a null TableNama hashes like an empty string.
+			return	NextNo.GetHashCode()^	(TableNama == null ? string.Empty : TableNama).GetHashCode();
 		}
 			
 		/// <summary>

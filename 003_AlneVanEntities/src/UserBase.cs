@@ -775,7 +775,6 @@ namespace AlneVan.Entities
 		{
 			this.EntityId = null; // rebuilt from the restored values on its next read
 			((IEditableObject) this).CancelEdit();
-			entityData = null;
 
 			// entity data cannot be null so recover it from original data
 			if (this._originalData != null)
@@ -795,11 +794,11 @@ namespace AlneVan.Entities
 		/// <returns>True if the column has been changed.</returns>
 		public bool IsPropertyChanged(UserColumn column)
 		{
+			if (_originalData == null) return true;
 			switch (column) 
 			{
 				case UserColumn.Username:
-					// Compares against the snapshot from AcceptChanges, so that snapshot must
-					// exist before this is called.
+					// Compares against the snapshot from AcceptChanges.
 					return entityData.Username != _originalData.Username;
 				case UserColumn.AdminType:
 					return entityData.AdminType != _originalData.AdminType;
@@ -833,7 +832,7 @@ namespace AlneVan.Entities
 		/// <returns>True if any columnn has changed its value, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = _originalData == null;
 			// Each term short-circuits once a difference is found. A value changed and then set
 			// back counts as unchanged.
 			result = result || entityData.Username != _originalData.Username;
@@ -917,9 +916,9 @@ namespace AlneVan.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// A null optional field hashes like an empty string. Equals still tells null and ""
-			// apart, which only costs a collision. Username is used directly and must be non-null here.
-			return	Username.GetHashCode()^	((AdminType == null) ? string.Empty : AdminType.ToString()).GetHashCode()^	((Password == null) ? string.Empty : Password.ToString()).GetHashCode()^	((NamaLengkap == null) ? string.Empty : NamaLengkap.ToString()).GetHashCode()^	((AlamatUser == null) ? string.Empty : AlamatUser.ToString()).GetHashCode()^	((NoTelpon == null) ? string.Empty : NoTelpon.ToString()).GetHashCode()^	((NoHp == null) ? string.Empty : NoHp.ToString()).GetHashCode()^	((Email == null) ? string.Empty : Email.ToString()).GetHashCode()^	((Photo == null) ? string.Empty : Photo.ToString()).GetHashCode()^	((Nip == null) ? string.Empty : Nip.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang.ToString()).GetHashCode();
+			// A null field hashes like an empty string. Equals still tells null and ""
+			// apart, which only costs a collision.
+			return	((Username == null) ? string.Empty : Username).GetHashCode()^	((AdminType == null) ? string.Empty : AdminType.ToString()).GetHashCode()^	((Password == null) ? string.Empty : Password.ToString()).GetHashCode()^	((NamaLengkap == null) ? string.Empty : NamaLengkap.ToString()).GetHashCode()^	((AlamatUser == null) ? string.Empty : AlamatUser.ToString()).GetHashCode()^	((NoTelpon == null) ? string.Empty : NoTelpon.ToString()).GetHashCode()^	((NoHp == null) ? string.Empty : NoHp.ToString()).GetHashCode()^	((Email == null) ? string.Empty : Email.ToString()).GetHashCode()^	((Photo == null) ? string.Empty : Photo.ToString()).GetHashCode()^	((Nip == null) ? string.Empty : Nip.ToString()).GetHashCode()^	((Cabang == null) ? string.Empty : Cabang.ToString()).GetHashCode();
 		}
 			
 		/// <summary>

@@ -605,8 +605,7 @@ namespace AlneVan.Entities
 	public class UserManagerComparer : System.Collections.Generic.IComparer<UserManager> 
 	{
 		/// <summary>
-		/// Left unset, this holds the enum's default value, which picks the column used by the
-		/// parameterless constructor.
+		/// The column to compare by; the parameterless constructor sets it to AdminType.
 		/// </summary>
 		private UserManagerColumn whichComparison;
 
@@ -615,6 +614,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public UserManagerComparer() 
 		{
+			this.whichComparison = UserManagerColumn.AdminType;
 		}
 		
 		/// <summary>

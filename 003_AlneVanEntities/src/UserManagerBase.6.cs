@@ -506,8 +506,7 @@ namespace AlneVan.Entities
             // data is swapped out.
             obj.CancelEdit();
 			
-			// If there is no original snapshot, entityData stays null after this.
-			entityData = null;
+			// If there is no original snapshot, entityData keeps its current values.
 						
 			if (_originalData != null )
 			{
@@ -539,8 +538,8 @@ namespace AlneVan.Entities
 		/// </returns>
 		public bool IsPropertyChanged(UserManagerColumn column)
 		{
-			// Both entityData and _originalData must be set; either one null makes any listed
-			// column throw.
+			// entityData must be set. With _originalData null every column counts as changed.
+			if (this._originalData == null) return true;
 			switch (column)
 			{
 				case UserManagerColumn.AdminType:
@@ -754,11 +753,11 @@ namespace AlneVan.Entities
 
 		/// <summary>
 		/// Reports whether the admin type or any of the hundred flags differs from the stored
-		/// original. Needs both entityData and _originalData to be set.
+		/// original. Needs entityData to be set; a null _originalData counts as a change.
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			bool result = false;
+			bool result = this._originalData == null;
 			// Each line uses ||, so once one field differs the later comparisons are skipped.
 			result = result || this.entityData.AdminType != this._originalData.AdminType;
 			result = result || this.entityData.SafeName1 != this._originalData.SafeName1;

@@ -71,6 +71,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public LogComparer()
 		{
+			this.whichComparison = LogColumn.No;
 		}
 		
 		/// <summary>

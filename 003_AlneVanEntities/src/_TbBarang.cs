@@ -71,6 +71,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public TbBarangComparer()
 		{
+			this.whichComparison = TbBarangColumn.KodeBarang;
 		}
 		
 		/// <summary>

@@ -74,6 +74,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public TbBarangProduksiComparer()
 		{
+			this.whichComparison = TbBarangProduksiColumn.IdProduksi;
 		}
 		
 		/// <summary>
@@ -82,8 +83,7 @@ namespace AlneVan.Entities
 		/// <param name="column">One of the <see cref="TbBarangProduksiColumn"/> enumeration values.</param>		
 		public TbBarangProduksiComparer(TbBarangProduksiColumn column)
 		{
-			// With the parameterless constructor this stays at the enum's default member, the one
-			// with value zero.
+			// With the parameterless constructor this is IdProduksi, the member with value one.
 			this.whichComparison = column;
 		}
 		

@@ -71,6 +71,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public TbakSubKatCoaComparer()
 		{
+			this.whichComparison = TbakSubKatCoaColumn.NamaKategori;
 		}
 		
 		/// <summary>
@@ -79,7 +80,7 @@ namespace AlneVan.Entities
 		/// <param name="column">One of the <see cref="TbakSubKatCoaColumn"/> enumeration values.</param>		
 		public TbakSubKatCoaComparer(TbakSubKatCoaColumn column)
 		{
-			// Without this constructor the column stays at the enum member whose value is zero.
+			// Without this constructor the column is NamaKategori, the enum member whose value is one.
 			this.whichComparison = column;
 		}
 		
