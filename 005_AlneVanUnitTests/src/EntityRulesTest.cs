@@ -328,6 +328,41 @@ namespace AlneVan.UnitTests
 			Assert.IsEmpty(faults, string.Join(Environment.NewLine, faults.ToArray()));
 		}
 
+		/// <summary>
+		/// In every entity type, a new entity that was never accepted counts as changed, copies
+		/// with its key still null, and keeps its values through CancelChanges; a comparer made
+		/// without a column compares by the first column.
+		/// </summary>
+		[Test]
+		public void EveryEntity_NewEntityCopiesCancelsAndCompares()
+		{
+			List<string> faults = new List<string>();
+			foreach (Type type in typeof(EntityBase).Assembly.GetTypes())
+			{
+				Type columns = type.Assembly.GetType(type.FullName + "Column");
+				if (type.IsAbstract || !typeof(EntityBase).IsAssignableFrom(type) || columns == null)
+					continue;
+				EntityBase entity = (EntityBase)Activator.CreateInstance(type);
+				try
+				{
+					if (!(bool)type.GetMethod("HasDataChanged").Invoke(entity, null)
+						|| !(bool)type.GetMethod("IsPropertyChanged", new Type[] { columns }).Invoke(entity, new object[] { Enum.GetValues(columns).GetValue(0) }))
+						faults.Add(type.Name + " new entity not changed");
+					type.GetMethod("Copy", Type.EmptyTypes).Invoke(entity, null);
+					entity.CancelChanges();
+					type.GetProperty(Enum.GetValues(columns).GetValue(0).ToString()).GetValue(entity, null);
+					Type comparer = type.Assembly.GetType(type.FullName + "Comparer");
+					if (comparer != null)
+						comparer.GetMethod("Compare").Invoke(Activator.CreateInstance(comparer), new object[] { entity, Activator.CreateInstance(type) });
+				}
+				catch (Exception error)
+				{
+					faults.Add(type.Name + ": " + (error.InnerException ?? error).GetType().Name);
+				}
+			}
+			Assert.IsEmpty(faults, string.Join(Environment.NewLine, faults.ToArray()));
+		}
+
 		static void SetAll(object entity, List<PropertyInfo> properties, int first)
 		{
 			for (int i = 0; i < properties.Count; i++)

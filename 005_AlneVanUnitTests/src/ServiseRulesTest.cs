@@ -176,7 +176,8 @@ namespace AlneVan.UnitTests
 
 		/// <summary>
 		/// The service's Find hands the filter, the sort columns and the page on to the provider,
-		/// and so does its GetPaged with a where and order string; both give the total count.
+		/// and so does its GetPaged with a where and order string; both give the total count. No
+		/// sort columns means no sorting.
 		/// </summary>
 		[Test]
 		public void ServiceFindAndGetPaged_PassFilterSortAndPage()
@@ -198,6 +199,7 @@ namespace AlneVan.UnitTests
 				Assert.AreEqual(1, rows.Count, "Rows on the second page");
 				Assert.AreEqual("UT-SF-A", rows[0].Kategori, "Find order or page");
 				Assert.AreEqual(3, count, "Find count");
+				Assert.AreEqual(3, service.Find(query, (ISortColumnCollection)null, 0, 10, out count).Count, "Find without sort columns");
 
 				rows = service.GetPaged("Kategori LIKE 'UT-SF-%'", "Kategori DESC", 0, 2, out count);
 				Assert.AreEqual("UT-SF-C", rows[0].Kategori, "GetPaged order");

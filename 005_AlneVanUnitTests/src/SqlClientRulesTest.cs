@@ -46,7 +46,7 @@ namespace AlneVan.UnitTests
 
 		/// <summary>
 		/// Conditions joined by AND must all hold, by " OR " any; start and page length cut the
-		/// matches while count stays their total.
+		/// matches while count stays their total; an empty or null where clause matches all rows.
 		/// </summary>
 		[Test]
 		public void FindWhere_AndNarrows_OrWidens_StartPages()
@@ -63,6 +63,8 @@ namespace AlneVan.UnitTests
 				Assert.AreEqual(3, count, "OR count");
 				Assert.AreEqual("UT-FW-B", Ids(Provider.Find(tm, "Nama = 'Xfw'", 1, 1, out count)), "Second match only");
 				Assert.AreEqual(2, count, "Count with start and page length");
+				StringAssert.Contains("UT-FW-A,UT-FW-B,UT-FW-C", Ids(Provider.Find(tm, "", 0, 100, out count)), "Empty where clause");
+				StringAssert.Contains("UT-FW-A,UT-FW-B,UT-FW-C", Ids(Provider.Find(tm, null, 0, 100, out count)), "Null where clause");
 			}
 		}
 
