@@ -6,35 +6,6 @@ using AlneVan.Entities;
 
 namespace AlneVan.Data.Bases
 {
-	// Base Filter Class
-	/// <summary>
-	/// Use the <see cref="TbServerPulsaFilterBuilder"/> class to easily filter results
-	/// from a query without writing out raw SQL.
-	///</summary>
-	[CLSCompliant(true)]
-	public partial class TbServerPulsaFilterBuilder : SqlFilterBuilder<TbServerPulsaColumn>
-	{
-		#region Constructors
-		///<summary>
-		/// Initializes a new instance of the <c>TbServerPulsaFilterBuilder</c> class.
-		///</summary>
-		public TbServerPulsaFilterBuilder() : base() { }
-
-		///<summary>
-		/// Initializes a new instance of the <c>TbServerPulsaFilterBuilder</c> class.
-		///</summary>
-		/// <param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
-		public TbServerPulsaFilterBuilder(bool ignoreCase) : base(ignoreCase){}
-
-		///<summary>
-		/// Initializes a new instance of the <c>TbServerPulsaFilterBuilder</c> class.
-		///</summary>
-		/// <param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
-		/// <param name="useAnd">if set to <c>true</c> use AND operator, false to use OR operator.</param>
-		public TbServerPulsaFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd){}
-		#endregion
-	}
-
 	// Base Parameter Builder Class
 	/// <summary>
 	/// Use the <see cref="TbServerPulsaParameterBuilder"/> class to easily build a collection of
@@ -64,16 +35,6 @@ namespace AlneVan.Data.Bases
 		/// <param name="useAnd">if set to <c>true</c> use AND operator, false to use OR operator.</param>
 		public TbServerPulsaParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd){}
 		#endregion
-	}
-
-	// Base Sort Builder Class
-	/// <summary>
-	/// Use the <see cref="TbServerPulsaSortBuilder"/> class to easily sort results.
-	/// from a query without writing out raw SQL.
-	///</summary>
-	[CLSCompliant(true)]
-	public partial class TbServerPulsaSortBuilder : SqlSortBuilder<TbServerPulsaColumn>
-	{
 	}
 
 } // end namespace

@@ -1,0 +1,19 @@
+using System;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using AlneVan.Entities;
+
+namespace AlneVan.Data.Bases
+{
+	// Base Sort Builder Class
+	/// <summary>
+	/// Use the <see cref="TbServerPulsaSortBuilder"/> class to easily sort results.
+	/// from a query without writing out raw SQL.
+	///</summary>
+	[CLSCompliant(true)]
+	public partial class TbServerPulsaSortBuilder : SqlSortBuilder<TbServerPulsaColumn>
+	{
+	}
+
+} // end namespace
