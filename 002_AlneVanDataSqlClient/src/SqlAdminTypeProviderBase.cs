@@ -610,23 +610,4 @@ namespace AlneVan.Data.SqlClient
 		}
 		#endregion
 	} // End SqlAdminTypeProviderBase
-	
-	/// <summary>
-	/// A strongly-typed instance of the <see cref="SqlAdminTypeProviderBase"/> class.
-	/// </summary>
-	[CLSCompliant(true)]
-	[DataObject]
-	public class SqlAdminTypeProvider : SqlAdminTypeProviderBase
-	{
-		#region Constructors	
-		/// <summary>
-		///  Initializes a new instance of the <see cref="SqlAdminTypeProvider"/> class.
-		/// </summary>
-		public SqlAdminTypeProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
-        : base (connectionString, useStoredProcedure, providerInvariantName)
-        {
-        }
-		#endregion
-
-    } // End SqlAdminTypeProvider
 } // End namespace

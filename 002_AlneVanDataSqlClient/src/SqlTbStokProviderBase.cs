@@ -755,18 +755,4 @@ namespace AlneVan.Data.SqlClient
 		#endregion
 		
 	}//end class
-	
-	#region SqlTbStokProvider : SqlTbStokProviderBase
-	/// <summary>
-	/// 	This class is the datasource for TbStok.
-	/// </summary>
-	[CLSCompliant(true)]
-	[System.ComponentModel.DataObject]
-	public class SqlTbStokProvider : SqlTbStokProviderBase
-	{
-		public SqlTbStokProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base (connectionString, useStoredProcedure, providerInvariantName)
-		{
-		}
-	}
-	#endregion
 }
