@@ -1,13 +1,40 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
+using System.Collections.Generic;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
-
+	#region TbBarangDetilEventArgs class
 	/// <summary>
-	/// delgate for the TbBarangDetil events
+	/// Fires when the value of a Column has been changed.
 	/// </summary>
-	public delegate void TbBarangDetilEventHandler(object sender, TbBarangDetilEventArgs e);
+	public class TbBarangDetilEventArgs : System.EventArgs
+	{
+		/// <summary>
+		/// Which column changed; Value stays null when the one-argument constructor is used.
+		/// </summary>
+		TbBarangDetilColumn column;
+		object value;
+
+		public TbBarangDetilEventArgs(TbBarangDetilColumn column)
+		{
+			this.column = column;
+		}
+
+		public TbBarangDetilEventArgs(TbBarangDetilColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbBarangDetilColumn Column
+		{
+			get { return column; }
+		}
+
+		public object Value
+		{
+			get { return value; }
+		}
+	}
 	#endregion
-} // end namespace
+}

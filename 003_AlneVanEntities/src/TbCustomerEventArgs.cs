@@ -1,13 +1,37 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
 
-	/// <summary>
-	/// delgate for the TbCustomer events
-	/// </summary>
-	public delegate void TbCustomerEventHandler(object sender, TbCustomerEventArgs e);
-	#endregion
-} // end namespace
+	public class TbCustomerEventArgs : System.EventArgs
+	{
+		private TbCustomerColumn column;
+		private object value;
+	
+		public TbCustomerEventArgs(TbCustomerColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Carries the column that changed and, optionally, its new value; the one-argument
+		/// constructor leaves Value null.
+		/// </summary>
+		public TbCustomerEventArgs(TbCustomerColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbCustomerColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+	
+}

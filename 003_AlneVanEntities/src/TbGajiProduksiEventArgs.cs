@@ -1,13 +1,37 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
 
-	/// <summary>
-	/// delgate for the TbGajiProduksi events
-	/// </summary>
-	public delegate void TbGajiProduksiEventHandler(object sender, TbGajiProduksiEventArgs e);
-	#endregion
-} // end namespace
+	public class TbGajiProduksiEventArgs : System.EventArgs
+	{
+		private TbGajiProduksiColumn column;
+		private object value;
+	
+		public TbGajiProduksiEventArgs(TbGajiProduksiColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Carries the column that changed and, optionally, its new value; the one-argument
+		/// constructor leaves Value null.
+		/// </summary>
+		public TbGajiProduksiEventArgs(TbGajiProduksiColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbGajiProduksiColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+	
+}

@@ -1,13 +1,51 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Collections.Generic;
 
 namespace AlneVan.Entities
-{
-	#region Event Delgate
-
+{	
 	/// <summary>
-	/// delgate for the TbHarga events
+	/// Event arguments carrying a 'TbHargaColumn' and an optional value.
 	/// </summary>
-	public delegate void TbHargaEventHandler(object sender, TbHargaEventArgs e);
-	#endregion
-} // end namespace
+	public class TbHargaEventArgs : EventArgs
+	{
+		TbHargaColumn column;
+		object value;
+		
+		/// <summary>
+		/// Ctor
+		/// </summary>
+		public TbHargaEventArgs(TbHargaColumn column) : base() 
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Ctor
+		/// </summary>
+		public TbHargaEventArgs(TbHargaColumn column, object value) : this(column) 
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		/// <summary>
+		/// Property.
+		/// </summary>
+		public TbHargaColumn Column
+		{
+			get { return column; }
+		}
+		
+		/// <summary>
+		/// Generic value property.
+		/// </summary>
+		public object Value
+		{
+			get { return value; }
+		}
+	}
+	
+}

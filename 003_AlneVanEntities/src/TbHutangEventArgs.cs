@@ -1,13 +1,37 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
 
-	/// <summary>
-	/// delgate for the TbHutang events
-	/// </summary>
-	public delegate void TbHutangEventHandler(object sender, TbHutangEventArgs e);
-	#endregion
-} // end namespace
+	public class TbHutangEventArgs : System.EventArgs
+	{
+		private TbHutangColumn column;
+		private object value;
+	
+		public TbHutangEventArgs(TbHutangColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Carries the column that changed and, optionally, its new value; the one-argument
+		/// constructor leaves Value null.
+		/// </summary>
+		public TbHutangEventArgs(TbHutangColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbHutangColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+	
+}

@@ -1,13 +1,37 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
 
-	/// <summary>
-	/// delgate for the TbKasDiBank events
-	/// </summary>
-	public delegate void TbKasDiBankEventHandler(object sender, TbKasDiBankEventArgs e);
-	#endregion
-} // end namespace
+	public class TbKasDiBankEventArgs : System.EventArgs
+	{
+		private TbKasDiBankColumn column;
+		private object value;
+	
+		public TbKasDiBankEventArgs(TbKasDiBankColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Carries the column that changed and, optionally, its new value; the one-argument
+		/// constructor leaves Value null.
+		/// </summary>
+		public TbKasDiBankEventArgs(TbKasDiBankColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbKasDiBankColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+	
+}

@@ -1,13 +1,37 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
 
-	/// <summary>
-	/// delgate for the TbKategori events
-	/// </summary>
-	public delegate void TbKategoriEventHandler(object sender, TbKategoriEventArgs e);
-	#endregion
-} // end namespace
+	public class TbKategoriEventArgs : System.EventArgs
+	{
+		private TbKategoriColumn column;
+		private object value;
+	
+		public TbKategoriEventArgs(TbKategoriColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Carries the column that changed and, optionally, its new value; the one-argument
+		/// constructor leaves Value null.
+		/// </summary>
+		public TbKategoriEventArgs(TbKategoriColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbKategoriColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+	
+}

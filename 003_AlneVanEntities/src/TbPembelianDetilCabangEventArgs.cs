@@ -1,13 +1,37 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
 
-	/// <summary>
-	/// delgate for the TbPembelianDetilCabang events
-	/// </summary>
-	public delegate void TbPembelianDetilCabangEventHandler(object sender, TbPembelianDetilCabangEventArgs e);
-	#endregion
-} // end namespace
+	public class TbPembelianDetilCabangEventArgs : System.EventArgs
+	{
+		private TbPembelianDetilCabangColumn column;
+		private object value;
+	
+		public TbPembelianDetilCabangEventArgs(TbPembelianDetilCabangColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Carries the column that changed and, optionally, its new value; the one-argument
+		/// constructor leaves Value null.
+		/// </summary>
+		public TbPembelianDetilCabangEventArgs(TbPembelianDetilCabangColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbPembelianDetilCabangColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+	
+}

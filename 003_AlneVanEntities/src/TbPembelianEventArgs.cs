@@ -1,13 +1,37 @@
-using System.Data.Common;
-using System.ComponentModel.Design;
+using System;
 
 namespace AlneVan.Entities
 {
-	#region Event Delgate
 
-	/// <summary>
-	/// delgate for the TbPembelian events
-	/// </summary>
-	public delegate void TbPembelianEventHandler(object sender, TbPembelianEventArgs e);
-	#endregion
-} // end namespace
+	public class TbPembelianEventArgs : System.EventArgs
+	{
+		private TbPembelianColumn column;
+		private object value;
+	
+		public TbPembelianEventArgs(TbPembelianColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Carries the column that changed and, optionally, its new value; the one-argument
+		/// constructor leaves Value null.
+		/// </summary>
+		public TbPembelianEventArgs(TbPembelianColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		public TbPembelianColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+	
+}

@@ -1337,7 +1337,7 @@ namespace AlneVan.Entities
 		#endregion
 	}
 
-	// Repeat of TbPiutangEventArgs: the copy in TbPiutang_Comparer.cs is the one built, since it
+	// Repeat of TbPiutangEventArgs: the copy in TbPiutangEventArgs.cs is the one built, since it
 	// also has the (column) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbPiutangEventArgs class

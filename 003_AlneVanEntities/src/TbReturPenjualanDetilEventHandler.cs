@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbReturPenjualanDetilEventArgs: the copy in TbReturPenjualanDetil.cs is the one built, since the
+	// Repeat of TbReturPenjualanDetilEventArgs: the copy in TbReturPenjualanDetilEventArgs.cs is the one built, since the
 	// TbReturPenjualanDetilBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbReturPenjualanDetilEventArgs class

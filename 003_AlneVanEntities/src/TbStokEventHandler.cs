@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbStokEventArgs: the copy in TbStok_Comparer.cs is the one built, since the
+	// Repeat of TbStokEventArgs: the copy in TbStokEventArgs.cs is the one built, since the
 	// TbStokBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbStokEventArgs class

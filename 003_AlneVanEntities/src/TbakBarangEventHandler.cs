@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbakBarangEventArgs: the copy in TbakBarang.cs is the one built, since the
+	// Repeat of TbakBarangEventArgs: the copy in TbakBarangEventArgs.cs is the one built, since the
 	// TbakBarangBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbakBarangEventArgs class

@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbakCoaEventArgs: the copy in TbakCoaProvider.cs is the one built, since the
+	// Repeat of TbakCoaEventArgs: the copy in TbakCoaEventArgs.cs is the one built, since the
 	// TbakCoaBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbakCoaEventArgs class

@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbakJurnalEventArgs: the copy in TbakJurnal.cs is the one built, since the
+	// Repeat of TbakJurnalEventArgs: the copy in TbakJurnalEventArgs.cs is the one built, since the
 	// TbakJurnalBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbakJurnalEventArgs class

@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbakJurnalPenyesuaianEventArgs: the copy in TbakJurnalPenyesuaian_Comparer.cs is the one built, since the
+	// Repeat of TbakJurnalPenyesuaianEventArgs: the copy in TbakJurnalPenyesuaianEventArgs.cs is the one built, since the
 	// TbakJurnalPenyesuaianBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbakJurnalPenyesuaianEventArgs class

@@ -1,93 +1,24 @@
 using System;
-using System.Collections.Generic;
-using System.Xml.Serialization;
-using System.Collections;
-using System.Data.SqlClient;
+using String = System.String;
 
 namespace AlneVan.Entities
-{
-	#region TbakKatCoaEventArgs
-	// event class for the TbakKatCoa generated class
-	//
-	public class TbakKatCoaEventArgs : EventArgs
+{	
+	///<summary>
+	/// An object representation of the 'tbakKatCoa' table. [No description found]
+	///</summary>
+	[Serializable]
+	[System.CLSCompliant(true)]
+	public class TbakKatCoa : TbakKatCoaBase
 	{
-		private TbakKatCoaColumn column;
-		private object value;
+        #region Constructors
 
-		/// <summary>
-		/// Value is left null when only the changed column is reported.
-		/// </summary>
-		public TbakKatCoaEventArgs(TbakKatCoaColumn column)
-		{
-			this.column = column;
-		}
-
-		public TbakKatCoaEventArgs(TbakKatCoaColumn column, object value)
-		{
-			this.column = column;
-			this.value = value;
-		}
-
-		public object Value
-		{
-			get {return value;}
+		///<summary>
+		/// Creates a new <see cref="TbakKatCoa"/> instance.
+		///</summary>
+		public TbakKatCoa():base()
+		{			
 		}
 		
-		public TbakKatCoaColumn Column
-		{
-			get {return column;}
-		}	
-	}
-	#endregion
-	
-	#region TbakKatCoaComparer
-	/// <summary>
-	///	IComparer for TbakKatCoa
-	/// </summary>
-	public class TbakKatCoaComparer : System.Collections.Generic.IComparer<TbakKatCoa>
-	{
-		/// <summary>
-		/// Defaults to the first TbakKatCoaColumn member when the parameterless constructor is
-		/// used.
-		/// </summary>
-		TbakKatCoaColumn whichComparison;
-
-		public TbakKatCoaComparer()
-		{
-			this.whichComparison = TbakKatCoaColumn.NamaKategori;
-		}
-
-		public TbakKatCoaComparer(TbakKatCoaColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		public bool Equals(TbakKatCoa a, TbakKatCoa b)
-		{
-			// Equality follows the chosen column only, so two entities with equal values in that
-			// column count as equal.
-			return (this.Compare(a, b) == 0);
-		}
-
-		public int GetHashCode(TbakKatCoa entity)
-		{
-			return entity.GetHashCode();
-		}
-		
-		public int Compare(TbakKatCoa a, TbakKatCoa b)
-		{
-			// The column name is passed as a string, so enum member names must match entity
-			// property names.
-			EntityPropertyComparer pc = new EntityPropertyComparer(whichComparison.ToString());
-			return pc.Compare(a, b);
-		}
-		
-		public TbakKatCoaColumn WhichComparison
-		{
-			get {return whichComparison;}
-			set {whichComparison = value;}
-		}
-	}
-	#endregion
-	
+        #endregion 
+	}	
 }

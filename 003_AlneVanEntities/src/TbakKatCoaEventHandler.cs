@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbakKatCoaEventArgs: the copy in TbakKatCoa.cs is the one built, since the
+	// Repeat of TbakKatCoaEventArgs: the copy in TbakKatCoaEventArgs.cs is the one built, since the
 	// TbakKatCoaBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbakKatCoaEventArgs class

@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbakNeracaSaldoEventArgs: the copy in TbakNeracaSaldo.cs is the one built, since the
+	// Repeat of TbakNeracaSaldoEventArgs: the copy in TbakNeracaSaldoEventArgs.cs is the one built, since the
 	// TbakNeracaSaldoBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbakNeracaSaldoEventArgs class

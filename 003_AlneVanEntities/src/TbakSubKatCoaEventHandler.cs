@@ -1,6 +1,6 @@
 namespace AlneVan.Entities
 {
-	// Repeat of TbakSubKatCoaEventArgs: the copy in _TbakSubKatCoa.cs is the one built, since the
+	// Repeat of TbakSubKatCoaEventArgs: the copy in TbakSubKatCoaEventArgs.cs is the one built, since the
 	// TbakSubKatCoaBase raises its column events through its (column, value) constructor.
 #if REPEAT_KEPT_OUT
 	#region TbakSubKatCoaEventArgs class
