@@ -282,15 +282,15 @@ namespace AlneVan.Data.Bases
 				return;
 		
 			//used to hold deephandles that we'd like to process further (beyond this level)
-			Dictionary<string, KeyValuePair<Delegate, System.Object>> deepHandles539;
-			deepHandles539 = new Dictionary<string, KeyValuePair<Delegate, System.Object>>();
+			Dictionary<string, KeyValuePair<Delegate, System.Object>> deepHandles;
+			deepHandles = new Dictionary<string, KeyValuePair<Delegate, System.Object>>();
 			//Worker pattern is easy to implement because each of the methods share the same signature.
 			//In this case we're calling a method on a contained class
-			foreach (KeyValuePair<Delegate, System.Object> pair in deepHandles539.Values)
+			foreach (KeyValuePair<Delegate, System.Object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
-			deepHandles539 = null;
+			deepHandles = null;
 		}
 		
 		/// <summary>
@@ -315,18 +315,18 @@ namespace AlneVan.Data.Bases
 				Save(transactionManager, entity);
 		
 			//used to hold deephandles that we'd like to process further (beyond this level)
-			Dictionary<string, KeyValuePair<Delegate, System.Object>> deepHandles539;
-			deepHandles539 = new Dictionary<string, KeyValuePair<Delegate, System.Object>>();
+			Dictionary<string, KeyValuePair<Delegate, System.Object>> deepHandles;
+			deepHandles = new Dictionary<string, KeyValuePair<Delegate, System.Object>>();
 			//Worker pattern is easy to implement because each of the methods share the same signature.
 			//In this case we're calling a method on a contained class
-			foreach (KeyValuePair<Delegate, System.Object> pair in deepHandles539.Values)
+			foreach (KeyValuePair<Delegate, System.Object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			// A deleted product is sent to Save only here, after the child handles.
 			if (entity.IsDeleted)
 				Save(transactionManager, entity);
-			deepHandles539 = null;
+			deepHandles = null;
 			
 			// True is returned whenever the entity is not null. The result of Save is not checked.
 			return true;

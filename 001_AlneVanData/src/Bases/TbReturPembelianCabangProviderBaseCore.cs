@@ -348,14 +348,14 @@ namespace AlneVan.Data.Bases
 			if (entity == null)
 				return;			
 
-			System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>> innerListCopy = new System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>>();
+			System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>> deepHandles = new System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>>();
 			
-			foreach (KeyValuePair<System.Delegate, System.Object> kvp in innerListCopy.Values)
+			foreach (KeyValuePair<System.Delegate, System.Object> kvp in deepHandles.Values)
 			{
 				kvp.Key.DynamicInvoke((object[])kvp.Value);
 			}
 			
-			innerListCopy = null;
+			deepHandles = null;
 					
 		}
 		
@@ -380,14 +380,14 @@ namespace AlneVan.Data.Bases
 			// save the entity object
 			Save(transactionManager, entity);
 
-			System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>> innerListCopy = new System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>>();
+			System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>> deepHandles = new System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, System.Object>>();
 			
-			foreach (KeyValuePair<System.Delegate, System.Object> kvp in innerListCopy.Values)
+			foreach (KeyValuePair<System.Delegate, System.Object> kvp in deepHandles.Values)
 			{
 				kvp.Key.DynamicInvoke((object[])kvp.Value);
 			}
 			
-			innerListCopy = null;
+			deepHandles = null;
 	
 			//Save Root Entity through Provider, if deleted
 			if (entity.IsDeleted)

@@ -331,12 +331,12 @@ namespace AlneVan.Data.Bases
 			#region child: AlneVan.Entities.tbreturPembelian - tbreturPembelian_tbreturPembelianDetilCabang_FK1
 			// The dictionary is created empty and filled by nothing shown, so the loop never runs
 			// and no children are loaded.
-			Dictionary<string, KeyValuePair<Delegate, object>> exEntitytbreturPembelian_tbreturPembelianDetilCabang_FK1Collection = new Dictionary<string, KeyValuePair<Delegate, object>>();
-			foreach(KeyValuePair<Delegate, object> pair in exEntitytbreturPembelian_tbreturPembelianDetilCabang_FK1Collection.Values)
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			foreach(KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{	
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
-			exEntitytbreturPembelian_tbreturPembelianDetilCabang_FK1Collection = null;
+			deepHandles = null;
 			#endregion
 			
 			
@@ -372,12 +372,12 @@ namespace AlneVan.Data.Bases
 			#region child properties
 			
 			#region child: AlneVan.Entities.tbreturPembelian - tbreturPembelian_tbreturPembelianDetilCabang_FK1
-			Dictionary<string, KeyValuePair<Delegate, object>> exEntitytbreturPembelian_tbreturPembelianDetilCabang_FK1Collection = new Dictionary<string, KeyValuePair<Delegate, object>>();
-			foreach(KeyValuePair<Delegate, object> pair in exEntitytbreturPembelian_tbreturPembelianDetilCabang_FK1Collection.Values)
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			foreach(KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{	
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
-			exEntitytbreturPembelian_tbreturPembelianDetilCabang_FK1Collection = null;
+			deepHandles = null;
 			#endregion
 			
 			// A deleted entity is saved only after its children have been handled, so the delete
