@@ -156,13 +156,13 @@ namespace AlneVan.Data.SqlClient
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.AdminType_Find", _useStoredProcedure);
-			bool useSearchWhereClause = false;
+			bool searchUsingOR = false;
 			// The test uses > 0, so an " OR " at the very start of the clause does not switch the
 			// search to OR mode.
 			if (whereClause.IndexOf(" OR ") > 0)
-				useSearchWhereClause = true;
+				searchUsingOR = true;
 			
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, useSearchWhereClause);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 			database.AddInParameter(commandWrapper, "@AdminType", DbType.AnsiString, System.DBNull.Value);
 			
 			// AND and OR are both collapsed to one separator, so the search mode is carried only

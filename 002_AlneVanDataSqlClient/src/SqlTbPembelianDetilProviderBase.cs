@@ -172,14 +172,14 @@ namespace AlneVan.Data.SqlClient
 			DbCommand commandWrapper;
 
 			commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPembelianDetil_Find", _useStoredProcedure);		
-			bool searchUsigOR = false;
+			bool searchUsingOR = false;
 			// If " OR " appears anywhere in the clause, every condition is sent with
 			// @SearchUsingOR true. A clause that mixes AND and OR is therefore treated as all-OR.
 			// The match is case-sensitive, so a lowercase " or " is not split and not detected.
 			if (whereClause.IndexOf(" OR ") > 0) 
-				searchUsigOR = true;
+				searchUsingOR = true;
 			
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsigOR);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 			// Every column filter starts as DBNull. Only the columns named in the where clause get
 			// a value in the loop below; the rest are left for the procedure to handle as null.
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, System.DBNull.Value);

@@ -160,10 +160,10 @@ namespace AlneVan.Data.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_Find", _useStoredProcedure);
 			
 			// search using or instead of and?
-			bool seachUsingOR = false;
-			if (whereClause.IndexOf(" OR ") > 0) seachUsingOR = true;
+			bool searchUsingOR = false;
+			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
 
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", System.Data.DbType.Boolean , seachUsingOR);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", System.Data.DbType.Boolean , searchUsingOR);
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString , DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Penjualan", DbType.AnsiString , DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Tgltrx", DbType.DateTime , DBNull.Value);

@@ -162,15 +162,15 @@ namespace AlneVan.Data.SqlClient
 			Database database = new SqlDatabase(ConnectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPo_Find", _useStoredProcedure);
 			
-			bool useOperatorAnd = false;
+			bool searchUsingOR = false;
 			// The flag is set when the clause contains " OR " and is sent as @SearchUsingOR, so
 			// one OR anywhere makes the procedure combine every supplied criterion with OR; AND
 			// and OR cannot be mixed per term.
-			if (whereClause.IndexOf(" OR ") > 0) useOperatorAnd = true;
+			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
 			
 				
 			//Parameters based on Search Criteria
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, useOperatorAnd);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 			// Every criterion starts as DBNull so columns not named in the where clause are sent
 			// as null rather than left out.
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, DBNull.Value);

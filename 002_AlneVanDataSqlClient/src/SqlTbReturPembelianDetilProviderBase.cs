@@ -110,8 +110,8 @@ namespace AlneVan.Data.SqlClient
 			int results = 0;
 			// A null transaction manager means the command runs on its own connection through the
 			// database object.
-			bool _result = (transactionManager == null);
-			if (!_result)
+			bool noTransaction = (transactionManager == null);
+			if (!noTransaction)
             {
 				results = Utility.ExecuteNonQuery( transactionManager, commandWrapper);
 			}
@@ -172,11 +172,11 @@ namespace AlneVan.Data.SqlClient
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBReturPembelianDetil_Find", _useStoredProcedure);
 
 			// set the Append Search Param SQL
-			bool _appendAll = false;
+			bool searchUsingOR = false;
 			// The test is IndexOf > 0, so " OR " at position 0 does not switch on OR mode. A
 			// clause that mixes AND and OR is searched with OR for every term.
-			if (whereClause.IndexOf(" OR ") > 0) _appendAll = true;
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, _appendAll);
+			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@IdDetil", DbType.AnsiString, DBNull.Value);

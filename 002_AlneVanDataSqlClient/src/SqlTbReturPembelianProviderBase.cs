@@ -148,16 +148,16 @@ namespace AlneVan.Data.SqlClient
 			Database database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBReturPembelian_Find", _useStoredProcedure);
 			
-			bool byPassSecurityMsg = false;
+			bool searchUsingOR = false;
 			
 			// The flag is set only when " OR " appears after the first character, because a match
 			// at index 0 gives 0, not a positive index. It tells the procedure to combine the
 			// parameters with OR instead of AND. Mixing AND and OR in one clause is not
 			// expressible, because one flag covers all parts.
-			if (whereClause.IndexOf(" OR ") > 0) byPassSecurityMsg = true;
+			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
 			
 			
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, byPassSecurityMsg);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 			// Every filter parameter starts as DBNull, so a column absent from the clause is sent
 			// as NULL. The procedure is expected to read NULL as "no filter on this column".
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, DBNull.Value);
