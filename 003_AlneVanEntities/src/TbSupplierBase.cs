@@ -35,14 +35,14 @@ namespace AlneVan.Entities
 		[NonSerialized]
 		private TList<TbSupplier> parentCollection;
 		[NonSerialized]
-		private TbSupplierEventHandler hs;
+		private TbSupplierEventHandler columnChangingHandler;
 		[NonSerialized]
-		private TbSupplierEventHandler ht;
+		private TbSupplierEventHandler columnChangedHandler;
 		
 		[NonSerialized]
-		private CancelAddNewEventHandler hu;
+		private CancelAddNewEventHandler cancelAddNewHandler;
 		[NonSerialized]
-		private EventHandler hv;
+		private EventHandler disposedHandler;
 		private AlneVan.Entities.TbSupplierKey _entityId;
 		
 		public event AlneVan.Entities.TbSupplierEventHandler ColumnChanging
@@ -52,13 +52,13 @@ namespace AlneVan.Entities
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				hs += value;
+				columnChangingHandler += value;
 			}
 			
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				hs -= value;
+				columnChangingHandler -= value;
 			}
 		}
 		
@@ -67,13 +67,13 @@ namespace AlneVan.Entities
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ht += value;
+				columnChangedHandler += value;
 			}
 			
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ht -= value;
+				columnChangedHandler -= value;
 			}
 		}
 		
@@ -516,13 +516,13 @@ namespace AlneVan.Entities
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.hu += value;
+				this.cancelAddNewHandler += value;
 			}
 			
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.hu -= value;
+				this.cancelAddNewHandler -= value;
 			}
 		}
 		
@@ -537,7 +537,7 @@ namespace AlneVan.Entities
 			{
 				// The handler is read into a local first, so an unsubscribe between the check and
 				// the call cannot cause a null call.
-				handler = hu;
+				handler = cancelAddNewHandler;
 				
 				if (handler != null)
 				{
@@ -1085,13 +1085,13 @@ namespace AlneVan.Entities
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				hv += value;
+				disposedHandler += value;
 			}
 			
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				hv -= value;
+				disposedHandler -= value;
 			}
 		}
 		
@@ -1124,7 +1124,7 @@ namespace AlneVan.Entities
 			// Disposed is raised only on the explicit Dispose path, where disposing is true.
 			if (disposing == true)
 			{
-				EventHandler handler = hv;
+				EventHandler handler = disposedHandler;
 				if (handler != null)
 					handler(this, EventArgs.Empty);
 			}
@@ -1266,7 +1266,7 @@ namespace AlneVan.Entities
 			
 			if (SuppressEntityEvents == false)
 			{
-				handler = hs;
+				handler = columnChangingHandler;
 				
 				if (handler != null)
 				{
@@ -1286,7 +1286,7 @@ namespace AlneVan.Entities
 			
 			if (SuppressEntityEvents == false)
 			{
-				handler = ht;
+				handler = columnChangedHandler;
 				
 				if (handler != null)
 				{

@@ -1267,12 +1267,12 @@ namespace AlneVan.Entities
 		private System.ComponentModel.ISite _site = null;
 		
 		[NonSerialized]
-		private EventHandler ed;
+		private EventHandler disposedHandler;
 		
 		public event EventHandler Disposed
 		{
-			add { ed += value; } 
-			remove { ed -= value; } 
+			add { disposedHandler += value; } 
+			remove { disposedHandler -= value; } 
 		}
 		
 		[System.Xml.Serialization.XmlIgnore]
@@ -1303,7 +1303,7 @@ namespace AlneVan.Entities
 			{
 				// Disposed handlers run only on the disposing path. The delegate is copied first
 				// so a handler that unsubscribes does not affect this call.
-				EventHandler handler = ed;
+				EventHandler handler = disposedHandler;
 				if (handler != null) handler(this, EventArgs.Empty);
 			
 			}

@@ -28,7 +28,7 @@ namespace AlneVan.Entities
 		/// Handlers of the Disposed event; like the column events, they are not serialized.
 		/// </summary>
 		[NonSerialized]
-		private System.EventHandler ci;
+		private System.EventHandler disposedHandler;
 		
 		public event System.EventHandler Disposed
 		{
@@ -36,11 +36,11 @@ namespace AlneVan.Entities
 			// lose handlers in the combine and remove steps.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				this.ci = (System.EventHandler) Delegate.Combine(this.ci, value);
+				this.disposedHandler = (System.EventHandler) Delegate.Combine(this.disposedHandler, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				this.ci = (EventHandler) Delegate.Remove(ci, value);
+				this.disposedHandler = (EventHandler) Delegate.Remove(disposedHandler, value);
 			}
 		}
 		
@@ -60,7 +60,7 @@ namespace AlneVan.Entities
 			if (disposing) {
 				// The handler is copied to a local first so a concurrent remove between the null
 				// check and the call cannot leave a null delegate to invoke.
-				EventHandler handler = this.ci;
+				EventHandler handler = this.disposedHandler;
 				if (handler != null) handler(this, EventArgs.Empty);
 			}
 		}
