@@ -403,7 +403,7 @@ namespace AlneVan.UnitTests
 			using (FileStream stream = new FileStream(filePath, FileMode.Open))
 			{
 				//Use a local variable to avoid compiler warnings.
-				TList<TbBank> foo =  (TList<TbBank>)serializer.Deserialize(stream);
+				TList<TbBank> deserialized =  (TList<TbBank>)serializer.Deserialize(stream);
 				stream.Close();
 			}
 			File.Delete(filePath);   

@@ -437,7 +437,7 @@ namespace AlneVan.UnitTests
 		{ 
 			Step_20_TestEntityHelper_Generated();
 		}
-		private static EntityProviderBaseCore<TbHargaPulsa, TbHargaPulsaKey>.DeepLoadingEventHandler ch;
+		private static EntityProviderBaseCore<TbHargaPulsa, TbHargaPulsaKey>.DeepLoadingEventHandler deepLoadingHandler;
 		/// <summary>
 		/// Wrapper over the generated factory, so that custom setup can go here without touching
 		/// the generated method.

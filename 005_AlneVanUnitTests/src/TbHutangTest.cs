@@ -13,7 +13,7 @@ namespace AlneVan.UnitTests {
 	{
 		private TbHutang mock;
 		private TList<TbHutang> mockCollection;
-		private static EntityProviderBaseCore<TbHutang, TbHutangKey>.DeepLoadingEventHandler ea;
+		private static EntityProviderBaseCore<TbHutang, TbHutangKey>.DeepLoadingEventHandler deepLoadingHandler;
 		
 		public static void Init_Generated()
 		{

@@ -382,12 +382,12 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				
 				// test the Copy Method
-				TbJenisKas safe = mock.Copy() as TbJenisKas;
+				TbJenisKas copy = mock.Copy() as TbJenisKas;
 				
 				// test the Clone
-				safe = mock.Clone() as TbJenisKas;
+				copy = mock.Clone() as TbJenisKas;
 				// Only the clone is compared; the copy made above is overwritten without a check.
-				Assert.IsTrue(TbJenisKasBase.ValueEquals(safe, mock), "Clone is not working");
+				Assert.IsTrue(TbJenisKasBase.ValueEquals(copy, mock), "Clone is not working");
 				
 			}
 		}

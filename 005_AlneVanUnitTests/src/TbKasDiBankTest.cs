@@ -394,7 +394,7 @@ namespace AlneVan.UnitTests
 				Assert.IsTrue(result, "Could Not Test IX, Insert Failed");
 
 				// Looks up the row that was just inserted by its Idtransaksi value.
-				TbKasDiBank t0 = DataRepository.TbKasDiBankProvider.GetByIdtransaksi(tm, entity.Idtransaksi);
+				TbKasDiBank byIdtransaksi = DataRepository.TbKasDiBankProvider.GetByIdtransaksi(tm, entity.Idtransaksi);
 			}
 		}
 

@@ -470,10 +470,10 @@ namespace AlneVan.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				//create a new mock instance
-				TbKas intance = CreateMockInstance(tm);
+				TbKas instance = CreateMockInstance(tm);
 				// Every insert here and in Step 11 uses the same Nomer as the other steps, so
 				// without a rollback a second insert would clash with the unique Nomer column.
-				bool res = DataRepository.TbKasProvider.Insert(tm, intance);
+				bool res = DataRepository.TbKasProvider.Insert(tm, instance);
 				Assert.IsTrue( res, "Could Not Test FK, Insert Failed");
 			}
 		}
@@ -486,12 +486,12 @@ namespace AlneVan.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				//create a new mock instance
-				TbKas intance = CreateMockInstance(tm);
-				bool res = DataRepository.TbKasProvider.Insert(tm, intance);
+				TbKas instance = CreateMockInstance(tm);
+				bool res = DataRepository.TbKasProvider.Insert(tm, instance);
 				Assert.IsTrue( res, "Could Not Test IX, Insert Failed");
 
 				// Find the result by UNIQUE Column
-				TbKas storedInstance = DataRepository.TbKasProvider.GetByNomer(tm, intance.Nomer);
+				TbKas storedInstance = DataRepository.TbKasProvider.GetByNomer(tm, instance.Nomer);
 			}	
 		}
 		

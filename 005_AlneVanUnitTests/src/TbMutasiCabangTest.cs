@@ -218,7 +218,7 @@ namespace AlneVan.UnitTests
 			return tm;
 		}
 
-		private static EntityProviderBaseCore<TbMutasiCabang, TbMutasiCabangKey>.DeepLoadingEventHandler ds;
+		private static EntityProviderBaseCore<TbMutasiCabang, TbMutasiCabangKey>.DeepLoadingEventHandler deepLoadingHandler;
 
 		#endregion
 		#region Generated Unit Test Setup and CleanUp

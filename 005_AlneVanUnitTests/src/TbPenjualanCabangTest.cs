@@ -516,11 +516,11 @@ namespace AlneVan.UnitTests
 			entity.Cabang = @"HWOSBORNZDZFDZUAZXIQATBL";
 			// The entity is added to a throwaway list and then removed again, so it comes back
 			// without belonging to any collection.
-			TList<TbPenjualanCabang> addresses = new TList<TbPenjualanCabang>();
+			TList<TbPenjualanCabang> collection = new TList<TbPenjualanCabang>();
 			
-			addresses.Add(entity);
+			collection.Add(entity);
 			
-			addresses.Remove(entity);
+			collection.Remove(entity);
 			
 			return entity;
 		}

@@ -345,7 +345,7 @@ public class TbPromoTest
 			Assert.IsTrue(success, "Could Not Test IX, Insert Failed");
 			
 			// use the primary to retrieve it.
-			TbPromo foreignKeys = DataRepository.TbPromoProvider.GetByKodePromo(tm, mock.KodePromo);
+			TbPromo byKodePromo = DataRepository.TbPromoProvider.GetByKodePromo(tm, mock.KodePromo);
 		} 
 	} 
 	

@@ -225,10 +225,10 @@ namespace AlneVan.UnitTests
 
 			// Deserialize Mock
 			XmlSerializer serializer = new XmlSerializer(typeof(TList<TbReturPembelianCabang>));
-			using (FileStream samples = new FileStream(tempPath, FileMode.Open))
+			using (FileStream stream = new FileStream(tempPath, FileMode.Open))
 			{
-				TList<TbReturPembelianCabang> list = (TList<TbReturPembelianCabang>)serializer.Deserialize(samples);
-				samples.Close();
+				TList<TbReturPembelianCabang> list = (TList<TbReturPembelianCabang>)serializer.Deserialize(stream);
+				stream.Close();
 			}
 
 			// Deleting the file means the next run's existence check only passes after a fresh

@@ -33,7 +33,7 @@ namespace AlneVan.UnitTests
         {
         }
 
-        private static EntityProviderBaseCore<TbReturPembelian, TbReturPembelianKey>.DeepLoadingEventHandler bm;
+        private static EntityProviderBaseCore<TbReturPembelian, TbReturPembelianKey>.DeepLoadingEventHandler deepLoadingHandler;
 
         #endregion
 

@@ -360,7 +360,7 @@ namespace AlneVan.UnitTests
 			XmlSerializer mySerializer = new XmlSerializer(typeof(TList<TbReturPenjualanCabang>));
 			using(FileStream stream = new FileStream(path, FileMode.Open))
 			{
-				TList<TbReturPenjualanCabang> _listSizes = (TList<TbReturPenjualanCabang>) mySerializer.Deserialize(stream);
+				TList<TbReturPenjualanCabang> list = (TList<TbReturPenjualanCabang>) mySerializer.Deserialize(stream);
 				// Closing before the block ends releases the file lock so the File.Delete below
 				// can succeed.
 				stream.Close(); // release file lock

@@ -26,7 +26,7 @@ namespace AlneVan.UnitTests
 		/// </summary>
 		private TbReturPenjualanDetil mock;
 		private TList<TbReturPenjualanDetil> mockCollection;
-		private static EntityProviderBaseCore<TbReturPenjualanDetil, TbReturPenjualanDetilKey>.DeepLoadingEventHandler cl;
+		private static EntityProviderBaseCore<TbReturPenjualanDetil, TbReturPenjualanDetilKey>.DeepLoadingEventHandler deepLoadingHandler;
 		
 		/// <summary>
 		///	Creates a new <see cref="TransactionManager"/> instance.

@@ -411,10 +411,10 @@ namespace AlneVan.UnitTests
 				
 				mock = CreateMockInstance(tm);
 				
-				TList<TbServerPulsa> deepObject = new TList<TbServerPulsa>();
-				deepObject.Add(mock);
+				TList<TbServerPulsa> collection = new TList<TbServerPulsa>();
+				collection.Add(mock);
 				
-				EntityHelper.SerializeXml<TbServerPulsa>(deepObject, fileName);		
+				EntityHelper.SerializeXml<TbServerPulsa>(collection, fileName);		
 				
 				Assert.IsTrue(File.Exists(fileName), "Serialized mock collection not found");				
 				Console.WriteLine("TList<TbServerPulsa> correctly serialized to a temporary file.");						

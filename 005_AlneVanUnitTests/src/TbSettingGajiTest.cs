@@ -21,7 +21,7 @@ namespace AlneVan.UnitTests
 		#region Declarations
 		TbSettingGaji mock;
 		TList<TbSettingGaji> mockCollection;
-		private static EntityProviderBaseCore<TbSettingGaji, TbSettingGajiKey>.DeepLoadingEventHandler du;
+		private static EntityProviderBaseCore<TbSettingGaji, TbSettingGajiKey>.DeepLoadingEventHandler deepLoadingHandler;
 		#endregion Declarations
 		
 		#region NUnit Specific Setup

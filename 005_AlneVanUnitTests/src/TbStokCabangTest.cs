@@ -24,7 +24,7 @@ namespace AlneVan.UnitTests
 		/// </summary>
 		private TbStokCabang mock = null;
 		private TList<TbStokCabang> mockCollection = null;
-		private static EntityProviderBaseCore<TbStokCabang,TbStokCabangKey>.DeepLoadingEventHandler bk;
+		private static EntityProviderBaseCore<TbStokCabang,TbStokCabangKey>.DeepLoadingEventHandler deepLoadingHandler;
 		#endregion	
 		
 		private static TransactionManager CreateTransaction()
@@ -207,7 +207,7 @@ namespace AlneVan.UnitTests
 			Assert.IsTrue(File.Exists(xmlFilename), "Serialized mock file not found to deserialize");
 			using (StreamReader reader = File.OpenText(xmlFilename))
 			{
-				object key = EntityHelper.DeserializeEntityXml<TbStokCabang>(reader.ReadToEnd());
+				object deserialized = EntityHelper.DeserializeEntityXml<TbStokCabang>(reader.ReadToEnd());
 				reader.Close();
 				
 			}

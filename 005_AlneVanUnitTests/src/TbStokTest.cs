@@ -380,10 +380,10 @@ namespace AlneVan.UnitTests
 		   Assert.IsTrue(File.Exists(fileName), "Serialized mock file not found to deserialize");			
 		   // Reads the file back with a plain XmlSerializer rather than EntityHelper, so the
 		   // collection format must also be readable by standard XML serialization.
-		   XmlSerializer enumSerializer = new XmlSerializer(typeof(TList<TbStok>));
+		   XmlSerializer serializer = new XmlSerializer(typeof(TList<TbStok>));
 			using (FileStream stream = new FileStream(fileName, FileMode.Open))
 			{
-				TList<TbStok> newObj = (TList<TbStok>)enumSerializer.Deserialize(stream);
+				TList<TbStok> newObj = (TList<TbStok>)serializer.Deserialize(stream);
 		
 				// cleanup
 				stream.Close();

@@ -345,9 +345,9 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				// The Copy result is overwritten on the next line, so only Clone is checked by
 				// ValueEquals.
-				TbSupplier column = mock.Copy() as TbSupplier;
-				column = mock.Clone() as TbSupplier;
-				Assert.IsTrue(TbSupplier.ValueEquals(column, mock), "Clone is not working");
+				TbSupplier copy = mock.Copy() as TbSupplier;
+				copy = mock.Clone() as TbSupplier;
+				Assert.IsTrue(TbSupplier.ValueEquals(copy, mock), "Clone is not working");
             }
         }
         

@@ -401,8 +401,8 @@ namespace AlneVan.UnitTests
 			using (TransactionManager txn = CreateTransaction())
 			{
 				TbakJurnalPenyesuaian entity = CreateMockInstance(txn);
-				bool Found = DataRepository.TbakJurnalPenyesuaianProvider.Insert(txn, entity);
-				Assert.IsTrue(Found, "Could Not Test FK, Insert Failed");
+				bool inserted = DataRepository.TbakJurnalPenyesuaianProvider.Insert(txn, entity);
+				Assert.IsTrue(inserted, "Could Not Test FK, Insert Failed");
 			}
 		}
 
@@ -414,8 +414,8 @@ namespace AlneVan.UnitTests
 			using (TransactionManager txn = CreateTransaction())
 			{
 				TbakJurnalPenyesuaian entity = CreateMockInstance(txn);
-				bool Found = DataRepository.TbakJurnalPenyesuaianProvider.Insert(txn, entity);
-				Assert.IsTrue(Found, "Could Not Test IX, Insert Failed");
+				bool inserted = DataRepository.TbakJurnalPenyesuaianProvider.Insert(txn, entity);
+				Assert.IsTrue(inserted, "Could Not Test IX, Insert Failed");
 
 				TbakJurnalPenyesuaian tmpEntity = DataRepository.TbakJurnalPenyesuaianProvider.GetByIdJurnal(txn, entity.IdJurnal);
 			}

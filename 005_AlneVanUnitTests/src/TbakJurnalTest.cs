@@ -489,9 +489,9 @@ using ( TransactionManager tm = CreateTransaction() )
 			_mock.Keterangan = @"NFMBFYMRI[RHX[UM[XBJIHZJWHONVZZDEDYETXPJSECIH[OKHQVQTUBGHCEYKZWKBODUBRTDIRQDFRCWUEHFDJKLCSXRTR[UISHUXTJQXTICDXBQBIEGSRGSESSJ";
 			// Adding the entity to a list and removing it again changes no data. It is there only
 			// for the side effect noted below.
-			TList<TbakJurnal> deepHandles = new TList<TbakJurnal>();
-			deepHandles.Add(_mock);
-			deepHandles.Remove(_mock); // to trigger Changed
+			TList<TbakJurnal> list = new TList<TbakJurnal>();
+			list.Add(_mock);
+			list.Remove(_mock); // to trigger Changed
  			return _mock;
         }
 		#endregion CreateMockInstance_Generated

@@ -22,7 +22,7 @@ namespace AlneVan.UnitTests {
 		/// <summary>
 		/// This field is never assigned or read in the shown code.
 		/// </summary>
-		static EntityProviderBaseCore<TbakKatCoa, TbakKatCoaKey>.DeepLoadingEventHandler ad;
+		static EntityProviderBaseCore<TbakKatCoa, TbakKatCoaKey>.DeepLoadingEventHandler deepLoadingHandler;
 
 		static TransactionManager CreateTransaction()
 		{

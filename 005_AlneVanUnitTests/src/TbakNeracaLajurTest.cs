@@ -592,9 +592,9 @@ namespace AlneVan.UnitTests
 			using ( TransactionManager transactionManager = CreateTransaction() )
 			{
 				mock = CreateMockInstance(transactionManager);
-				TbakNeracaLajur alias = mock.Copy();
-				alias = (TbakNeracaLajur)mock.Clone();
-				Assert.IsTrue( TbakNeracaLajurBase.ValueEquals(alias, mock), "Clone is not working");
+				TbakNeracaLajur copy = mock.Copy();
+				copy = (TbakNeracaLajur)mock.Clone();
+				Assert.IsTrue( TbakNeracaLajurBase.ValueEquals(copy, mock), "Clone is not working");
 			}
 		}
 		#endregion Step_20_TestEntityHelper_Generated

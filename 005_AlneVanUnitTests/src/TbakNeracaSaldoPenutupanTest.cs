@@ -438,13 +438,13 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(transaction);
 				
-				TbakNeracaSaldoPenutupan v1 = mock.Copy() as TbakNeracaSaldoPenutupan;
+				TbakNeracaSaldoPenutupan copy = mock.Copy() as TbakNeracaSaldoPenutupan;
 				
 				// The result of Copy is replaced straight away, so only Clone is checked by the
 				// ValueEquals assertion.
-				v1 = (TbakNeracaSaldoPenutupan)mock.Clone();
+				copy = (TbakNeracaSaldoPenutupan)mock.Clone();
 				
-				Assert.IsTrue(TbakNeracaSaldoPenutupan.ValueEquals(v1, mock), "Clone is not working");
+				Assert.IsTrue(TbakNeracaSaldoPenutupan.ValueEquals(copy, mock), "Clone is not working");
 				
 			} // end using
 		}

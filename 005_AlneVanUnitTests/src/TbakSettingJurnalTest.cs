@@ -265,12 +265,12 @@ namespace AlneVan.UnitTests
 		{
 			using(TransactionManager tm = CreateTransaction())
 			{
-				// create item for fksPkJnsPermohonan
-				TbakSettingJurnal mockPkJnsPermohonan = CreateMockInstance(tm);
+				// create item for the FK test
+				TbakSettingJurnal mockFkConstraint = CreateMockInstance(tm);
 				// Each insert in these tests is rolled back, so this one cannot collide with the
 				// same key inserted in earlier steps.
-				bool insertedPkJnsPermohonan = DataRepository.TbakSettingJurnalProvider.Insert(tm, mockPkJnsPermohonan);
-				Assert.IsTrue(insertedPkJnsPermohonan, "Could Not Test FK, Insert Failed");
+				bool insertedFkConstraint = DataRepository.TbakSettingJurnalProvider.Insert(tm, mockFkConstraint);
+				Assert.IsTrue(insertedFkConstraint, "Could Not Test FK, Insert Failed");
 			}
 		}
 
