@@ -219,7 +219,7 @@ namespace AlneVan.Data.Bases
 					// 0, so "P01" gives "TbBarangProduksi|P01". A null id becomes an empty string,
 					// so every row with a null id would share one tracked instance.
 					key = new System.Text.StringBuilder("TbBarangProduksi")
-						.Append("|").Append((reader.IsDBNull(0))?(string)"":(System.String)reader[0]).ToString();
+						.Append("|").Append((reader.IsDBNull(0))?"":(System.String)reader[0]).ToString();
 					// With entity tracking enabled, an entity already tracked under the same key
 					// is reused instead of created. Two reads of one id then return the same
 					// object.

@@ -89,7 +89,7 @@ namespace AlneVan.Data.Bases
 		public bool Delete(System.String _idtrx)
 		{
 			// A null transaction manager runs the delete outside any caller transaction.
-			return Delete((TransactionManager)null, _idtrx);
+			return Delete(null, _idtrx);
 		}
 		#endregion Delete Functions
 	
@@ -131,7 +131,7 @@ namespace AlneVan.Data.Bases
 			int count = -1;
 			// Start 0 with int.MaxValue as the page length reads all matching rows, without
 			// paging.
-			return GetByIdtrx((TransactionManager)null, _idtrx, 0, int.MaxValue, out count);
+			return GetByIdtrx(null, _idtrx, 0, int.MaxValue, out count);
 			
 		}
 		
@@ -150,7 +150,7 @@ namespace AlneVan.Data.Bases
 			// The count is required by the abstract signature and is unused here.
 			int count = -1;
 			// Runs without a transaction and keeps the caller's paging window.
-			return GetByIdtrx((TransactionManager)null, _idtrx, start, pageLength, out count);
+			return GetByIdtrx(null, _idtrx, start, pageLength, out count);
 			
 		}
 						
@@ -203,7 +203,7 @@ namespace AlneVan.Data.Bases
 		public AlneVan.Entities.TbHutang GetByIdtrx(System.String _idtrx, int start, int pageLength, out int count)
 		{
 			// This overload passes the count through to the caller and uses no transaction.
-			return GetByIdtrx((TransactionManager)null, _idtrx, start, pageLength, out count);
+			return GetByIdtrx(null, _idtrx, start, pageLength, out count);
 		}
 		#endregion Get By Index Functions
 		

@@ -90,7 +90,7 @@ namespace AlneVan.Data.Bases
 		public bool Delete(System.String _idtransaksi)
 		{
 			// A null transaction manager means the delete runs outside any caller transaction.
-			return Delete((TransactionManager)null, _idtransaksi);
+			return Delete(null, _idtransaksi);
 		}
 		#endregion Delete Functions
 	
@@ -133,7 +133,7 @@ namespace AlneVan.Data.Bases
 			int count = -1;
 			// Start 0 with int.MaxValue as the page length means no paging: every matching row may
 			// be read, and one entity is returned.
-			return GetByIdtransaksi((TransactionManager)null, _idtransaksi, 0, int.MaxValue, out count);
+			return GetByIdtransaksi(null, _idtransaksi, 0, int.MaxValue, out count);
 			
 		}
 		
@@ -152,7 +152,7 @@ namespace AlneVan.Data.Bases
 			// The count is required by the abstract signature and is thrown away here.
 			int count = -1;
 			// Runs without a transaction but keeps the caller's paging window.
-			return GetByIdtransaksi((TransactionManager)null, _idtransaksi, start, pageLength, out count);
+			return GetByIdtransaksi(null, _idtransaksi, start, pageLength, out count);
 			
 		}
 						
@@ -205,7 +205,7 @@ namespace AlneVan.Data.Bases
 		public AlneVan.Entities.TbKasDiBank GetByIdtransaksi(System.String _idtransaksi, int start, int pageLength, out int count)
 		{
 			// This overload passes the count through to the caller and runs without a transaction.
-			return GetByIdtransaksi((TransactionManager)null, _idtransaksi, start, pageLength, out count);
+			return GetByIdtransaksi(null, _idtransaksi, start, pageLength, out count);
 		}
 		#endregion Get By Index Functions
 		

@@ -270,15 +270,15 @@ namespace AlneVan.Data.Bases
 				// policy permits it. Under PreserveChanges a purchase with unsaved edits keeps
 				// them.
 				if (!enableEntityTracking || 
-				((EntityBase)(object)item).EntityState == EntityState.Added || 
+				item.EntityState == EntityState.Added || 
 				(enableEntityTracking && 
 				(
-				(currentLoadPolicy == LoadPolicy.PreserveChanges && ((EntityBase)(object)item).EntityState == EntityState.Unchanged)
-				|| (currentLoadPolicy == LoadPolicy.DiscardChanges && (((EntityBase)(object)item).EntityState == EntityState.Unchanged || ((EntityBase)(object)item).EntityState == EntityState.Changed))
+				(currentLoadPolicy == LoadPolicy.PreserveChanges && item.EntityState == EntityState.Unchanged)
+				|| (currentLoadPolicy == LoadPolicy.DiscardChanges && (item.EntityState == EntityState.Unchanged || item.EntityState == EntityState.Changed))
 				)
 				))
 				{
-					((IEntity)item).SuppressEntityEvents = true;
+					item.SuppressEntityEvents = true;
 					// The columns are read by position, 0 to 9, so the query must return them in
 					// table order: IDTrx, TGLTRX, IDSupplier, Jenis, TGLJatuhTempo, Diskon,
 					// Grandtotal, Username, NIP, NoFaktur.
@@ -286,19 +286,19 @@ namespace AlneVan.Data.Bases
 					// The original id is kept so an update can still find the row if IdTrx is
 					// changed.
 					item.OriginalIdTrx = item.IdTrx;
-					item.Tgltrx = (reader.IsDBNull(1)) ? (System.DateTime?)null : (System.DateTime?)reader[1];
+					item.Tgltrx = (reader.IsDBNull(1)) ? null : (System.DateTime?)reader[1];
 					item.IdSupplier = (reader.IsDBNull(2)) ? null : (string)reader[2];
 					item.Jenis = (reader.IsDBNull(3)) ? null : (string)reader[3];
-					item.TglJatuhTempo = (reader.IsDBNull(4)) ? (System.DateTime?)null : (System.DateTime?)reader[4];
+					item.TglJatuhTempo = (reader.IsDBNull(4)) ? null : (System.DateTime?)reader[4];
 					// Discount and total stay null when the database holds null; they are not
 					// turned into zero.
-					item.Diskon = (reader.IsDBNull(5)) ? (decimal?)null : (decimal?)reader[5];
-					item.Grandtotal = (reader.IsDBNull(6)) ? (decimal?)null : (decimal?)reader[6];
+					item.Diskon = (reader.IsDBNull(5)) ? null : (decimal?)reader[5];
+					item.Grandtotal = (reader.IsDBNull(6)) ? null : (decimal?)reader[6];
 					item.Username = (reader.IsDBNull(7)) ? null : (string)reader[7];
 					item.Nip = (reader.IsDBNull(8)) ? null : (string)reader[8];
 					item.NoFaktur = (reader.IsDBNull(9)) ? null : (string)reader[9];
 					item.EntityTrackingKey = key;
-					((IEntity)item).AcceptChanges();
+					item.AcceptChanges();
 					
 					// Notifications are turned back on after AcceptChanges, so loading leaves the
 					// entity unchanged.
@@ -331,12 +331,12 @@ namespace AlneVan.Data.Bases
 			// The original id is read by the column name IDTrx, and column 0 is expected to be the
 			// same column.
 			entity.OriginalIdTrx = (string)reader["IDTrx"];
-			entity.Tgltrx = (reader.IsDBNull(1)) ? (System.DateTime?)null : (System.DateTime?)reader[1];
+			entity.Tgltrx = (reader.IsDBNull(1)) ? null : (System.DateTime?)reader[1];
 			entity.IdSupplier = (reader.IsDBNull(2)) ? null : (string)reader[2];
 			entity.Jenis = (reader.IsDBNull(3)) ? null : (string)reader[3];
-			entity.TglJatuhTempo = (reader.IsDBNull(4)) ? (System.DateTime?)null : (System.DateTime?)reader[4];
-			entity.Diskon = (reader.IsDBNull(5)) ? (decimal?)null : (decimal?)reader[5];
-			entity.Grandtotal = (reader.IsDBNull(6)) ? (decimal?)null : (decimal?)reader[6];
+			entity.TglJatuhTempo = (reader.IsDBNull(4)) ? null : (System.DateTime?)reader[4];
+			entity.Diskon = (reader.IsDBNull(5)) ? null : (decimal?)reader[5];
+			entity.Grandtotal = (reader.IsDBNull(6)) ? null : (decimal?)reader[6];
 			entity.Username = (reader.IsDBNull(7)) ? null : (string)reader[7];
 			entity.Nip = (reader.IsDBNull(8)) ? null : (string)reader[8];
 			entity.NoFaktur = (reader.IsDBNull(9)) ? null : (string)reader[9];
@@ -356,12 +356,12 @@ namespace AlneVan.Data.Bases
 			entity.OriginalIdTrx = (string)dataRow["IDTrx"];
 			// Cells are looked up by column name here, so column order does not matter, but the
 			// names must match the table exactly.
-			entity.Tgltrx = Convert.IsDBNull(dataRow["TGLTRX"]) ? (System.DateTime?)null : (System.DateTime?)dataRow["TGLTRX"];
+			entity.Tgltrx = Convert.IsDBNull(dataRow["TGLTRX"]) ? null : (System.DateTime?)dataRow["TGLTRX"];
 			entity.IdSupplier = Convert.IsDBNull(dataRow["IDSupplier"]) ? null : (string)dataRow["IDSupplier"];
 			entity.Jenis = Convert.IsDBNull(dataRow["Jenis"]) ? null : (string)dataRow["Jenis"];
-			entity.TglJatuhTempo = Convert.IsDBNull(dataRow["TGLJatuhTempo"]) ? (System.DateTime?)null : (System.DateTime?)dataRow["TGLJatuhTempo"];
-			entity.Diskon = Convert.IsDBNull(dataRow["Diskon"]) ? (decimal?)null : (decimal?)dataRow["Diskon"];
-			entity.Grandtotal = Convert.IsDBNull(dataRow["Grandtotal"]) ? (decimal?)null : (decimal?)dataRow["Grandtotal"];
+			entity.TglJatuhTempo = Convert.IsDBNull(dataRow["TGLJatuhTempo"]) ? null : (System.DateTime?)dataRow["TGLJatuhTempo"];
+			entity.Diskon = Convert.IsDBNull(dataRow["Diskon"]) ? null : (decimal?)dataRow["Diskon"];
+			entity.Grandtotal = Convert.IsDBNull(dataRow["Grandtotal"]) ? null : (decimal?)dataRow["Grandtotal"];
 			entity.Username = Convert.IsDBNull(dataRow["Username"]) ? null : (string)dataRow["Username"];
 			entity.Nip = Convert.IsDBNull(dataRow["NIP"]) ? null : (string)dataRow["NIP"];
 			entity.NoFaktur = Convert.IsDBNull(dataRow["NoFaktur"]) ? null : (string)dataRow["NoFaktur"];

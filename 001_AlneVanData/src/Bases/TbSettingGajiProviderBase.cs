@@ -227,10 +227,10 @@ namespace AlneVan.Data.Bases
 					c.Nip = (System.String)reader[0];
 					// The original NIP lets an update locate the row after Nip itself is edited.
 					c.OriginalNip = c.Nip;
-					c.JenisGaji = (reader.IsDBNull(1)) ? (string) null : (System.String)reader[1];
-					c.Nominal = (reader.IsDBNull(2)) ? (decimal?) null : (decimal?)reader[2];
-					c.Pembayaran = (reader.IsDBNull(3)) ? (string) null : (System.String)reader[3];
-					c.Bank = (reader.IsDBNull(4)) ? (string) null : (System.String)reader[4];
+					c.JenisGaji = (reader.IsDBNull(1)) ? null : (System.String)reader[1];
+					c.Nominal = (reader.IsDBNull(2)) ? null : (decimal?)reader[2];
+					c.Pembayaran = (reader.IsDBNull(3)) ? null : (System.String)reader[3];
+					c.Bank = (reader.IsDBNull(4)) ? null : (System.String)reader[4];
 					c.EntityTrackingKey = key;
 					// AcceptChanges sets the loaded values as the unchanged baseline, and events
 					// resume only afterwards.
@@ -263,10 +263,10 @@ namespace AlneVan.Data.Bases
 			// NIP must be the first column and must also be named NIP, because it is read both by
 			// position and by name.
 			entity.OriginalNip = (System.String)reader["NIP"];
-			entity.JenisGaji = (reader.IsDBNull(1)) ? (string) null : (System.String)reader[1];
-			entity.Nominal = (reader.IsDBNull(2)) ? (decimal?) null : (decimal?)reader[2];
-			entity.Pembayaran = (reader.IsDBNull(3)) ? (string) null : (System.String)reader[3];
-			entity.Bank = (reader.IsDBNull(4)) ? (string) null : (System.String)reader[4];
+			entity.JenisGaji = (reader.IsDBNull(1)) ? null : (System.String)reader[1];
+			entity.Nominal = (reader.IsDBNull(2)) ? null : (decimal?)reader[2];
+			entity.Pembayaran = (reader.IsDBNull(3)) ? null : (System.String)reader[3];
+			entity.Bank = (reader.IsDBNull(4)) ? null : (System.String)reader[4];
 			entity.AcceptChanges();
 		}
 		
@@ -282,12 +282,12 @@ namespace AlneVan.Data.Bases
 			DataRow row = dataSet.Tables[0].Rows[0];
 			entity.Nip = (System.String)row["NIP"];
 			entity.OriginalNip = (System.String)row["NIP"];
-			entity.JenisGaji = Convert.IsDBNull(row["JenisGaji"]) ? (string)null : (System.String)row["JenisGaji"];
-			entity.Nominal = Convert.IsDBNull(row["Nominal"]) ? (decimal?)null : (decimal?)row["Nominal"];
-			entity.Pembayaran = Convert.IsDBNull(row["Pembayaran"]) ? (string)null : (System.String)row["Pembayaran"];
+			entity.JenisGaji = Convert.IsDBNull(row["JenisGaji"]) ? null : (System.String)row["JenisGaji"];
+			entity.Nominal = Convert.IsDBNull(row["Nominal"]) ? null : (decimal?)row["Nominal"];
+			entity.Pembayaran = Convert.IsDBNull(row["Pembayaran"]) ? null : (System.String)row["Pembayaran"];
 			// The bank column is looked up by the name BANK, so the column name must match that
 			// spelling.
-			entity.Bank = Convert.IsDBNull(row["BANK"]) ? (string)null : (System.String)row["BANK"];
+			entity.Bank = Convert.IsDBNull(row["BANK"]) ? null : (System.String)row["BANK"];
 			entity.AcceptChanges();
 		}
 		#endregion

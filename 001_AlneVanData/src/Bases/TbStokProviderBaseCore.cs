@@ -279,15 +279,15 @@ namespace AlneVan.Data.Bases
 				// load policy allows overwriting its current state. Under PreserveChanges an
 				// entity with unsaved edits keeps them and is still added to the list.
 				if (!enableEntityTracking || 
-				((EntityBase)(object)item).EntityState == EntityState.Added || 
+				item.EntityState == EntityState.Added || 
 				(enableEntityTracking && 
 				(
-				(currentLoadPolicy == LoadPolicy.PreserveChanges && ((EntityBase)(object)item).EntityState == EntityState.Unchanged)
-				|| (currentLoadPolicy == LoadPolicy.DiscardChanges && (((EntityBase)(object)item).EntityState == EntityState.Unchanged || ((EntityBase)(object)item).EntityState == EntityState.Changed))
+				(currentLoadPolicy == LoadPolicy.PreserveChanges && item.EntityState == EntityState.Unchanged)
+				|| (currentLoadPolicy == LoadPolicy.DiscardChanges && (item.EntityState == EntityState.Unchanged || item.EntityState == EntityState.Changed))
 				)
 				))
 				{
-					((IEntity)item).SuppressEntityEvents = true;
+					item.SuppressEntityEvents = true;
 					// Column 0 is cast with no null check, so a null KodeBarang throws here even
 					// though the key above allowed it.
 					item.KodeBarang = (string)reader[0];
@@ -296,9 +296,9 @@ namespace AlneVan.Data.Bases
 					item.OriginalKodeBarang = item.KodeBarang;
 					// Stok is decimal? because the column may be null; a null database value
 					// becomes null instead of failing the cast.
-					item.Stok = (reader.IsDBNull(1)) ? (decimal?)null : (decimal?)reader[1];
+					item.Stok = (reader.IsDBNull(1)) ? null : (decimal?)reader[1];
 					item.EntityTrackingKey = key;
-					((IEntity)item).AcceptChanges();
+					item.AcceptChanges();
 					
 					// Events are turned back on only after AcceptChanges, so loading does not
 					// raise change notifications or mark the entity changed.
@@ -331,7 +331,7 @@ namespace AlneVan.Data.Bases
 			// This reads the KodeBarang column by name while the line above reads column 0; both
 			// hold the key, so the column order must put KodeBarang first.
 			entity.OriginalKodeBarang = (string)reader["KodeBarang"];
-			entity.Stok = (reader.IsDBNull(1)) ? (decimal?)null : (decimal?)reader[1];
+			entity.Stok = (reader.IsDBNull(1)) ? null : (decimal?)reader[1];
 			// Clearing the change state makes the refreshed entity count as unchanged against the
 			// database.
 			entity.AcceptChanges();
@@ -350,7 +350,7 @@ namespace AlneVan.Data.Bases
 			entity.OriginalKodeBarang = (string)dataRow["KodeBarang"];
 			// DataSet cells hold DBNull rather than null, so Convert.IsDBNull is used to detect a
 			// missing stock quantity.
-			entity.Stok = Convert.IsDBNull(dataRow["Stok"]) ? (decimal?)null : (decimal?)dataRow["Stok"];
+			entity.Stok = Convert.IsDBNull(dataRow["Stok"]) ? null : (decimal?)dataRow["Stok"];
 			entity.AcceptChanges();
 		}
 				#endregion 

@@ -44,7 +44,7 @@ namespace AlneVan.Data.Bases
 		public bool Delete(string _idTransaksi)
 		{
 			// Passes no transaction manager, so the delete runs outside any caller transaction.
-			return Delete((TransactionManager)null, _idTransaksi);
+			return Delete(null, _idTransaksi);
 		}
 		
 		/// <summary>
@@ -104,7 +104,7 @@ namespace AlneVan.Data.Bases
 			// Placeholder for the out parameter. Overloads without a count discard the total.
 			int count = -1;
 			// Start 0 and int.MaxValue request every matching row with no paging.
-			return GetByIdTransaksi((TransactionManager)null, _idTransaksi, 0, int.MaxValue, out count);
+			return GetByIdTransaksi(null, _idTransaksi, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -117,7 +117,7 @@ namespace AlneVan.Data.Bases
 		public AlneVan.Entities.TbTransaksiJualPulsa GetByIdTransaksi(string _idTransaksi, int start, int pageLength)
 		{
 			int count = -1;
-			return GetByIdTransaksi((TransactionManager)null, _idTransaksi, start, pageLength, out count);
+			return GetByIdTransaksi(null, _idTransaksi, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -235,13 +235,13 @@ namespace AlneVan.Data.Bases
 					// Recording the original ID lets a later update find the row even after
 					// IdBarang itself is changed.
 					c.OriginalIdBarang = c.IdBarang;
-					c.NamaBarang = (reader.IsDBNull(1)) ? (string) null : (System.String)reader[1];
-					c.Jenis = (reader.IsDBNull(2)) ? (string) null : (System.String)reader[2];
-					c.TanggalPerolehan = (reader.IsDBNull(3)) ? (System.DateTime?) null : (System.DateTime?)reader[3];
-					c.NilaiPerolehan = (reader.IsDBNull(4)) ? (decimal?) null : (decimal?)reader[4];
-					c.PerkiraanMasaPakai = (reader.IsDBNull(5)) ? (decimal?) null : (decimal?)reader[5];
-					c.PerkiraanNilaiAkhir = (reader.IsDBNull(6)) ? (decimal?) null : (decimal?)reader[6];
-					c.BebanPenyusutan = (reader.IsDBNull(7)) ? (decimal?) null : (decimal?)reader[7];
+					c.NamaBarang = (reader.IsDBNull(1)) ? null : (System.String)reader[1];
+					c.Jenis = (reader.IsDBNull(2)) ? null : (System.String)reader[2];
+					c.TanggalPerolehan = (reader.IsDBNull(3)) ? null : (System.DateTime?)reader[3];
+					c.NilaiPerolehan = (reader.IsDBNull(4)) ? null : (decimal?)reader[4];
+					c.PerkiraanMasaPakai = (reader.IsDBNull(5)) ? null : (decimal?)reader[5];
+					c.PerkiraanNilaiAkhir = (reader.IsDBNull(6)) ? null : (decimal?)reader[6];
+					c.BebanPenyusutan = (reader.IsDBNull(7)) ? null : (decimal?)reader[7];
 					c.EntityTrackingKey = key;
 					// AcceptChanges marks the freshly loaded values as the unchanged baseline, so
 					// the entity does not look modified after a load.
@@ -274,13 +274,13 @@ namespace AlneVan.Data.Bases
 			// must put IDBarang first under that name.
 			entity.IdBarang = (System.String)reader[0];
 			entity.OriginalIdBarang = (System.String)reader["IDBarang"];
-			entity.NamaBarang = (reader.IsDBNull(1)) ? (string) null : (System.String)reader[1];
-			entity.Jenis = (reader.IsDBNull(2)) ? (string) null : (System.String)reader[2];
-			entity.TanggalPerolehan = (reader.IsDBNull(3)) ? (System.DateTime?) null : (System.DateTime?)reader[3];
-			entity.NilaiPerolehan = (reader.IsDBNull(4)) ? (decimal?) null : (decimal?)reader[4];
-			entity.PerkiraanMasaPakai = (reader.IsDBNull(5)) ? (decimal?) null : (decimal?)reader[5];
-			entity.PerkiraanNilaiAkhir = (reader.IsDBNull(6)) ? (decimal?) null : (decimal?)reader[6];
-			entity.BebanPenyusutan = (reader.IsDBNull(7)) ? (decimal?) null : (decimal?)reader[7];
+			entity.NamaBarang = (reader.IsDBNull(1)) ? null : (System.String)reader[1];
+			entity.Jenis = (reader.IsDBNull(2)) ? null : (System.String)reader[2];
+			entity.TanggalPerolehan = (reader.IsDBNull(3)) ? null : (System.DateTime?)reader[3];
+			entity.NilaiPerolehan = (reader.IsDBNull(4)) ? null : (decimal?)reader[4];
+			entity.PerkiraanMasaPakai = (reader.IsDBNull(5)) ? null : (decimal?)reader[5];
+			entity.PerkiraanNilaiAkhir = (reader.IsDBNull(6)) ? null : (decimal?)reader[6];
+			entity.BebanPenyusutan = (reader.IsDBNull(7)) ? null : (decimal?)reader[7];
 			entity.AcceptChanges();
 		}
 		
@@ -296,13 +296,13 @@ namespace AlneVan.Data.Bases
 			DataRow row = dataSet.Tables[0].Rows[0];
 			entity.IdBarang = (System.String)row["IDBarang"];
 			entity.OriginalIdBarang = (System.String)row["IDBarang"];
-			entity.NamaBarang = Convert.IsDBNull(row["NamaBarang"]) ? (string)null : (System.String)row["NamaBarang"];
-			entity.Jenis = Convert.IsDBNull(row["Jenis"]) ? (string)null : (System.String)row["Jenis"];
-			entity.TanggalPerolehan = Convert.IsDBNull(row["TanggalPerolehan"]) ? (System.DateTime?)null : (System.DateTime?)row["TanggalPerolehan"];
-			entity.NilaiPerolehan = Convert.IsDBNull(row["NilaiPerolehan"]) ? (decimal?)null : (decimal?)row["NilaiPerolehan"];
-			entity.PerkiraanMasaPakai = Convert.IsDBNull(row["PerkiraanMasaPakai"]) ? (decimal?)null : (decimal?)row["PerkiraanMasaPakai"];
-			entity.PerkiraanNilaiAkhir = Convert.IsDBNull(row["PerkiraanNilaiAkhir"]) ? (decimal?)null : (decimal?)row["PerkiraanNilaiAkhir"];
-			entity.BebanPenyusutan = Convert.IsDBNull(row["BebanPenyusutan"]) ? (decimal?)null : (decimal?)row["BebanPenyusutan"];
+			entity.NamaBarang = Convert.IsDBNull(row["NamaBarang"]) ? null : (System.String)row["NamaBarang"];
+			entity.Jenis = Convert.IsDBNull(row["Jenis"]) ? null : (System.String)row["Jenis"];
+			entity.TanggalPerolehan = Convert.IsDBNull(row["TanggalPerolehan"]) ? null : (System.DateTime?)row["TanggalPerolehan"];
+			entity.NilaiPerolehan = Convert.IsDBNull(row["NilaiPerolehan"]) ? null : (decimal?)row["NilaiPerolehan"];
+			entity.PerkiraanMasaPakai = Convert.IsDBNull(row["PerkiraanMasaPakai"]) ? null : (decimal?)row["PerkiraanMasaPakai"];
+			entity.PerkiraanNilaiAkhir = Convert.IsDBNull(row["PerkiraanNilaiAkhir"]) ? null : (decimal?)row["PerkiraanNilaiAkhir"];
+			entity.BebanPenyusutan = Convert.IsDBNull(row["BebanPenyusutan"]) ? null : (decimal?)row["BebanPenyusutan"];
 			entity.AcceptChanges();
 		}
 		#endregion
