@@ -342,7 +342,7 @@ namespace AlneVan.Data.SqlClient
           // with.
           for (int i = 0; i < _params.Count; i++)
           {
-            SqlFilterParameter param = (SqlFilterParameter)_params[i];
+            SqlFilterParameter param = _params[i];
             database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
           }
 

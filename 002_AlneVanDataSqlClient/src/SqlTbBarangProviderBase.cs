@@ -117,8 +117,7 @@ namespace AlneVan.Data.SqlClient
 			}
 			if (DataRepository.Provider.EnableEntityTracking)
 			{	
-				string entityKey="";
-				entityKey = EntityLocator.ConstructKeyFromPkItems(typeof(TbBarang),_kodeBarang);
+				string entityKey = EntityLocator.ConstructKeyFromPkItems(typeof(TbBarang),_kodeBarang);
 				EntityManager.StopTracking(entityKey);
 				
 				
@@ -156,16 +155,15 @@ namespace AlneVan.Data.SqlClient
 				searchUsingOR = true;
 			}
 			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
-			database.AddInParameter(commandWrapper, "@KodeBarang", DbType.AnsiString, (object) DBNull.Value);
-			database.AddInParameter(commandWrapper, "@KodeBarcode", DbType.AnsiString, (object) DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, (object) DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Satuan", DbType.AnsiString, (object) DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Kategori", DbType.AnsiString, (object) DBNull.Value);
-			database.AddInParameter(commandWrapper, "@StokMinimal", DbType.Decimal, (object) DBNull.Value);
-			database.AddInParameter(commandWrapper, "@IsPenjualan", DbType.Int32, (object) DBNull.Value);
+			database.AddInParameter(commandWrapper, "@KodeBarang", DbType.AnsiString, DBNull.Value);
+			database.AddInParameter(commandWrapper, "@KodeBarcode", DbType.AnsiString, DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Satuan", DbType.AnsiString, DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Kategori", DbType.AnsiString, DBNull.Value);
+			database.AddInParameter(commandWrapper, "@StokMinimal", DbType.Decimal, DBNull.Value);
+			database.AddInParameter(commandWrapper, "@IsPenjualan", DbType.Int32, DBNull.Value);
 			
-			string whereClauseSearchKey = whereClause;
-			whereClauseSearchKey = whereClauseSearchKey.Replace(" AND ", "|").Replace(" OR ", "|");
+			string whereClauseSearchKey = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			string[] whereClauseElementArray = whereClauseSearchKey.ToLower().Split('|');
 			
 			foreach (string whereClauseElement in whereClauseElementArray)

@@ -365,7 +365,7 @@ namespace AlneVan.Data.SqlClient
 				count = -1;
 				if (reader.NextResult() && reader.Read())//get row count
 				{
-					count = (int)reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
 			}
@@ -427,7 +427,7 @@ namespace AlneVan.Data.SqlClient
 				count = tmp.Count;
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int)reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
 			}
@@ -477,7 +477,7 @@ namespace AlneVan.Data.SqlClient
 				count = -1;
 				if (reader.NextResult() && reader.Read())//get row count
 				{
-					count = (int)reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByKodeBarang", tmp));
 			}

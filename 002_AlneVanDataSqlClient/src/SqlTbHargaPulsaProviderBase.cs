@@ -276,7 +276,7 @@ namespace AlneVan.Data.SqlClient
 
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBHargaPulsa_Find_Dynamic", typeof(AlneVan.Entities.TbHargaPulsaColumn), myCollection, orderBy, start , pageLength);
 			for ( int i = 0; i < myCollection.Count; i++)
-				database.AddInParameter(commandWrapper, ((SqlFilterParameter)myCollection[i]).Name, ((SqlFilterParameter)myCollection[i]).DbType, ((SqlFilterParameter)myCollection[i]).GetValue());
+				database.AddInParameter(commandWrapper, myCollection[i].Name, myCollection[i].DbType, myCollection[i].GetValue());
 			
 			TList<TbHargaPulsa> rows = new TList<TbHargaPulsa>();
 			IDataReader reader = null;

@@ -237,7 +237,7 @@ namespace AlneVan.Data.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBKategori_Find_Dynamic", typeof(TbKategoriColumn), sqlParams, orderBy, start, pageLength);
 			for( int i = 0; i < sqlParams.Count; i++ )
 			{
-				SqlFilterParameter sqlParam = (SqlFilterParameter)sqlParams[i];
+				SqlFilterParameter sqlParam = sqlParams[i];
 				database.AddInParameter(commandWrapper, sqlParam.Name, sqlParam.DbType, sqlParam.GetValue());
 			}
 			TList<TbKategori> tmp = new TList<TbKategori>();

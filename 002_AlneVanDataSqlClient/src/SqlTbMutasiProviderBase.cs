@@ -292,7 +292,7 @@ namespace AlneVan.Data.SqlClient
 					
 			for (int I = 0; I < sqlFilterParams.Count; I++)
 			{
-				SqlFilterParameter currentParam = ((SqlFilterParameter)sqlFilterParams[I]);
+				SqlFilterParameter currentParam = sqlFilterParams[I];
 				database.AddInParameter(commandWrapper, currentParam.Name, currentParam.DbType, currentParam.GetValue());
 			}
 

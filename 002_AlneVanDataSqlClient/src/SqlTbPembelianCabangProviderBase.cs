@@ -391,7 +391,7 @@ namespace AlneVan.Data.SqlClient
 				// Without a second result set the count stays -1.
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int) reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -468,7 +468,7 @@ namespace AlneVan.Data.SqlClient
                 
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int) reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -526,7 +526,7 @@ namespace AlneVan.Data.SqlClient
 				
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int) reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 
 				this.OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdTrx", rows));

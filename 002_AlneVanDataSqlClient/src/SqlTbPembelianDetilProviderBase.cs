@@ -322,7 +322,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 
@@ -375,7 +375,7 @@ namespace AlneVan.Data.SqlClient
 			//Create parameters
 			for(int i=0; i < filters.Count; i++)
 			{
-				SqlFilterParameter param = (SqlFilterParameter)filters[i];
+				SqlFilterParameter param = filters[i];
 				// Parameters are added in collection order, each with its own name and DbType.
 				// Every placeholder the builder wrote into the command needs a matching entry.
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
@@ -408,7 +408,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 
@@ -472,7 +472,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 
@@ -551,7 +551,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 
@@ -622,7 +622,7 @@ namespace AlneVan.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				

@@ -108,7 +108,7 @@ namespace AlneVan.Data.SqlClient
 		{
 		
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_Delete", _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_Delete", _useStoredProcedure);
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, _idTrx);
 			this.OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
 			int results = 0;
@@ -118,7 +118,7 @@ namespace AlneVan.Data.SqlClient
 			}
 			else
 			{
-				results = Utility.ExecuteNonQuery((Database)database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			if (DataRepository.Provider.EnableEntityTracking)
 			{
@@ -157,7 +157,7 @@ namespace AlneVan.Data.SqlClient
 			if (whereClause.IndexOf(";") > -1) return new TList<TbPenjualanAntri>();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_Find", _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_Find", _useStoredProcedure);
 			
 			// search using or instead of and?
 			bool searchUsingOR = false;
@@ -269,7 +269,7 @@ namespace AlneVan.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				TbPenjualanAntriProviderBaseCore.Fill(reader, rows, start, pageLength);
@@ -307,7 +307,7 @@ namespace AlneVan.Data.SqlClient
 			
 
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_Find_Dynamic", typeof(TbPenjualanAntriColumn), sqlParams, orderBy, start, pageLength);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_Find_Dynamic", typeof(TbPenjualanAntriColumn), sqlParams, orderBy, start, pageLength);
 
 			// Call Parameter Values
 			for (int index = 0; index < sqlParams.Count; index++)
@@ -326,7 +326,7 @@ namespace AlneVan.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				TbPenjualanAntriProviderBaseCore.Fill(reader, rows, 0, int.MaxValue);
@@ -368,7 +368,7 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbPenjualanAntri> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_Get_List", _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_Get_List", _useStoredProcedure);
 			IDataReader reader = null;
 			TList<TbPenjualanAntri> rows = new TList<TbPenjualanAntri>();
 		
@@ -382,7 +382,7 @@ namespace AlneVan.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				TbPenjualanAntriProviderBaseCore.Fill(reader, rows, start, pageLength);
@@ -421,7 +421,7 @@ namespace AlneVan.Data.SqlClient
 		public override TList<TbPenjualanAntri> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
 		{			
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_GetPaged",  _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_GetPaged",  _useStoredProcedure);
 			
 			// generate unique statement
 			if (commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandText != null)
@@ -446,7 +446,7 @@ namespace AlneVan.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 
 				TbPenjualanAntriProviderBaseCore.Fill(reader, rows, 0, int.MaxValue); 
@@ -488,7 +488,7 @@ namespace AlneVan.Data.SqlClient
 		public override TbPenjualanAntri GetByIdTrx(TransactionManager transactionManager, string _idTrx, int start, int pageLength, out int count)
 		{	
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_GetByIdTrx", _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_GetByIdTrx", _useStoredProcedure);
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, _idTrx);
 			IDataReader reader = null;
 			TList<TbPenjualanAntri> rows = new TList<TbPenjualanAntri>();
@@ -503,7 +503,7 @@ namespace AlneVan.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Database)database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				TbPenjualanAntriProviderBaseCore.Fill(reader, rows, start, pageLength);
 				count = -1;
@@ -665,7 +665,7 @@ namespace AlneVan.Data.SqlClient
 		public override bool Insert(TransactionManager transactionManager, TbPenjualanAntri entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_Insert", _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_Insert", _useStoredProcedure);
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, entity.IdTrx);
 			database.AddInParameter(commandWrapper, "@Penjualan", DbType.AnsiString, entity.Penjualan);
 			database.AddInParameter(commandWrapper, "@Tgltrx", DbType.DateTime, entity.Tgltrx.HasValue ? (object) entity.Tgltrx : System.DBNull.Value);
@@ -692,7 +692,7 @@ namespace AlneVan.Data.SqlClient
 			}
 			else
 			{
-				results = Utility.ExecuteNonQuery((Database)database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
  
 			// Save the original key values into the origianl* fields properties to be able
@@ -724,7 +724,7 @@ namespace AlneVan.Data.SqlClient
 		public override bool Update(TransactionManager transactionManager, TbPenjualanAntri entity)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper((Database)database, "dbo.TBPenjualan_Antri_Update", _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualan_Antri_Update", _useStoredProcedure);
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, entity.IdTrx);
 			database.AddInParameter(commandWrapper, "@OriginalIdTrx", DbType.AnsiString, entity.OriginalIdTrx);
 			database.AddInParameter(commandWrapper, "@Penjualan", DbType.AnsiString, entity.Penjualan);
@@ -752,7 +752,7 @@ namespace AlneVan.Data.SqlClient
 			}
 			else
 			{
-				results = Utility.ExecuteNonQuery((Database)database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			if (DataRepository.Provider.EnableEntityTracking)
 			{

@@ -601,9 +601,9 @@ namespace AlneVan.Data.SqlClient
 				TbPenjualanDetilCabangBase entityBase = entity as TbPenjualanDetilCabangBase;
 				
 				// Build the row
-				row["IDTrx"] = (object)entityBase.IdTrx;
-				row["IDDetil"] = (object)entityBase.IdDetil;
-				row["IDBARANG"] = (object)entityBase.Idbarang;
+				row["IDTrx"] = entityBase.IdTrx;
+				row["IDDetil"] = entityBase.IdDetil;
+				row["IDBARANG"] = entityBase.Idbarang;
 				// Nullable numbers become DBNull explicitly, since a DataRow cannot hold a C#
 				// null.
 				row["HPP"] = (entityBase.Hpp == null) ? System.DBNull.Value : (object)entityBase.Hpp;

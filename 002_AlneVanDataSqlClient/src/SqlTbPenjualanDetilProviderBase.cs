@@ -77,7 +77,7 @@ namespace AlneVan.Data.SqlClient
 		
 			Database database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualanDetil_Delete", _useStoredProcedure);
-			database.AddInParameter(commandWrapper, "@IdDetil", DbType.AnsiString, (object) _idDetil);
+			database.AddInParameter(commandWrapper, "@IdDetil", DbType.AnsiString, _idDetil);
 
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
 

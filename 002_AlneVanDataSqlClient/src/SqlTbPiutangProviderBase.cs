@@ -313,7 +313,7 @@ namespace AlneVan.Data.SqlClient
 		
 			for (int i = 0; i < sqlParams.Count; i++)
 			{
-				SqlFilterParameter parameter = (SqlFilterParameter)sqlParams[i];
+				SqlFilterParameter parameter = sqlParams[i];
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());
 			}
 		

@@ -295,7 +295,7 @@ namespace AlneVan.Data.SqlClient
 			
 			for (int i = 0; i < sqlFilterParameters.Count; i++)
 			{
-				SqlFilterParameter parameter = ((SqlFilterParameter)((List<SqlFilterParameter>)sqlFilterParameters)[i]);
+				SqlFilterParameter parameter = sqlFilterParameters[i];
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());
 			}
 			

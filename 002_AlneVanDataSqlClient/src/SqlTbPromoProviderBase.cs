@@ -704,12 +704,12 @@ namespace AlneVan.Data.SqlClient
 
 			database.AddInParameter(commandWrapper, "@KodePromo", DbType.AnsiString, entity.KodePromo);
 			database.AddInParameter(commandWrapper, "@Kodebarang", DbType.AnsiString, entity.Kodebarang);
-			database.AddInParameter(commandWrapper, "@JumlahMin", DbType.Decimal, (entity.JumlahMin.HasValue) ? (object) ((decimal)entity.JumlahMin.Value) : DBNull.Value);
-			database.AddInParameter(commandWrapper, "@DiskonPersen", DbType.Decimal, (entity.DiskonPersen.HasValue) ? (object) ((decimal)entity.DiskonPersen.Value) : DBNull.Value);
-			database.AddInParameter(commandWrapper, "@DiskonRp", DbType.Decimal, (entity.DiskonRp.HasValue) ? (object) ((decimal)entity.DiskonRp.Value) : DBNull.Value);
-			database.AddInParameter(commandWrapper, "@HargaSatuan", DbType.Decimal, (entity.HargaSatuan.HasValue) ? (object) ((decimal)entity.HargaSatuan.Value) : DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Mulai", DbType.DateTime, (entity.Mulai.HasValue) ? (object) ((DateTime)entity.Mulai.Value) : DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Sampai", DbType.DateTime, (entity.Sampai.HasValue) ? (object) ((DateTime)entity.Sampai.Value) : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@JumlahMin", DbType.Decimal, (entity.JumlahMin.HasValue) ? (object) entity.JumlahMin.Value : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@DiskonPersen", DbType.Decimal, (entity.DiskonPersen.HasValue) ? (object) entity.DiskonPersen.Value : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@DiskonRp", DbType.Decimal, (entity.DiskonRp.HasValue) ? (object) entity.DiskonRp.Value : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@HargaSatuan", DbType.Decimal, (entity.HargaSatuan.HasValue) ? (object) entity.HargaSatuan.Value : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Mulai", DbType.DateTime, (entity.Mulai.HasValue) ? (object) entity.Mulai.Value : DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Sampai", DbType.DateTime, (entity.Sampai.HasValue) ? (object) entity.Sampai.Value : DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Keterangan", DbType.AnsiString, entity.Keterangan);
  
 			
@@ -762,12 +762,12 @@ namespace AlneVan.Data.SqlClient
             // this update.
             database.AddInParameter(commandWrapper, "@OriginalKodePromo", DbType.AnsiString, entity.OriginalKodePromo);
             database.AddInParameter(commandWrapper, "@Kodebarang", DbType.AnsiString, entity.Kodebarang);
-            database.AddInParameter(commandWrapper, "@JumlahMin", DbType.Decimal, (entity.JumlahMin.HasValue) ? (object) ((decimal)entity.JumlahMin.Value) : DBNull.Value);
-            database.AddInParameter(commandWrapper, "@DiskonPersen", DbType.Decimal, (entity.DiskonPersen.HasValue) ? (object) ((decimal)entity.DiskonPersen.Value) : DBNull.Value);
-            database.AddInParameter(commandWrapper, "@DiskonRp", DbType.Decimal, (entity.DiskonRp.HasValue) ? (object) ((decimal)entity.DiskonRp.Value) : DBNull.Value);
-            database.AddInParameter(commandWrapper, "@HargaSatuan", DbType.Decimal, (entity.HargaSatuan.HasValue) ? (object) ((decimal)entity.HargaSatuan.Value) : DBNull.Value);
-            database.AddInParameter(commandWrapper, "@Mulai", DbType.DateTime, (entity.Mulai.HasValue) ? (object) ((DateTime)entity.Mulai.Value) : DBNull.Value);
-            database.AddInParameter(commandWrapper, "@Sampai", DbType.DateTime, (entity.Sampai.HasValue) ? (object) ((DateTime)entity.Sampai.Value) : DBNull.Value);
+            database.AddInParameter(commandWrapper, "@JumlahMin", DbType.Decimal, (entity.JumlahMin.HasValue) ? (object) entity.JumlahMin.Value : DBNull.Value);
+            database.AddInParameter(commandWrapper, "@DiskonPersen", DbType.Decimal, (entity.DiskonPersen.HasValue) ? (object) entity.DiskonPersen.Value : DBNull.Value);
+            database.AddInParameter(commandWrapper, "@DiskonRp", DbType.Decimal, (entity.DiskonRp.HasValue) ? (object) entity.DiskonRp.Value : DBNull.Value);
+            database.AddInParameter(commandWrapper, "@HargaSatuan", DbType.Decimal, (entity.HargaSatuan.HasValue) ? (object) entity.HargaSatuan.Value : DBNull.Value);
+            database.AddInParameter(commandWrapper, "@Mulai", DbType.DateTime, (entity.Mulai.HasValue) ? (object) entity.Mulai.Value : DBNull.Value);
+            database.AddInParameter(commandWrapper, "@Sampai", DbType.DateTime, (entity.Sampai.HasValue) ? (object) entity.Sampai.Value : DBNull.Value);
             database.AddInParameter(commandWrapper, "@Keterangan", DbType.AnsiString, entity.Keterangan);
  
 			

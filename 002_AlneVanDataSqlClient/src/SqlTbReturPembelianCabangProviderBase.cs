@@ -291,7 +291,7 @@ namespace AlneVan.Data.SqlClient
 			if(parameters == null)
 				filterParams = new SqlFilterParameterCollection();
 			else
-				 filterParams = (SqlFilterParameterCollection)parameters.GetParameters();
+				 filterParams = parameters.GetParameters();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// Here the paging, ordering and filter placeholders are built into the command from
@@ -303,7 +303,7 @@ namespace AlneVan.Data.SqlClient
 			// the placeholders the command wrapper wrote into the command text.
 			for (int i = 0; i < filterParams.Count; i++)
 			{
-				SqlFilterParameter filterParam = ((SqlFilterParameter)filterParams[i]);
+				SqlFilterParameter filterParam = filterParams[i];
 				database.AddInParameter(commandWrapper, filterParam.Name, filterParam.DbType, filterParam.GetValue());
 			}
 			

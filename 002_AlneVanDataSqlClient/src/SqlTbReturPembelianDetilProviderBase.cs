@@ -313,7 +313,7 @@ namespace AlneVan.Data.SqlClient
 			if (parameters == null) 
 				sqlFilterParams = new SqlFilterParameterCollection();
 			else
-				sqlFilterParams = (SqlFilterParameterCollection) parameters.GetParameters();
+				sqlFilterParams = parameters.GetParameters();
 				
 			Database database = new SqlDatabase(_connectionString);
 			

@@ -687,21 +687,19 @@ namespace AlneVan.Data.SqlClient
 			Database database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBReturPenjualanDetil_Insert", _useStoredProcedure);
 			
-			// Each entity is cast to its base type so the base's stored values are read for every
-			// parameter.
-			database.AddInParameter(commandWrapper, "@IdTrx", System.Data.DbType.AnsiString, ((TbReturPenjualanDetilBase)entity).IdTrx);
+			database.AddInParameter(commandWrapper, "@IdTrx", System.Data.DbType.AnsiString, entity.IdTrx);
 						
-			database.AddInParameter(commandWrapper, "@IdDetil", System.Data.DbType.AnsiString, ((TbReturPenjualanDetilBase)entity).IdDetil);
+			database.AddInParameter(commandWrapper, "@IdDetil", System.Data.DbType.AnsiString, entity.IdDetil);
 			
-			database.AddInParameter(commandWrapper, "@KodeBarang", System.Data.DbType.AnsiString, ((TbReturPenjualanDetilBase)entity).KodeBarang);
+			database.AddInParameter(commandWrapper, "@KodeBarang", System.Data.DbType.AnsiString, entity.KodeBarang);
 						
-			database.AddInParameter(commandWrapper, "@HargaJual", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).HargaJual.HasValue ? (object)((TbReturPenjualanDetilBase)entity).HargaJual : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@HargaJual", System.Data.DbType.Decimal, entity.HargaJual.HasValue ? (object)entity.HargaJual : System.DBNull.Value);
 						
-			database.AddInParameter(commandWrapper, "@HargaRetur", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).HargaRetur.HasValue ? (object)((TbReturPenjualanDetilBase)entity).HargaRetur : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@HargaRetur", System.Data.DbType.Decimal, entity.HargaRetur.HasValue ? (object)entity.HargaRetur : System.DBNull.Value);
 						
-			database.AddInParameter(commandWrapper, "@Jumlah", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).Jumlah.HasValue ? (object)((TbReturPenjualanDetilBase)entity).Jumlah : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jumlah", System.Data.DbType.Decimal, entity.Jumlah.HasValue ? (object)entity.Jumlah : System.DBNull.Value);
 						
-			database.AddInParameter(commandWrapper, "@Subtotal", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).Subtotal.HasValue ? (object)((TbReturPenjualanDetilBase)entity).Subtotal : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Subtotal", System.Data.DbType.Decimal, entity.Subtotal.HasValue ? (object)entity.Subtotal : System.DBNull.Value);
 									
 			int results = 0;
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
@@ -717,7 +715,7 @@ namespace AlneVan.Data.SqlClient
 			
 			
 			
-			((TbReturPenjualanDetilBase)entity).OriginalIdDetil = ((TbReturPenjualanDetilBase)entity).IdDetil;
+			entity.OriginalIdDetil = entity.IdDetil;
 			
 			
 			entity.AcceptChanges();
@@ -745,23 +743,23 @@ namespace AlneVan.Data.SqlClient
 			Database database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBReturPenjualanDetil_Update", _useStoredProcedure);
 			
-			database.AddInParameter(commandWrapper, "@IdTrx", System.Data.DbType.AnsiString, ((TbReturPenjualanDetilBase)entity).IdTrx);
+			database.AddInParameter(commandWrapper, "@IdTrx", System.Data.DbType.AnsiString, entity.IdTrx);
 			
-			database.AddInParameter(commandWrapper, "@IdDetil", System.Data.DbType.AnsiString, ((TbReturPenjualanDetilBase)entity).IdDetil);
+			database.AddInParameter(commandWrapper, "@IdDetil", System.Data.DbType.AnsiString, entity.IdDetil);
 			
 			// The key the row had when it was loaded is sent as well, so the procedure can find
 			// the row even after IdDetil has been changed.
-			database.AddInParameter(commandWrapper, "@OriginalIdDetil", System.Data.DbType.AnsiString, ((TbReturPenjualanDetilBase)entity).OriginalIdDetil);
+			database.AddInParameter(commandWrapper, "@OriginalIdDetil", System.Data.DbType.AnsiString, entity.OriginalIdDetil);
 			
-			database.AddInParameter(commandWrapper, "@KodeBarang", System.Data.DbType.AnsiString, ((TbReturPenjualanDetilBase)entity).KodeBarang);
+			database.AddInParameter(commandWrapper, "@KodeBarang", System.Data.DbType.AnsiString, entity.KodeBarang);
 			
-			database.AddInParameter(commandWrapper, "@HargaJual", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).HargaJual.HasValue ? (object)((TbReturPenjualanDetilBase)entity).HargaJual : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@HargaJual", System.Data.DbType.Decimal, entity.HargaJual.HasValue ? (object)entity.HargaJual : System.DBNull.Value);
 			
-			database.AddInParameter(commandWrapper, "@HargaRetur", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).HargaRetur.HasValue ? (object)((TbReturPenjualanDetilBase)entity).HargaRetur : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@HargaRetur", System.Data.DbType.Decimal, entity.HargaRetur.HasValue ? (object)entity.HargaRetur : System.DBNull.Value);
 			
-			database.AddInParameter(commandWrapper, "@Jumlah", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).Jumlah.HasValue ? (object)((TbReturPenjualanDetilBase)entity).Jumlah : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jumlah", System.Data.DbType.Decimal, entity.Jumlah.HasValue ? (object)entity.Jumlah : System.DBNull.Value);
 			
-			database.AddInParameter(commandWrapper, "@Subtotal", System.Data.DbType.Decimal, ((TbReturPenjualanDetilBase)entity).Subtotal.HasValue ? (object)((TbReturPenjualanDetilBase)entity).Subtotal : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Subtotal", System.Data.DbType.Decimal, entity.Subtotal.HasValue ? (object)entity.Subtotal : System.DBNull.Value);
 			
 			int results = 0;
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
@@ -778,7 +776,7 @@ namespace AlneVan.Data.SqlClient
 			
 			// The old cache entry is dropped because its key may have changed along with IdDetil.
 			if (DataRepository.Provider.EnableEntityTracking) EntityManager.StopTracking(entity.EntityTrackingKey);
-			((TbReturPenjualanDetilBase)entity).OriginalIdDetil = ((TbReturPenjualanDetilBase)entity).IdDetil;
+			entity.OriginalIdDetil = entity.IdDetil;
 			
 			
 			// AcceptChanges is called even when no row was affected, so the entity no longer

@@ -100,7 +100,7 @@ namespace AlneVan.Data.SqlClient
 			// The same command is built whichever way _useStoredProcedure is set, so the parameter
 			// names added below must match both the procedure and any dynamic SQL text produced
 			// for it.
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Delete", _useStoredProcedure) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Delete", _useStoredProcedure);
 			
 			database.AddInParameter(cmd, "@Nip", DbType.AnsiString, _nip);
 			this.OnDataRequesting(new CommandEventArgs(cmd, "Delete"));
@@ -150,7 +150,7 @@ namespace AlneVan.Data.SqlClient
 			if (whereClause.IndexOf(";") > -1) return new TList<TbSettingGaji>();
 			// Create instance of the database using the specified ConnectionString
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Find", _useStoredProcedure) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Find", _useStoredProcedure);
 			
 			bool searchUsingOR = false;
 			// The OR test looks at the clause before it is lower-cased, so only an upper-case " OR
@@ -267,7 +267,7 @@ namespace AlneVan.Data.SqlClient
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			// Filters, ordering and paging are all folded into this command by the wrapper, which
 			// is why Fill below reads every row returned from index 0.
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Find_Dynamic", typeof(TbSettingGajiColumn), sqlFilterParameters, orderBy, start, pageLength) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Find_Dynamic", typeof(TbSettingGajiColumn), sqlFilterParameters, orderBy, start, pageLength);
 	
 			for (int i = 0; i < sqlFilterParameters.Count; i++)
 			{
@@ -326,7 +326,7 @@ namespace AlneVan.Data.SqlClient
 		{
 			// Create instance of the database using the specified ConnectionString
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Get_List", _useStoredProcedure) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Get_List", _useStoredProcedure);
 			
 			IDataReader reader = null;
 			TList<TbSettingGaji> tmp = new TList<TbSettingGaji>();
@@ -376,7 +376,7 @@ namespace AlneVan.Data.SqlClient
 		{
 			// Create instance of the database using the specified ConnectionString
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_GetPaged", _useStoredProcedure) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_GetPaged", _useStoredProcedure);
 			
 			if (cmd.CommandType == CommandType.Text && cmd.CommandText != null)
             {
@@ -443,7 +443,7 @@ namespace AlneVan.Data.SqlClient
 		{
 			// Create instance of the database using the specified ConnectionString
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_GetByNip", _useStoredProcedure) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_GetByNip", _useStoredProcedure);
 
 			database.AddInParameter(cmd, "@Nip", DbType.AnsiString, _nip);
 			
@@ -594,7 +594,7 @@ namespace AlneVan.Data.SqlClient
 		{
 			// Create instance of the database using the specified ConnectionString
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Insert", _useStoredProcedure) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Insert", _useStoredProcedure);
 			
 			database.AddInParameter(cmd,"@Nip",DbType.AnsiString, entity.Nip);
 			database.AddInParameter(cmd,"@JenisGaji",DbType.AnsiString, entity.JenisGaji);
@@ -639,7 +639,7 @@ namespace AlneVan.Data.SqlClient
 		{
 			// Create instance of the database using the specified ConnectionString
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Update", _useStoredProcedure) as DbCommand;
+			DbCommand cmd = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBSettingGaji_Update", _useStoredProcedure);
 
 			database.AddInParameter(cmd,"@Nip",DbType.AnsiString, entity.Nip);
 			// The row is found by OriginalNip and Nip carries the new value, which is how the key

@@ -277,7 +277,7 @@ namespace AlneVan.Data.SqlClient
 					{
 						// The count stays -1 unless the procedure returns a second result set
 						// holding a row.
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				
@@ -339,7 +339,7 @@ namespace AlneVan.Data.SqlClient
 			// with the same name would collide.
 			for (int i = 0; i < sqlParams.Count; i++)
 			{
-				SqlFilterParameter param = (SqlFilterParameter)sqlParams[i];
+				SqlFilterParameter param = sqlParams[i];
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 
@@ -373,7 +373,7 @@ namespace AlneVan.Data.SqlClient
 				{				
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				base.OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
@@ -431,7 +431,7 @@ namespace AlneVan.Data.SqlClient
 				{				
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				
@@ -505,7 +505,7 @@ namespace AlneVan.Data.SqlClient
 				{				
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				
@@ -563,7 +563,7 @@ namespace AlneVan.Data.SqlClient
 				{				
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				

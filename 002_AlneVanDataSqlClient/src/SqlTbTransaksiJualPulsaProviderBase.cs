@@ -324,7 +324,7 @@ namespace AlneVan.Data.SqlClient
 			if (parameters == null)
 				sqlParams = new SqlFilterParameterCollection();
 			else
-				sqlParams = (SqlFilterParameterCollection) parameters.GetParameters();
+				sqlParams = parameters.GetParameters();
 			
 			// Create instance of the database class.
 			SqlDatabase sqlDatabase = new SqlDatabase(_connectionString);

@@ -614,8 +614,8 @@ namespace AlneVan.Data.SqlClient
 					System.Data.DataRow row = dataTable.NewRow();
 					
 					row["IDBarang"] = entity.IdBarang;
-					row["NamaBarang"] = (string)entity.NamaBarang;
-					row["Jenis"] = (string)entity.Jenis;
+					row["NamaBarang"] = entity.NamaBarang;
+					row["Jenis"] = entity.Jenis;
 					row["TanggalPerolehan"] = ( entity.TanggalPerolehan == null ) ? System.DBNull.Value : (object) (System.DateTime)entity.TanggalPerolehan;
 					row["NilaiPerolehan"] = ( entity.NilaiPerolehan == null ) ? System.DBNull.Value : (object) (decimal)entity.NilaiPerolehan;
 					row["PerkiraanMasaPakai"] = ( entity.PerkiraanMasaPakai == null ) ? System.DBNull.Value : (object) (decimal)entity.PerkiraanMasaPakai;
