@@ -1284,9 +1284,8 @@ namespace AlneVan.Entities
             CultureInfo culture = CultureInfo.InvariantCulture;
             // Index 10 is the newline and 11 is the type name. The error line is added only when
             // Error is not empty.
-            string retStr =  string.Format(culture, @"{11}{10}- NamaPerusahaan: {0}{10}- AlamatPerusahaan: {1}{10}- NoTelpon: {2}{10}- NoFax: {3}{10}- PinBb: {4}{10}- Email: {5}{10}- Website: {6}{10}- Logo: {7}{10}- Mesin: {8}{10}- Serial: {9}{10}{12}", NamaPerusahaan, ((AlamatPerusahaan == null ? string.Empty : AlamatPerusahaan.ToString())), ((NoTelpon == null ? string.Empty : NoTelpon.ToString())), ((NoFax == null ? string.Empty : NoFax.ToString())), ((PinBb == null ? string.Empty : PinBb.ToString())), ((Email == null ? string.Empty : Email.ToString())), ((Website == null ? string.Empty : Website.ToString())), (Logo == null ? string.Empty : Logo.ToString()), ((Mesin == null ? string.Empty : Mesin.ToString())), ((Serial == null ? string.Empty : Serial.ToString())), System.Environment.NewLine, this.GetType(), (this.Error.Length == 0 ? String.Empty : String.Format("- Error: {0}\n", this.Error))  
+            return string.Format(culture, @"{11}{10}- NamaPerusahaan: {0}{10}- AlamatPerusahaan: {1}{10}- NoTelpon: {2}{10}- NoFax: {3}{10}- PinBb: {4}{10}- Email: {5}{10}- Website: {6}{10}- Logo: {7}{10}- Mesin: {8}{10}- Serial: {9}{10}{12}", NamaPerusahaan, ((AlamatPerusahaan == null ? string.Empty : AlamatPerusahaan.ToString())), ((NoTelpon == null ? string.Empty : NoTelpon.ToString())), ((NoFax == null ? string.Empty : NoFax.ToString())), ((PinBb == null ? string.Empty : PinBb.ToString())), ((Email == null ? string.Empty : Email.ToString())), ((Website == null ? string.Empty : Website.ToString())), (Logo == null ? string.Empty : Logo.ToString()), ((Mesin == null ? string.Empty : Mesin.ToString())), ((Serial == null ? string.Empty : Serial.ToString())), System.Environment.NewLine, this.GetType(), (this.Error.Length == 0 ? String.Empty : String.Format("- Error: {0}\n", this.Error))  
             );
-            return retStr;
         }
 	
 		#endregion

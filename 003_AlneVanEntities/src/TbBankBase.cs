@@ -343,7 +343,7 @@ namespace AlneVan.Entities
 			ValidationRules.AddRule(CommonRules.NotNull, 
 										new ValidationRuleArgs("Bank", "Bank"));
 			ValidationRules.AddRule(CommonRules.StringMaxLength, 
-										new CommonRules.MaxLengthRuleArgs("Bank", "Bank", (int)50));
+										new CommonRules.MaxLengthRuleArgs("Bank", "Bank", 50));
 		}
 
 		#endregion

@@ -600,7 +600,7 @@ namespace AlneVan.Entities
 			if (toObject == null)
 				return false;
 			
-			return ValueEquals(this, (TbBarangDetilBase) toObject);
+			return ValueEquals(this, toObject);
 		}
 
 		/// <summary>
@@ -1209,7 +1209,7 @@ namespace AlneVan.Entities
 				}
 				
 				// Always non-null here, because a missing key was created just above.
-				return _entityId as TbBarangDetilKey; 
+				return _entityId; 
 			}
 			set 
 			{

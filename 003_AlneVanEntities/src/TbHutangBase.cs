@@ -737,7 +737,7 @@ namespace AlneVan.Entities
 		public TbHutang GetOriginalEntity()
 		{
 			if (this._originalData != null)
-				return TbHutang.CreateTbHutang((_originalData.Idtrx == null) ? null : (System.String)_originalData.Idtrx, (_originalData.IdSupplier == null) ? null : (System.String)_originalData.IdSupplier, (_originalData.Tgl == null) ? null : (System.DateTime?)_originalData.Tgl, (_originalData.TglJatuhTempo == null) ? null : (System.DateTime?)_originalData.TglJatuhTempo, (_originalData.D == null) ? null : (System.Decimal?)_originalData.D, (_originalData.K == null) ? null : (System.Decimal?)_originalData.K, (_originalData.Input == null) ? null : (System.String)_originalData.Input, (_originalData.Keterangan == null) ? null : (System.String)_originalData.Keterangan);
+				return TbHutang.CreateTbHutang((_originalData.Idtrx == null) ? null : _originalData.Idtrx, (_originalData.IdSupplier == null) ? null : _originalData.IdSupplier, (_originalData.Tgl == null) ? null : _originalData.Tgl, (_originalData.TglJatuhTempo == null) ? null : _originalData.TglJatuhTempo, (_originalData.D == null) ? null : _originalData.D, (_originalData.K == null) ? null : _originalData.K, (_originalData.Input == null) ? null : _originalData.Input, (_originalData.Keterangan == null) ? null : _originalData.Keterangan);
 			else
 				return (AlneVan.Entities.TbHutang)this.Clone();
 		}

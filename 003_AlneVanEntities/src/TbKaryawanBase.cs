@@ -574,7 +574,7 @@ namespace AlneVan.Entities
 		[Browsable(false)]
 		public override Object ParentCollection 
 		{
-			get{ return this.parentCollection as Object;}
+			get{ return this.parentCollection;}
 			// Anything that is not a TList<TbKaryawan> turns into null here, which detaches the
 			// entity from any list.
 			set{ this.parentCollection = value as TList<TbKaryawan>;}

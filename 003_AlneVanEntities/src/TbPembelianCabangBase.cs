@@ -471,7 +471,7 @@ namespace AlneVan.Entities
 			{
 				// A new array is built on every call, so callers may modify it. The names are the
 				// database column names, in table order.
-				string[] tableColumns = new string [] {
+				return new string [] {
 					"IDTrx", 
 					"TGLTRX", 
 					"IDSupplier", 
@@ -482,8 +482,6 @@ namespace AlneVan.Entities
 					"Username", 
 					"NIP", 
 					"Cabang" };
-				
-				return tableColumns;
 			}
 		}
 		#endregion
@@ -1053,7 +1051,7 @@ public void OnCancelAddNew()
 				{
 					this._entityId = new TbPembelianCabangKey(this);
 				}
-				return _entityId as TbPembelianCabangKey;
+				return _entityId;
 			}
 			set
 			{

@@ -1388,7 +1388,7 @@ namespace AlneVan.Entities
 				return false;
 			}
 
-			return TbPembelianDetilBase.ValueEquals(this, (TbPembelianDetilBase) toObject);
+			return TbPembelianDetilBase.ValueEquals(this, toObject);
 		}
 
 		#endregion // End of Standard Equals function.

@@ -950,17 +950,17 @@ namespace AlneVan.Entities
 			result = result || entityData.Penjualan != _originalData.Penjualan;
 			// True when exactly one side is null or both have values that differ. Two nulls count
 			// as equal.
-			result = result || ((System.DateTime?)entityData.Tgltrx != (System.DateTime?)_originalData.Tgltrx && (entityData.Tgltrx == null || _originalData.Tgltrx == null || (System.DateTime)entityData.Tgltrx != (System.DateTime)_originalData.Tgltrx));
+			result = result || (entityData.Tgltrx != _originalData.Tgltrx && (entityData.Tgltrx == null || _originalData.Tgltrx == null || (System.DateTime)entityData.Tgltrx != (System.DateTime)_originalData.Tgltrx));
 			result = result || entityData.IdCustomer != _originalData.IdCustomer;
 			result = result || entityData.Jenis != _originalData.Jenis;
-			result = result || ((System.DateTime?)entityData.TanggalJatuhTempo != (System.DateTime?)_originalData.TanggalJatuhTempo && (entityData.TanggalJatuhTempo == null || _originalData.TanggalJatuhTempo == null || (System.DateTime)entityData.TanggalJatuhTempo != (System.DateTime)_originalData.TanggalJatuhTempo));
-			result = result || ((System.Decimal?)entityData.OngkosKirim != (System.Decimal?)_originalData.OngkosKirim && (entityData.OngkosKirim == null || _originalData.OngkosKirim == null || (System.Decimal)entityData.OngkosKirim != (System.Decimal)_originalData.OngkosKirim));
-			result = result || ((System.Decimal?)entityData.Grandtotal != (System.Decimal?)_originalData.Grandtotal && (entityData.Grandtotal == null || _originalData.Grandtotal == null || (System.Decimal)entityData.Grandtotal != (System.Decimal)_originalData.Grandtotal));
+			result = result || (entityData.TanggalJatuhTempo != _originalData.TanggalJatuhTempo && (entityData.TanggalJatuhTempo == null || _originalData.TanggalJatuhTempo == null || (System.DateTime)entityData.TanggalJatuhTempo != (System.DateTime)_originalData.TanggalJatuhTempo));
+			result = result || (entityData.OngkosKirim != _originalData.OngkosKirim && (entityData.OngkosKirim == null || _originalData.OngkosKirim == null || (System.Decimal)entityData.OngkosKirim != (System.Decimal)_originalData.OngkosKirim));
+			result = result || (entityData.Grandtotal != _originalData.Grandtotal && (entityData.Grandtotal == null || _originalData.Grandtotal == null || (System.Decimal)entityData.Grandtotal != (System.Decimal)_originalData.Grandtotal));
 			result = result || entityData.Username != _originalData.Username;
 			result = result || entityData.Nip != _originalData.Nip;
-			result = result || ((System.Decimal?)entityData.Uangmuka != (System.Decimal?)_originalData.Uangmuka && (entityData.Uangmuka == null || _originalData.Uangmuka == null || (System.Decimal)entityData.Uangmuka != (System.Decimal)_originalData.Uangmuka));
-			result = result || ((System.Decimal?)entityData.Bayar != (System.Decimal?)_originalData.Bayar && (entityData.Bayar == null || _originalData.Bayar == null || (System.Decimal)entityData.Bayar != (System.Decimal)_originalData.Bayar));
-			result = result || ((System.Decimal?)entityData.Kembali != (System.Decimal?)_originalData.Kembali && (entityData.Kembali == null || _originalData.Kembali == null || (System.Decimal)entityData.Kembali != (System.Decimal)_originalData.Kembali));
+			result = result || (entityData.Uangmuka != _originalData.Uangmuka && (entityData.Uangmuka == null || _originalData.Uangmuka == null || (System.Decimal)entityData.Uangmuka != (System.Decimal)_originalData.Uangmuka));
+			result = result || (entityData.Bayar != _originalData.Bayar && (entityData.Bayar == null || _originalData.Bayar == null || (System.Decimal)entityData.Bayar != (System.Decimal)_originalData.Bayar));
+			result = result || (entityData.Kembali != _originalData.Kembali && (entityData.Kembali == null || _originalData.Kembali == null || (System.Decimal)entityData.Kembali != (System.Decimal)_originalData.Kembali));
 			result = result || entityData.Pengirim != _originalData.Pengirim;
 			result = result || entityData.AlamatKirim != _originalData.AlamatKirim;
 			return result;
@@ -1033,7 +1033,7 @@ namespace AlneVan.Entities
 			if (toObject == null)
 				return false;
 			
-			return ValueEquals(this, toObject as TbPenjualanAntriBase);
+			return ValueEquals(this, toObject);
 		}
 
 	    /// <summary>

@@ -116,12 +116,12 @@ namespace AlneVan.Entities
 			public string OriginalIdDetil = null;
 			public string IdTrx = null;
 			public string Idbarang = null;
-			public Decimal? Hpp = (Decimal?) null;
-			public Decimal? HargaJual = (Decimal?) null;
-			public Decimal? Jumlah = (Decimal?) null;
-			public Decimal? Diskon = (Decimal?) null;
-			public Decimal? Pajak = (Decimal?) null;
-			public Decimal? Subtotal = (Decimal?) null;
+			public Decimal? Hpp = null;
+			public Decimal? HargaJual = null;
+			public Decimal? Jumlah = null;
+			public Decimal? Diskon = null;
+			public Decimal? Pajak = null;
+			public Decimal? Subtotal = null;
 			#endregion
 			
 			#region Clone

@@ -598,7 +598,7 @@ namespace AlneVan.Entities
 		/// <returns>A new <see cref="TbReturPembelian"/> object.</returns>
 		public virtual TbReturPembelian Copy()
 		{
-			return this.Copy((IDictionary)null);
+			return this.Copy(null);
 		}
 		
 		/// <summary>
@@ -717,7 +717,7 @@ namespace AlneVan.Entities
 		/// </summary>
 		public virtual TbReturPembelian DeepCopy()
 		{
-			return EntityHelper.Clone(this as TbReturPembelian) as TbReturPembelian;
+			return EntityHelper.Clone(this as TbReturPembelian);
 		}
 
 		#endregion

@@ -446,7 +446,7 @@ namespace AlneVan.Entities
 			// whether Unchanged, Changed or Added.
 			copy.EntityState = this.EntityState;
 			copy.SuppressEntityEvents = false;
-			return (TbReturPenjualanDetil) copy;
+			return copy;
 		}
 		#endregion
 

@@ -834,7 +834,7 @@ namespace AlneVan.Entities
             {		
 				if (ColumnChanging != null)
 				{
-					ColumnChanging(this, new TbServerPulsaEventArgs(column, (object)value));
+					ColumnChanging(this, new TbServerPulsaEventArgs(column, value));
 				}
 			}
 		}
@@ -846,7 +846,7 @@ namespace AlneVan.Entities
             {
 				if (ColumnChanged != null)
 				{
-					ColumnChanged(this, new TbServerPulsaEventArgs(column, (object)value));
+					ColumnChanged(this, new TbServerPulsaEventArgs(column, value));
 				}
 
 				this.OnEntityChanged();

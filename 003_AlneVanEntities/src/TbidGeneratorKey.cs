@@ -106,7 +106,7 @@ namespace AlneVan.Entities
 			{
 				// Each part is read on its own. A missing or null entry becomes its type's empty value,
 				// and a null dictionary changes neither part.
-				NextNo = values["NextNo"] != null ? (int) EntityUtil.ChangeType(values["NextNo"], typeof(int)) : (int)0;
+				NextNo = values["NextNo"] != null ? (int) EntityUtil.ChangeType(values["NextNo"], typeof(int)) : 0;
 				TableNama = values["TableNama"] != null ? (string) EntityUtil.ChangeType(values["TableNama"], typeof(string)) : string.Empty;
 			}
 		}

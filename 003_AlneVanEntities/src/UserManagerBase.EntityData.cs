@@ -94,7 +94,7 @@ namespace AlneVan.Entities
 				// builds a new key.
 				if (value != null)
 				{
-					value.Entity = (UserManagerBase) this;
+					value.Entity = this;
 				}
 			
 				this._entityId = value;

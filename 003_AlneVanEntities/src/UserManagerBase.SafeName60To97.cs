@@ -46,7 +46,7 @@ namespace AlneVan.Entities
 				// Raised before the store, so handlers see the old value both in the argument and
 				// through the property. If a handler throws, the value and the state stay as they
 				// were.
-				OnColumnChanging(UserManagerColumn.SafeName60, (System.String) this.entityData.SafeName60);
+				OnColumnChanging(UserManagerColumn.SafeName60, this.entityData.SafeName60);
 				// No trimming or length check happens here. The length of 5 and the nullability
 				// are declared only by the DataObjectField attribute above.
 				this.entityData.SafeName60 = value;
@@ -56,7 +56,7 @@ namespace AlneVan.Entities
 				// Passed the value read back after the store, which is the new one. If a handler
 				// throws here, the new value and state are kept but PropertyChanged is never
 				// raised.
-				OnColumnChanged(UserManagerColumn.SafeName60, (System.String) this.entityData.SafeName60);
+				OnColumnChanged(UserManagerColumn.SafeName60, this.entityData.SafeName60);
 				// Raised last so a refreshing view sees both the new value and the updated state.
 				// The string must match the property name exactly or bindings miss the update.
 				OnPropertyChanged("SafeName60");
@@ -80,10 +80,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName61 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName61, (System.String) this.entityData.SafeName61);
+				OnColumnChanging(UserManagerColumn.SafeName61, this.entityData.SafeName61);
 				this.entityData.SafeName61 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName61, (System.String) this.entityData.SafeName61);
+				OnColumnChanged(UserManagerColumn.SafeName61, this.entityData.SafeName61);
 				OnPropertyChanged("SafeName61");
 			}
 		}
@@ -105,10 +105,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName62 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName62, (System.String) this.entityData.SafeName62);
+				OnColumnChanging(UserManagerColumn.SafeName62, this.entityData.SafeName62);
 				this.entityData.SafeName62 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName62, (System.String) this.entityData.SafeName62);
+				OnColumnChanged(UserManagerColumn.SafeName62, this.entityData.SafeName62);
 				OnPropertyChanged("SafeName62");
 			}
 		}
@@ -130,10 +130,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName63 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName63, (System.String) this.entityData.SafeName63);
+				OnColumnChanging(UserManagerColumn.SafeName63, this.entityData.SafeName63);
 				this.entityData.SafeName63 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName63, (System.String) this.entityData.SafeName63);
+				OnColumnChanged(UserManagerColumn.SafeName63, this.entityData.SafeName63);
 				OnPropertyChanged("SafeName63");
 			}
 		}
@@ -155,10 +155,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName64 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName64, (System.String) this.entityData.SafeName64);
+				OnColumnChanging(UserManagerColumn.SafeName64, this.entityData.SafeName64);
 				this.entityData.SafeName64 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName64, (System.String) this.entityData.SafeName64);
+				OnColumnChanged(UserManagerColumn.SafeName64, this.entityData.SafeName64);
 				OnPropertyChanged("SafeName64");
 			}
 		}
@@ -179,10 +179,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName65 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName65, (System.String) this.entityData.SafeName65);
+				OnColumnChanging(UserManagerColumn.SafeName65, this.entityData.SafeName65);
 				this.entityData.SafeName65 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName65, (System.String) this.entityData.SafeName65);
+				OnColumnChanged(UserManagerColumn.SafeName65, this.entityData.SafeName65);
 				OnPropertyChanged("SafeName65");
 			}
 		}
@@ -204,10 +204,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName66 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName66, (System.String) this.entityData.SafeName66);
+				OnColumnChanging(UserManagerColumn.SafeName66, this.entityData.SafeName66);
 				this.entityData.SafeName66 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName66, (System.String) this.entityData.SafeName66);
+				OnColumnChanged(UserManagerColumn.SafeName66, this.entityData.SafeName66);
 				OnPropertyChanged("SafeName66");
 			}
 		}
@@ -228,10 +228,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName67 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName67, (System.String) this.entityData.SafeName67);
+				OnColumnChanging(UserManagerColumn.SafeName67, this.entityData.SafeName67);
 				this.entityData.SafeName67 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName67, (System.String) this.entityData.SafeName67);
+				OnColumnChanged(UserManagerColumn.SafeName67, this.entityData.SafeName67);
 				OnPropertyChanged("SafeName67");
 			}
 		}
@@ -253,10 +253,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName68 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName68, (System.String) this.entityData.SafeName68);
+				OnColumnChanging(UserManagerColumn.SafeName68, this.entityData.SafeName68);
 				this.entityData.SafeName68 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName68, (System.String) this.entityData.SafeName68);
+				OnColumnChanged(UserManagerColumn.SafeName68, this.entityData.SafeName68);
 				OnPropertyChanged("SafeName68");
 			}
 		}
@@ -278,10 +278,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName69 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName69, (System.String) this.entityData.SafeName69);
+				OnColumnChanging(UserManagerColumn.SafeName69, this.entityData.SafeName69);
 				this.entityData.SafeName69 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName69, (System.String) this.entityData.SafeName69);
+				OnColumnChanged(UserManagerColumn.SafeName69, this.entityData.SafeName69);
 				OnPropertyChanged("SafeName69");
 			}
 		}
@@ -303,10 +303,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName70 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName70, (System.String) this.entityData.SafeName70);
+				OnColumnChanging(UserManagerColumn.SafeName70, this.entityData.SafeName70);
 				this.entityData.SafeName70 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName70, (System.String) this.entityData.SafeName70);
+				OnColumnChanged(UserManagerColumn.SafeName70, this.entityData.SafeName70);
 				OnPropertyChanged("SafeName70");
 			}
 		}
@@ -328,10 +328,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName71 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName71, (System.String) this.entityData.SafeName71);
+				OnColumnChanging(UserManagerColumn.SafeName71, this.entityData.SafeName71);
 				this.entityData.SafeName71 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName71, (System.String) this.entityData.SafeName71);
+				OnColumnChanged(UserManagerColumn.SafeName71, this.entityData.SafeName71);
 				OnPropertyChanged("SafeName71");
 			}
 		}
@@ -353,10 +353,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName72 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName72, (System.String) this.entityData.SafeName72);
+				OnColumnChanging(UserManagerColumn.SafeName72, this.entityData.SafeName72);
 				this.entityData.SafeName72 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName72, (System.String) this.entityData.SafeName72);
+				OnColumnChanged(UserManagerColumn.SafeName72, this.entityData.SafeName72);
 				OnPropertyChanged("SafeName72");
 			}
 		}
@@ -378,10 +378,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName73 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName73, (System.String) this.entityData.SafeName73);
+				OnColumnChanging(UserManagerColumn.SafeName73, this.entityData.SafeName73);
 				this.entityData.SafeName73 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName73, (System.String) this.entityData.SafeName73);
+				OnColumnChanged(UserManagerColumn.SafeName73, this.entityData.SafeName73);
 				OnPropertyChanged("SafeName73");
 			}
 		}
@@ -402,10 +402,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName74 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName74, (System.String) this.entityData.SafeName74);
+				OnColumnChanging(UserManagerColumn.SafeName74, this.entityData.SafeName74);
 				this.entityData.SafeName74 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName74, (System.String) this.entityData.SafeName74);
+				OnColumnChanged(UserManagerColumn.SafeName74, this.entityData.SafeName74);
 				OnPropertyChanged("SafeName74");
 			}
 		}
@@ -426,10 +426,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName75 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName75, (System.String) this.entityData.SafeName75);
+				OnColumnChanging(UserManagerColumn.SafeName75, this.entityData.SafeName75);
 				this.entityData.SafeName75 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName75, (System.String) this.entityData.SafeName75);
+				OnColumnChanged(UserManagerColumn.SafeName75, this.entityData.SafeName75);
 				OnPropertyChanged("SafeName75");
 			}
 		}
@@ -450,10 +450,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName76 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName76, (System.String) this.entityData.SafeName76);
+				OnColumnChanging(UserManagerColumn.SafeName76, this.entityData.SafeName76);
 				this.entityData.SafeName76 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName76, (System.String) this.entityData.SafeName76);
+				OnColumnChanged(UserManagerColumn.SafeName76, this.entityData.SafeName76);
 				OnPropertyChanged("SafeName76");
 			}
 		}
@@ -474,10 +474,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName77 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName77, (System.String) this.entityData.SafeName77);
+				OnColumnChanging(UserManagerColumn.SafeName77, this.entityData.SafeName77);
 				this.entityData.SafeName77 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName77, (System.String) this.entityData.SafeName77);
+				OnColumnChanged(UserManagerColumn.SafeName77, this.entityData.SafeName77);
 				OnPropertyChanged("SafeName77");
 			}
 		}
@@ -499,10 +499,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName78 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName78, (System.String) this.entityData.SafeName78);
+				OnColumnChanging(UserManagerColumn.SafeName78, this.entityData.SafeName78);
 				this.entityData.SafeName78 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName78, (System.String) this.entityData.SafeName78);
+				OnColumnChanged(UserManagerColumn.SafeName78, this.entityData.SafeName78);
 				OnPropertyChanged("SafeName78");
 			}
 		}
@@ -523,10 +523,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName79 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName79, (System.String) this.entityData.SafeName79);
+				OnColumnChanging(UserManagerColumn.SafeName79, this.entityData.SafeName79);
 				this.entityData.SafeName79 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName79, (System.String) this.entityData.SafeName79);
+				OnColumnChanged(UserManagerColumn.SafeName79, this.entityData.SafeName79);
 				OnPropertyChanged("SafeName79");
 			}
 		}
@@ -548,10 +548,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName80 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName80, (System.String) this.entityData.SafeName80);
+				OnColumnChanging(UserManagerColumn.SafeName80, this.entityData.SafeName80);
 				this.entityData.SafeName80 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName80, (System.String) this.entityData.SafeName80);
+				OnColumnChanged(UserManagerColumn.SafeName80, this.entityData.SafeName80);
 				OnPropertyChanged("SafeName80");
 			}
 		}
@@ -573,10 +573,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName81 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName81, (System.String) this.entityData.SafeName81);
+				OnColumnChanging(UserManagerColumn.SafeName81, this.entityData.SafeName81);
 				this.entityData.SafeName81 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName81, (System.String) this.entityData.SafeName81);
+				OnColumnChanged(UserManagerColumn.SafeName81, this.entityData.SafeName81);
 				OnPropertyChanged("SafeName81");
 			}
 		}
@@ -597,10 +597,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName82 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName82, (System.String) this.entityData.SafeName82);
+				OnColumnChanging(UserManagerColumn.SafeName82, this.entityData.SafeName82);
 				this.entityData.SafeName82 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName82, (System.String) this.entityData.SafeName82);
+				OnColumnChanged(UserManagerColumn.SafeName82, this.entityData.SafeName82);
 				OnPropertyChanged("SafeName82");
 			}
 		}
@@ -621,10 +621,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName83 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName83, (System.String) this.entityData.SafeName83);
+				OnColumnChanging(UserManagerColumn.SafeName83, this.entityData.SafeName83);
 				this.entityData.SafeName83 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName83, (System.String) this.entityData.SafeName83);
+				OnColumnChanged(UserManagerColumn.SafeName83, this.entityData.SafeName83);
 				OnPropertyChanged("SafeName83");
 			}
 		}
@@ -645,10 +645,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName84 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName84, (System.String) this.entityData.SafeName84);
+				OnColumnChanging(UserManagerColumn.SafeName84, this.entityData.SafeName84);
 				this.entityData.SafeName84 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName84, (System.String) this.entityData.SafeName84);
+				OnColumnChanged(UserManagerColumn.SafeName84, this.entityData.SafeName84);
 				OnPropertyChanged("SafeName84");
 			}
 		}
@@ -669,10 +669,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName85 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName85, (System.String) this.entityData.SafeName85);
+				OnColumnChanging(UserManagerColumn.SafeName85, this.entityData.SafeName85);
 				this.entityData.SafeName85 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName85, (System.String) this.entityData.SafeName85);
+				OnColumnChanged(UserManagerColumn.SafeName85, this.entityData.SafeName85);
 				OnPropertyChanged("SafeName85");
 			}
 		}
@@ -694,10 +694,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName86 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName86, (System.String) this.entityData.SafeName86);
+				OnColumnChanging(UserManagerColumn.SafeName86, this.entityData.SafeName86);
 				this.entityData.SafeName86 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName86, (System.String) this.entityData.SafeName86);
+				OnColumnChanged(UserManagerColumn.SafeName86, this.entityData.SafeName86);
 				OnPropertyChanged("SafeName86");
 			}
 		}
@@ -718,10 +718,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName87 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName87, (System.String) this.entityData.SafeName87);
+				OnColumnChanging(UserManagerColumn.SafeName87, this.entityData.SafeName87);
 				this.entityData.SafeName87 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName87, (System.String) this.entityData.SafeName87);
+				OnColumnChanged(UserManagerColumn.SafeName87, this.entityData.SafeName87);
 				OnPropertyChanged("SafeName87");
 			}
 		}
@@ -742,10 +742,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName88 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName88, (System.String) this.entityData.SafeName88);
+				OnColumnChanging(UserManagerColumn.SafeName88, this.entityData.SafeName88);
 				this.entityData.SafeName88 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName88, (System.String) this.entityData.SafeName88);
+				OnColumnChanged(UserManagerColumn.SafeName88, this.entityData.SafeName88);
 				OnPropertyChanged("SafeName88");
 			}
 		}
@@ -766,10 +766,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName89 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName89, (System.String) this.entityData.SafeName89);
+				OnColumnChanging(UserManagerColumn.SafeName89, this.entityData.SafeName89);
 				this.entityData.SafeName89 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName89, (System.String) this.entityData.SafeName89);
+				OnColumnChanged(UserManagerColumn.SafeName89, this.entityData.SafeName89);
 				OnPropertyChanged("SafeName89");
 			}
 		}
@@ -790,10 +790,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName90 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName90, (System.String) this.entityData.SafeName90);
+				OnColumnChanging(UserManagerColumn.SafeName90, this.entityData.SafeName90);
 				this.entityData.SafeName90 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName90, (System.String) this.entityData.SafeName90);
+				OnColumnChanged(UserManagerColumn.SafeName90, this.entityData.SafeName90);
 				OnPropertyChanged("SafeName90");
 			}
 		}
@@ -814,10 +814,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName91 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName91, (System.String) this.entityData.SafeName91);
+				OnColumnChanging(UserManagerColumn.SafeName91, this.entityData.SafeName91);
 				this.entityData.SafeName91 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName91, (System.String) this.entityData.SafeName91);
+				OnColumnChanged(UserManagerColumn.SafeName91, this.entityData.SafeName91);
 				OnPropertyChanged("SafeName91");
 			}
 		}
@@ -838,10 +838,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName92 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName92, (System.String) this.entityData.SafeName92);
+				OnColumnChanging(UserManagerColumn.SafeName92, this.entityData.SafeName92);
 				this.entityData.SafeName92 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName92, (System.String) this.entityData.SafeName92);
+				OnColumnChanged(UserManagerColumn.SafeName92, this.entityData.SafeName92);
 				OnPropertyChanged("SafeName92");
 			}
 		}
@@ -862,10 +862,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName93 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName93, (System.String) this.entityData.SafeName93);
+				OnColumnChanging(UserManagerColumn.SafeName93, this.entityData.SafeName93);
 				this.entityData.SafeName93 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName93, (System.String) this.entityData.SafeName93);
+				OnColumnChanged(UserManagerColumn.SafeName93, this.entityData.SafeName93);
 				OnPropertyChanged("SafeName93");
 			}
 		}
@@ -886,10 +886,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName94 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName94, (System.String) this.entityData.SafeName94);
+				OnColumnChanging(UserManagerColumn.SafeName94, this.entityData.SafeName94);
 				this.entityData.SafeName94 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName94, (System.String) this.entityData.SafeName94);
+				OnColumnChanged(UserManagerColumn.SafeName94, this.entityData.SafeName94);
 				OnPropertyChanged("SafeName94");
 			}
 		}
@@ -910,10 +910,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName95 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName95, (System.String) this.entityData.SafeName95);
+				OnColumnChanging(UserManagerColumn.SafeName95, this.entityData.SafeName95);
 				this.entityData.SafeName95 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName95, (System.String) this.entityData.SafeName95);
+				OnColumnChanged(UserManagerColumn.SafeName95, this.entityData.SafeName95);
 				OnPropertyChanged("SafeName95");
 			}
 		}
@@ -934,10 +934,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName96 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName96, (System.String) this.entityData.SafeName96);
+				OnColumnChanging(UserManagerColumn.SafeName96, this.entityData.SafeName96);
 				this.entityData.SafeName96 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName96, (System.String) this.entityData.SafeName96);
+				OnColumnChanged(UserManagerColumn.SafeName96, this.entityData.SafeName96);
 				OnPropertyChanged("SafeName96");
 			}
 		}
@@ -959,10 +959,10 @@ namespace AlneVan.Entities
 			{
 				if (this.entityData.SafeName97 == value) return;
 
-				OnColumnChanging(UserManagerColumn.SafeName97, (System.String) this.entityData.SafeName97);
+				OnColumnChanging(UserManagerColumn.SafeName97, this.entityData.SafeName97);
 				this.entityData.SafeName97 = value;
 				if( this.EntityState == EntityState.Unchanged )this.EntityState = EntityState.Changed; // once Changed... always Changed...
-				OnColumnChanged(UserManagerColumn.SafeName97, (System.String) this.entityData.SafeName97);
+				OnColumnChanged(UserManagerColumn.SafeName97, this.entityData.SafeName97);
 				OnPropertyChanged("SafeName97");
 			}
 		}
