@@ -226,7 +226,7 @@ namespace AlneVan.UnitTests {
 			{
 				// The text is read whole before deserializing, so the file is closed before it is
 				// deleted below.
-				ProfilPerusahaan entity = (ProfilPerusahaan)EntityHelper.DeserializeEntityXml<ProfilPerusahaan>(reader.ReadToEnd());
+				ProfilPerusahaan entity = EntityHelper.DeserializeEntityXml<ProfilPerusahaan>(reader.ReadToEnd());
 				reader.Close();
 			}
 

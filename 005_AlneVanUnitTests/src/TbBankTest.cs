@@ -362,7 +362,7 @@ namespace AlneVan.UnitTests
 			using(StreamReader sr = File.OpenText(filePath))
 			{
 				//Use a local variable to avoid compiler warnings.
-				TbBank mock = (TbBank)EntityHelper.DeserializeEntityXml<TbBank>(sr.ReadToEnd());
+				TbBank mock = EntityHelper.DeserializeEntityXml<TbBank>(sr.ReadToEnd());
 				sr.Close();
 			} 
 			// Removes the shared temp file, so running this step again without Step_06 fails the

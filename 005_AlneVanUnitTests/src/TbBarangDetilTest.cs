@@ -329,7 +329,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 
 				// Test Clone
-				_tbBarangDetil = (TbBarangDetil)mock.Copy();
+				_tbBarangDetil = mock.Copy();
 				_tbBarangDetil = (TbBarangDetil)mock.Clone();
 		 		// Compares field values, not references, so a clone that holds the same values
 		 		// passes.

@@ -366,7 +366,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(transaction );
                 // This Copy result is overwritten on the next line, so only Clone is checked by
                 // the assertion.
-                TbBarang _mockCopy = mock.Copy() as TbBarang;
+                TbBarang _mockCopy = mock.Copy();
                 _mockCopy = mock.Clone() as TbBarang;
 				Assert.IsTrue(TbBarang.ValueEquals(_mockCopy, mock), "Clone is not working");
 			}

@@ -266,7 +266,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				// Copy is called only to check it does not throw; its result is replaced by Clone
 				// before the comparison.
-				TbGajiBayar copy = (TbGajiBayar)mock.Copy();
+				TbGajiBayar copy = mock.Copy();
 				copy = (TbGajiBayar)mock.Clone();
 				Assert.IsTrue(TbGajiBayarBase.ValueEquals(copy, mock), "Clone is not working");
 			}

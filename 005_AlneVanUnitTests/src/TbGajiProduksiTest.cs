@@ -204,7 +204,7 @@ namespace AlneVan.UnitTests
 			
 			using (StreamReader reader = File.OpenText(serializedPropertiesFile))
 			{
-				TbGajiProduksi obj = (TbGajiProduksi) EntityHelper.DeserializeEntityXml<TbGajiProduksi>(reader.ReadToEnd());
+				TbGajiProduksi obj = EntityHelper.DeserializeEntityXml<TbGajiProduksi>(reader.ReadToEnd());
 				
 				reader.Close();
 			}
@@ -338,7 +338,7 @@ namespace AlneVan.UnitTests
 			using (AlneVan.Data.TransactionManager transaction = CreateTransaction())
 			{
 				mock = CreateMockInstance(transaction);
-				TbGajiProduksi copy = mock.Copy() as TbGajiProduksi;
+				TbGajiProduksi copy = mock.Copy();
 				copy = mock.Clone() as TbGajiProduksi;
 				
 				Assert.IsTrue(TbGajiProduksiBase.ValueEquals(copy, mock), "Clone is not working");

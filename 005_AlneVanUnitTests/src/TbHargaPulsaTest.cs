@@ -319,7 +319,7 @@ namespace AlneVan.UnitTests
 				this.mock = CreateMockInstance(tm);
 				// Copy's result is overwritten on the next line, so only Clone is checked by
 				// ValueEquals.
-				TbHargaPulsa entityCopy = this.mock.Copy() as TbHargaPulsa;
+				TbHargaPulsa entityCopy = this.mock.Copy();
 				entityCopy = this.mock.Clone() as TbHargaPulsa;
 				Assert.IsTrue(TbHargaPulsaBase.ValueEquals(entityCopy, this.mock), "Clone is not working");
 			}

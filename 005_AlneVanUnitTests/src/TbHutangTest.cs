@@ -251,7 +251,7 @@ namespace AlneVan.UnitTests {
 			{
 			mock = CreateMockInstance(tm);
 	
-			TbHutang cloned = mock.Copy() as TbHutang;
+			TbHutang cloned = mock.Copy();
 			cloned = mock.Clone() as TbHutang;
 			
 			// Only the Clone result reaches this comparison. The Copy result is replaced on the

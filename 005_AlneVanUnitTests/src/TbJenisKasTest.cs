@@ -382,7 +382,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				
 				// test the Copy Method
-				TbJenisKas copy = mock.Copy() as TbJenisKas;
+				TbJenisKas copy = mock.Copy();
 				
 				// test the Clone
 				copy = mock.Clone() as TbJenisKas;

@@ -178,7 +178,7 @@ namespace AlneVan.UnitTests
 				// A null filter and an empty order string, with start 0 and page length 10, ask
 				// for the first page of up to 10 rows. The count comes back through the out
 				// parameter; -1 is only a value to show it was never set.
-				mockCollection = DataRepository.TbKaryawanProvider.Find(tm, (IFilterParameterCollection)null, "", 0, 10, out count);
+				mockCollection = DataRepository.TbKaryawanProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 
 				Console.WriteLine("DataRepository.TbKaryawanProvider.Find():");

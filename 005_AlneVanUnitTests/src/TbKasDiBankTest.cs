@@ -122,7 +122,7 @@ namespace AlneVan.UnitTests
 
 				// A null filter and an empty sort string ask for all rows unfiltered; 0 and 10
 				// request the first page of up to ten rows.
-				mockCollection = DataRepository.TbKasDiBankProvider.Find(tm, (IFilterParameterCollection)null, "", 0, 10, out count);
+				mockCollection = DataRepository.TbKasDiBankProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 
 				Console.WriteLine("DataRepository.TbKasDiBankProvider.Find():");

@@ -272,7 +272,7 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				int count = -1;
-				this.mockCollection = DataRepository.TbMutasiCabangProvider.Find(tm, (IFilterParameterCollection)null, string.Empty, 0, 10, out count);
+				this.mockCollection = DataRepository.TbMutasiCabangProvider.Find(tm, null, string.Empty, 0, 10, out count);
 
 				Assert.IsTrue(count >= 0 && this.mockCollection != null, "Query Failed to issue Find Command.");
 

@@ -413,7 +413,7 @@ namespace AlneVan.UnitTests
 			using(StreamReader reader = File.OpenText(filePath))
 			{
 				xml = reader.ReadToEnd();
-				TbMutasi deserializedObject = (TbMutasi)EntityHelper.DeserializeEntityXml<TbMutasi>(xml);
+				TbMutasi deserializedObject = EntityHelper.DeserializeEntityXml<TbMutasi>(xml);
 				reader.Close();
 			}
 			// The temporary file is deleted only after a successful read, so a failed deserialize

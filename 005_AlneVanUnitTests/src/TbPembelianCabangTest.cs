@@ -416,7 +416,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				// This copy is overwritten at once by the clone, so only Clone is compared with
 				// ValueEquals.
-				TbPembelianCabang compareObject = (TbPembelianCabang)mock.Copy();
+				TbPembelianCabang compareObject = mock.Copy();
 				
 				compareObject = (TbPembelianCabang)mock.Clone();				
 				Assert.IsTrue(TbPembelianCabang.ValueEquals(compareObject, mock),"Clone is not working");

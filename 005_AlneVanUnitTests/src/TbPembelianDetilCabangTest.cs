@@ -503,7 +503,7 @@ namespace AlneVan.UnitTests
 			newEntity.Subtotal = 24M;
 
 			// Exercise adding and removing the entity in a collection.
-			TList<Entity> testCol =(TList<Entity>) new TList<Entity>();
+			TList<Entity> testCol = new TList<Entity>();
 			// Adding and then removing leaves the list empty; the entity is returned without
 			// belonging to any collection.
 			testCol.Add(newEntity);

@@ -411,9 +411,9 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				// The result of Copy is replaced on the next line, so only Clone is compared by
 				// value with the mock.
-				TbPembelian copy = (TbPembelian)mock.Copy();
+				TbPembelian copy = mock.Copy();
 				copy = (TbPembelian)mock.Clone();
-				Assert.IsTrue(TbPembelianBase.ValueEquals((TbPembelianBase)copy, (TbPembelianBase)mock),
+				Assert.IsTrue(TbPembelianBase.ValueEquals(copy, mock),
 					"Clone is not working");
 			}
 		}

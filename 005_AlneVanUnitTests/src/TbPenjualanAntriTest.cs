@@ -228,12 +228,12 @@ namespace AlneVan.UnitTests
 			// Assert the file was serialized.
 			Assert.IsTrue(File.Exists(filename), @"Serialized mock file not found to deserialize");
 			
-			// Only the cast and the absence of exceptions are checked; the read-back values are
+			// Only the absence of exceptions is checked; the read-back values are
 			// never compared with the mock.
 			using ( StreamReader sr = File.OpenText(filename) )
 			{
 				// Deserialize using the entity helper.
-				TbPenjualanAntri temp = (TbPenjualanAntri)EntityHelper.DeserializeEntityXml<TbPenjualanAntri>(sr.ReadToEnd());
+				TbPenjualanAntri temp = EntityHelper.DeserializeEntityXml<TbPenjualanAntri>(sr.ReadToEnd());
 				// Redundant with the using block, which also closes the reader.
 				sr.Close();
 			}

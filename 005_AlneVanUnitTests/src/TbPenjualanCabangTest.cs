@@ -474,7 +474,7 @@ namespace AlneVan.UnitTests
 				this.mock = CreateMockInstance(tm);
 
 				// copy the created entity to another instance
-				TbPenjualanCabang discreteInstance = mock.Copy() as TbPenjualanCabang;
+				TbPenjualanCabang discreteInstance = mock.Copy();
 				
 				// compare the created entity with the cloned entity
 				discreteInstance = (TbPenjualanCabang)this.mock.Clone();

@@ -490,7 +490,7 @@ public class TbPenjualanTest {
 			mock = CreateMockInstance(transactionManager);
 			// The Copy result is replaced at once by Clone, so only Clone is compared with the
 			// original.
-			TbPenjualan copyOfmock = (TbPenjualan)mock.Copy();
+			TbPenjualan copyOfmock = mock.Copy();
 			copyOfmock = (TbPenjualan)mock.Clone();
 			Assert.IsTrue( TbPenjualan.ValueEquals(copyOfmock, mock) ,"Clone is not working");
 		}

@@ -36,12 +36,10 @@ namespace AlneVan.UnitTests
 			// their using blocks accept a null value.
 			TransactionManager _transactionManager = null;
 			
-			// The cast to NetTiersProviderBase assumes the configured provider derives from it;
-			// any other provider makes this cast throw.
-			if (((NetTiersProviderBase)DataRepository.Provider).IsTransactionSupported)
+			if (DataRepository.Provider.IsTransactionSupported)
 			{
 				// Create a transaction.
-				_transactionManager = ((NetTiersProviderBase)DataRepository.Provider).CreateTransaction();
+				_transactionManager = DataRepository.Provider.CreateTransaction();
 				// ReadUncommitted lets reads inside this transaction see rows that this same test
 				// inserted but has not committed.
 				_transactionManager.BeginTransaction(System.Data.IsolationLevel.ReadUncommitted);
@@ -62,7 +60,7 @@ namespace AlneVan.UnitTests
 		{
 			Console.WriteLine(new string('-', 75));
 			// Prints the provider's configured name, so the log shows which backend the run used.
-			Console.WriteLine("-- Testing the TbPoDetil Entity with the {0} --", ((System.Configuration.Provider.ProviderBase)DataRepository.Provider).Name);
+			Console.WriteLine("-- Testing the TbPoDetil Entity with the {0} --", DataRepository.Provider.Name);
 			Console.WriteLine(new string('-', 75));
 		}
 		#endregion

@@ -523,7 +523,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				// Copy is exercised for the side effect only. Its result is replaced by Clone on
 				// the next line, and only the clone is compared.
-				TbReturPembelianDetilCabang target = (TbReturPembelianDetilCabang)mock.Copy();
+				TbReturPembelianDetilCabang target = mock.Copy();
 				target = (TbReturPembelianDetilCabang)mock.Clone();
 				// ValueEquals compares field values, not references, so a clone that is a distinct
 				// object still passes.

@@ -376,7 +376,7 @@ namespace AlneVan.UnitTests
             using( TransactionManager tm = CreateTransaction() )
             {
                 mock = CreateMockInstance(tm);
-                TbReturPembelian copy = mock.Copy() as TbReturPembelian;
+                TbReturPembelian copy = mock.Copy();
                 copy = mock.Clone() as TbReturPembelian;
                 Assert.IsTrue( TbReturPembelian.ValueEquals(copy, mock), "Clone is not working");
             }

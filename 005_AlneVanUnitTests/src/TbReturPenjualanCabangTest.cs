@@ -316,7 +316,7 @@ namespace AlneVan.UnitTests
 			
 			using (StreamReader rdr = File.OpenText(path))
 			{
-				object newEntity = (object) EntityHelper.DeserializeEntityXml<TbReturPenjualanCabang>(rdr.ReadToEnd());
+				object newEntity = EntityHelper.DeserializeEntityXml<TbReturPenjualanCabang>(rdr.ReadToEnd());
 				rdr.Close();
 			}
 			// The file is deleted only after the reader is closed, since an open reader would lock

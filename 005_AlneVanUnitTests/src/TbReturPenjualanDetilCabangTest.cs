@@ -297,7 +297,7 @@ namespace AlneVan.UnitTests
 			using (StreamReader stream = File.OpenText(serializePath))
 			{
 				AlneVan.Entities.TbReturPenjualanDetilCabang deserialized = 
-					(AlneVan.Entities.TbReturPenjualanDetilCabang)EntityHelper.DeserializeEntityXml<AlneVan.Entities.TbReturPenjualanDetilCabang>(stream.ReadToEnd());
+					EntityHelper.DeserializeEntityXml<AlneVan.Entities.TbReturPenjualanDetilCabang>(stream.ReadToEnd());
 				stream.Close();
 			}
 			
@@ -378,7 +378,7 @@ namespace AlneVan.UnitTests
 		
 		
 			// Get By IdDetil
-			AlneVan.Entities.TbReturPenjualanDetilCabang reloaded = DataRepository.TbReturPenjualanDetilCabangProvider.GetByIdDetil(transactionManager, ((AlneVan.Entities.TbReturPenjualanDetilCabang)entity).IdDetil);
+			AlneVan.Entities.TbReturPenjualanDetilCabang reloaded = DataRepository.TbReturPenjualanDetilCabangProvider.GetByIdDetil(transactionManager, entity.IdDetil);
 			}
 	}
 
@@ -396,7 +396,7 @@ namespace AlneVan.UnitTests
 				// ----------------------
 				
 				// Test the Clone method
-				copy = (AlneVan.Entities.TbReturPenjualanDetilCabang)mock.Copy();
+				copy = mock.Copy();
 			
 				// Test the Clone method overload
 				copy = (AlneVan.Entities.TbReturPenjualanDetilCabang)mock.Clone();
@@ -440,19 +440,19 @@ namespace AlneVan.UnitTests
 			// Provide an instance of TbReturPenjualanDetilCabang with all required properties
 			// assigned, to test Inserts, etc.. and to test properties used in seeking
 			AlneVan.Entities.TbReturPenjualanDetilCabang mock = new AlneVan.Entities.TbReturPenjualanDetilCabang();
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).IdTrx = @"HWOSBORNZDZFDZUAZXIQATBL";				
+				mock.IdTrx = @"HWOSBORNZDZFDZUAZXIQATBL";				
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).IdDetil = @"HWOSBORNZDZFDZUAZXIQATBLdf";				
+				mock.IdDetil = @"HWOSBORNZDZFDZUAZXIQATBLdf";				
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).KodeBarang = @"HWOSBORNZDZFDZUAZXIQATBL";				
+				mock.KodeBarang = @"HWOSBORNZDZFDZUAZXIQATBL";				
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).HargaJual = (Decimal)47;
+				mock.HargaJual = (Decimal)47;
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).HargaRetur = (Decimal)47;
+				mock.HargaRetur = (Decimal)47;
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).Jumlah = (Decimal)47;
+				mock.Jumlah = (Decimal)47;
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).Subtotal = (Decimal)47;
+				mock.Subtotal = (Decimal)47;
 				// The list is filled and emptied again, so the mock returned is not left inside
 				// any list.
 				TList<AlneVan.Entities.TbReturPenjualanDetilCabang> dummyList = new TList<AlneVan.Entities.TbReturPenjualanDetilCabang>();
@@ -468,19 +468,19 @@ namespace AlneVan.UnitTests
 		public static void UpdateMockInstance_Generated(TransactionManager tm, AlneVan.Entities.TbReturPenjualanDetilCabang mock)
 		{ 
 			 
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).IdTrx = @"HWOSBORNZDZFDZUAZXIQATBL2";
+				mock.IdTrx = @"HWOSBORNZDZFDZUAZXIQATBL2";
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).IdDetil = @"HWOSBORNZDZFDZUAZXIQATBL732";
+				mock.IdDetil = @"HWOSBORNZDZFDZUAZXIQATBL732";
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).KodeBarang = @"HWOSBORNZDZFDZUAZXIQATBL2";
+				mock.KodeBarang = @"HWOSBORNZDZFDZUAZXIQATBL2";
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).HargaJual = (Decimal)47;
+				mock.HargaJual = (Decimal)47;
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).HargaRetur = (Decimal)137;
+				mock.HargaRetur = (Decimal)137;
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).Jumlah = (Decimal)137;
+				mock.Jumlah = (Decimal)137;
 				
-				((AlneVan.Entities.TbReturPenjualanDetilCabangBase)mock).Subtotal = (Decimal)137;
+				mock.Subtotal = (Decimal)137;
 			
 		}
 

@@ -279,7 +279,7 @@ namespace AlneVan.UnitTests
             
             using (StreamReader rdr = File.OpenText(filePath)) 
             {
-                TbReturPenjualanDetil d = (TbReturPenjualanDetil) EntityHelper.DeserializeEntityXml<TbReturPenjualanDetil>(rdr.ReadToEnd());
+                TbReturPenjualanDetil d = EntityHelper.DeserializeEntityXml<TbReturPenjualanDetil>(rdr.ReadToEnd());
                 rdr.Close();
             } 
             
@@ -404,7 +404,7 @@ namespace AlneVan.UnitTests
 
                 // Copy and Clone are both called, but only the clone is compared with the mock
                 // below.
-                TbReturPenjualanDetil original = (TbReturPenjualanDetil)mock.Copy();
+                TbReturPenjualanDetil original = mock.Copy();
                 TbReturPenjualanDetil copy = (TbReturPenjualanDetil)mock.Clone();
 
                 // You'll need to ensure that the TbReturPenjualanDetil.ValueEquals() tests all the properties of the entity...

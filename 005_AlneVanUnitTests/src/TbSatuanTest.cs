@@ -45,9 +45,9 @@ namespace AlneVan.UnitTests
 			// Returns null when the provider has no transaction support. Every caller wraps the
 			// result in a using block, which accepts null, and then passes null on to the provider
 			// calls.
-			if (((NetTiersProviderBase)DataRepository.Provider).IsTransactionSupported)
+			if (DataRepository.Provider.IsTransactionSupported)
 			{
-				tm = ((NetTiersProviderBase)DataRepository.Provider).CreateTransaction();
+				tm = DataRepository.Provider.CreateTransaction();
 				// ReadUncommitted lets queries inside this transaction see rows it has not
 				// committed yet, such as the mock inserted in the same test.
 				tm.BeginTransaction(IsolationLevel.ReadUncommitted);

@@ -478,7 +478,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 						
 				// Test Copy
-				TbSettingGaji copy = mock.Copy() as TbSettingGaji;
+				TbSettingGaji copy = mock.Copy();
 				// Overwrites the result of Copy, so only Clone is checked for equality with the
 				// mock.
 				copy = mock.Clone() as TbSettingGaji;

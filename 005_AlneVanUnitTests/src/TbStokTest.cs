@@ -430,7 +430,7 @@ namespace AlneVan.UnitTests
 				
 				// Copy's result is overwritten at once by Clone, so only Clone is checked by the
 				// assertion.
-				TbStok entity = (TbStok) this.mock.Copy();
+				TbStok entity = this.mock.Copy();
 				entity = (TbStok) this.mock.Clone();
 				
 				Assert.IsTrue( TbStok.ValueEquals(entity as TbStok, this.mock as TbStok),  "Clone is not working" );

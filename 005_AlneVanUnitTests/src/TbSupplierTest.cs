@@ -262,7 +262,7 @@ namespace AlneVan.UnitTests
 				// back. Step_07 only passes when this test has run earlier in the same session.
 				string outFile = Path.Combine(Path.GetTempPath(), "temp_TbSupplier.xml");
 				mock = CreateMockInstance(tm);
-				EntityHelper.SerializeXml((IEntity)mock, outFile);
+				EntityHelper.SerializeXml(mock, outFile);
 				Assert.IsTrue((File.Exists(outFile)), "Serialized mock not found");
 				Console.WriteLine("mock correctly serialized to a temporary file.");
             }
@@ -345,7 +345,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				// The Copy result is overwritten on the next line, so only Clone is checked by
 				// ValueEquals.
-				TbSupplier copy = mock.Copy() as TbSupplier;
+				TbSupplier copy = mock.Copy();
 				copy = mock.Clone() as TbSupplier;
 				Assert.IsTrue(TbSupplier.ValueEquals(copy, mock), "Clone is not working");
             }

@@ -376,12 +376,12 @@ namespace AlneVan.UnitTests
 			mock.Tanggal = new DateTime(2022, 4, 22, 17, 4, 11, 095);
 			mock.NamaServer = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock.Produk = "HWOSBORNZDZFDZUAZXIQATBL";
-			mock.Nominal = (Int32)33;
-			mock.HargaJual = (Int32)33;
-			mock.HargaBeli = (Int32)33;
+			mock.Nominal = 33;
+			mock.HargaJual = 33;
+			mock.HargaBeli = 33;
 			mock.Customer = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock.NomerHp = "HWOSBORNZDZFDZUAZXIQATBL";
-			mock.Tagihan = (Int32)33;
+			mock.Tagihan = 33;
 			mock.Username = "HWOSBORNZDZFDZUAZXIQATBL";
 			// The list is emptied again at once; only the mock is returned.
 			TList<TbTransaksiJualPulsa> sampleList = new TList<TbTransaksiJualPulsa>();
@@ -400,12 +400,12 @@ namespace AlneVan.UnitTests
 			mock.Tanggal = new DateTime(2022, 4, 22, 17, 4, 11, 097);
 			mock.NamaServer = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Produk = "HWOSBORNZDZFDZUAZXIQATBL2";
-			mock.Nominal = (Int32)33;
-			mock.HargaJual = (Int32)33;
-			mock.HargaBeli = (Int32)33;
+			mock.Nominal = 33;
+			mock.HargaJual = 33;
+			mock.HargaBeli = 33;
 			mock.Customer = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.NomerHp = "HWOSBORNZDZFDZUAZXIQATBL2";
-			mock.Tagihan = (Int32)33;
+			mock.Tagihan = 33;
 			mock.Username = "HWOSBORNZDZFDZUAZXIQATBL2";
 		}
 

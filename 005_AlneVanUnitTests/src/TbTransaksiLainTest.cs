@@ -347,7 +347,7 @@ namespace AlneVan.UnitTests
 				
 				// The Copy result is overwritten at once, so only the Clone result reaches the
 				// ValueEquals assertion.
-				TbTransaksiLain newMock = (TbTransaksiLain)mock.Copy();
+				TbTransaksiLain newMock = mock.Copy();
 				newMock = (TbTransaksiLain)mock.Clone();
 
                 Assert.IsTrue(TbTransaksiLain.ValueEquals(newMock, mock), "Clone is not working");

@@ -567,7 +567,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(transaction);
 
 				// Save a copy
-				TbakBarang temp = (TbakBarang)mock.Copy();
+				TbakBarang temp = mock.Copy();
 				
 				// Return a copy
 				temp = (TbakBarang)mock.Clone();

@@ -430,7 +430,7 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(txn);
 
-				TbakJurnalPenyesuaian entityCopy = mock.Copy() as TbakJurnalPenyesuaian;
+				TbakJurnalPenyesuaian entityCopy = mock.Copy();
 				entityCopy = mock.Clone() as TbakJurnalPenyesuaian;
 				Assert.IsTrue(TbakJurnalPenyesuaian.ValueEquals(entityCopy, mock), "Clone is not working");
 			}

@@ -93,7 +93,7 @@ namespace AlneVan.UnitTests
 				#region Standard Load
 				// Asks for page 0 with 10 rows, with no filter and an empty sort. The count starts
 				// at -1 so a query that never sets it fails the assertion below.
-				mockCollection = DataRepository.TbakJurnalProvider.Find(tm, (IFilterParameterCollection)null, "", 0, 10, out count); // By Paging
+				mockCollection = DataRepository.TbakJurnalProvider.Find(tm, null, "", 0, 10, out count); // By Paging
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbakJurnalProvider.Find():");
 				Console.WriteLine(mockCollection);

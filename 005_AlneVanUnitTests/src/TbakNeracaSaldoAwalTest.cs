@@ -467,7 +467,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				
 				// Copy()
-				TbakNeracaSaldoAwal copy = (TbakNeracaSaldoAwal)mock.Copy();
+				TbakNeracaSaldoAwal copy = mock.Copy();
 				
 				// Clone()
 				copy = (TbakNeracaSaldoAwal)mock.Clone();

@@ -296,7 +296,7 @@ namespace AlneVan.UnitTests
 			using (StreamReader sr = File.OpenText(tmpFile))
 			{
 				// deserialize the instance
-				TbakNeracaSaldoPenutupan newMock = (TbakNeracaSaldoPenutupan) EntityHelper.DeserializeEntityXml<TbakNeracaSaldoPenutupan>(sr.ReadToEnd());
+				TbakNeracaSaldoPenutupan newMock = EntityHelper.DeserializeEntityXml<TbakNeracaSaldoPenutupan>(sr.ReadToEnd());
 				// The explicit Close is redundant, because the using block disposes the reader
 				// either way.
 				sr.Close();
@@ -438,7 +438,7 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(transaction);
 				
-				TbakNeracaSaldoPenutupan copy = mock.Copy() as TbakNeracaSaldoPenutupan;
+				TbakNeracaSaldoPenutupan copy = mock.Copy();
 				
 				// The result of Copy is replaced straight away, so only Clone is checked by the
 				// ValueEquals assertion.

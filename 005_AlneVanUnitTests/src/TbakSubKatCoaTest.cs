@@ -382,7 +382,7 @@ namespace AlneVan.UnitTests
 
 				// The result of Copy is overwritten on the next line. Only Clone is checked by the
 				// assertion.
-				TbakSubKatCoa _tmp = mock.Copy() as TbakSubKatCoa;
+				TbakSubKatCoa _tmp = mock.Copy();
 
 				_tmp = (TbakSubKatCoa)mock.Clone();
 

@@ -367,7 +367,7 @@ namespace AlneVan.UnitTests
 				mock = CreateMockInstance(tm);
 				// Copy is called only to show that it does not throw. Only the Clone result is
 				// compared.
-				Tbbot tmpEntity = (Tbbot)mock.Copy();
+				Tbbot tmpEntity = mock.Copy();
 				tmpEntity = (Tbbot)mock.Clone();
 				// Checks that the values are equal, not that the two references are the same
 				// object.
