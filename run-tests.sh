@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 
 pg_ctlcluster 15 main start 2>/dev/null || true
 su postgres -c "psql -q -c \"ALTER USER postgres PASSWORD 'postgres'\""
-SCHEMA=002_AlneVanDataSqlClient/Schema.sql
+SCHEMA=AlneVan.Data.SqlClient/Schema.sql
 if [ -f "$SCHEMA" ]; then
   su postgres -c "psql -q -c 'DROP DATABASE IF EXISTS alnevan' -c 'CREATE DATABASE alnevan'"
   PGPASSWORD=postgres psql -q -h localhost -U postgres -d alnevan -v ON_ERROR_STOP=1 -f "$SCHEMA"
@@ -16,5 +16,5 @@ dotnet build AlneVan.sln -c Debug -nologo -v q -clp:ErrorsOnly
 
 if grep -q AlneVan.UnitTests.csproj AlneVan.sln; then
   RUNNER=$(ls -d ~/.nuget/packages/nunit.consolerunner/3.16.3/tools)/nunit3-console.exe
-  mono "$RUNNER" 005_AlneVanUnitTests/bin/Debug/net48/AlneVan.UnitTests.dll --noresult --labels=Off
+  mono "$RUNNER" AlneVan.UnitTests/bin/Debug/net48/AlneVan.UnitTests.dll --noresult --labels=Off
 fi
