@@ -713,7 +713,7 @@ namespace AlneVan.Servise
 			}
 			
 			bool retVal = false;
-			bool isEntityTracked = false;
+			bool isTransacting = false;
 			TransactionManager transactionManager = null;
 			
 			try
@@ -721,7 +721,7 @@ namespace AlneVan.Servise
 				// Must be read before ValidateOrCreateTransaction. After that call a transaction
 				// always exists, so reading the flag later would always give true and nothing
 				// would ever be committed.
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;		
 				// The provider may write database-generated values back into the entity. Callers
@@ -731,7 +731,7 @@ namespace AlneVan.Servise
 				// Commits only a transaction this call opened itself. When the caller already had
 				// a transaction in the scope, the caller owns the commit, and the insert stays
 				// pending until the caller commits.
-				if (!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -778,12 +778,12 @@ namespace AlneVan.Servise
 				throw new EntityNotValidException(entityCollection, "Insert", DomainUtil.GetErrorsFromList(entityCollection));
 			}
 			
-			bool isEntityTracked = false;			
+			bool isTransacting = false;			
 			TransactionManager transactionManager = null;
 			NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				provider = ConnectionScope.Current.DataProvider;		
 
@@ -791,7 +791,7 @@ namespace AlneVan.Servise
 				// owns the transaction, a failure on any entity rolls back all of them.
 				provider.UserManagerProvider.Insert(transactionManager, entityCollection);
 				
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -841,19 +841,19 @@ namespace AlneVan.Servise
 			}
 			
 			bool retVal = false;
-			bool isEntityTracked = false;			
+			bool isTransacting = false;			
 			TransactionManager transactionManager = null;
 			NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				provider = ConnectionScope.Current.DataProvider;		
 				// The result is not checked before committing. When the provider returns false,
 				// the transaction is still committed.
 				retVal = provider.UserManagerProvider.Update(transactionManager, entity);
 				// Commits only when this call opened the transaction. See the note in Insert.
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -895,18 +895,18 @@ namespace AlneVan.Servise
 				throw new EntityNotValidException(entityCollection, "Update", DomainUtil.GetErrorsFromList(entityCollection));
 			}
 			
-			bool isEntityTracked = false;			
+			bool isTransacting = false;			
 			TransactionManager transactionManager = null;
 			NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				provider = ConnectionScope.Current.DataProvider;		
 				// All rows are updated in one transaction, so they succeed or roll back together
 				// when this call owns the transaction.
 				provider.UserManagerProvider.Update(transactionManager, entityCollection);
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -950,18 +950,18 @@ namespace AlneVan.Servise
 				throw new EntityNotValidException(entity, "Save", entity.Error);
 			}
 			
-			bool isEntityTracked = false;			
+			bool isTransacting = false;			
 			TransactionManager transactionManager = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;		
 				// The provider decides between insert and update. This method does not look at the
 				// entity's state.
 				provider.UserManagerProvider.Save(transactionManager, entity);
 
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -1003,18 +1003,18 @@ namespace AlneVan.Servise
 				throw new EntityNotValidException(entityCollection, "Save", DomainUtil.GetErrorsFromList(entityCollection));
 			}
 						
-			bool isEntityTracked = false;			
+			bool isTransacting = false;			
 			TransactionManager transactionManager = null;
 			NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				provider = ConnectionScope.Current.DataProvider;		
 				// All saves share one transaction. When this call owns it, they commit or roll
 				// back together.
 				provider.UserManagerProvider.Save(transactionManager, entityCollection);
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -1057,19 +1057,19 @@ namespace AlneVan.Servise
 			}
 			
 			bool retVal = false;
-			bool isEntityTracked = false;
+			bool isTransacting = false;
 			
 			TransactionManager transactionManager = null;
 			NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				provider = ConnectionScope.Current.DataProvider;		
 				// Deletes using the values carried by the entity instance passed in.
 				retVal = provider.UserManagerProvider.Delete(transactionManager, entity);
 
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -1107,18 +1107,18 @@ namespace AlneVan.Servise
 				throw new EntityNotValidException(entityCollection, "Delete", DomainUtil.GetErrorsFromList(entityCollection));
 			}
 			
-			bool isEntityTracked = false;			
+			bool isTransacting = false;			
 			TransactionManager transactionManager = null;
 			NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				provider = ConnectionScope.Current.DataProvider;		
 				// All deletes share one transaction. When this call owns it, they succeed or roll
 				// back together.
 				provider.UserManagerProvider.Delete(transactionManager, entityCollection);
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -1161,13 +1161,13 @@ namespace AlneVan.Servise
 			SecurityContext.IsAuthorized("Delete");
 
 			bool retVal = false;
-			bool isEntityTracked = false;
+			bool isTransacting = false;
 			
 			TransactionManager transactionManager = null;
 			NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				// Uses the parameterless overload rather than passing noTranByDefault as the other
 				// methods do.
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
@@ -1176,7 +1176,7 @@ namespace AlneVan.Servise
 
 				// Commits only a transaction this call opened. Inside a caller's transaction the
 				// delete stays pending until the caller commits.
-				if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+				if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
@@ -1401,12 +1401,12 @@ namespace AlneVan.Servise
 			}
 			
             bool retVal = false;
-			bool isEntityTracked = false;
+			bool isTransacting = false;
 			TransactionManager transactionManager = null;
             NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				// Uses the parameterless overload rather than noTranByDefault, just as Delete by
 				// key does.
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
@@ -1417,7 +1417,7 @@ namespace AlneVan.Servise
                 
                 // Commits only when this call opened the transaction. Inside a caller's
                 // transaction the whole graph stays pending until the caller commits.
-                if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+                if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}			
@@ -1470,19 +1470,19 @@ namespace AlneVan.Servise
 			}
 			
 			bool retVal = false;
-			bool isEntityTracked = false;
+			bool isTransacting = false;
 			TransactionManager transactionManager = null;
             NetTiersProvider provider = null;
 			try
 			{
-				isEntityTracked = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
                 provider = ConnectionScope.Current.DataProvider;
 				// Every entity and its children share one transaction, so the whole batch succeeds
 				// or rolls back together when this call owns it.
 				retVal = provider.UserManagerProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);                
        			
-       			if(!isEntityTracked && transactionManager != null && transactionManager.IsOpen)
+       			if(!isTransacting && transactionManager != null && transactionManager.IsOpen)
 				{
 				    transactionManager.Commit();
 				}
