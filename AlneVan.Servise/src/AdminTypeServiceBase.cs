@@ -366,7 +366,7 @@ namespace AlneVan.Servise
 				throw new AlneVan.Entities.EntityNotValidException(entity, "Insert", entity.Error);
 			}			
 			bool result = false;
-			bool found = false;
+			bool isTransacting = false;
 			
 			AlneVan.Data.TransactionManager transactionManager = null;
 			try
@@ -374,14 +374,14 @@ namespace AlneVan.Servise
 				// Record whether a transaction was already open before this call. Only a
 				// transaction that this method opened itself is committed here; an outer
 				// transaction is left for its owner to commit or roll back.
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				// The provider writes values back into the same entity after the insert, and the
 				// caller sees them on the object it passed in.
 				result = dataProvider.AdminTypeProvider.Insert(transactionManager, entity);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -407,19 +407,19 @@ namespace AlneVan.Servise
 				// Errors from every invalid item are gathered into a single message.
 				throw new AlneVan.Entities.EntityNotValidException(entityCollection, "Insert", DomainUtil.GetErrorsFromList(entityCollection));
 			}
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			NetTiersProvider dataProvider = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				dataProvider = ConnectionScope.Current.DataProvider;
 				// All rows are inserted in one transaction. If any row fails, everything written
 				// by this call is rolled back, unless an outer transaction owns the commit.
 				dataProvider.AdminTypeProvider.Insert(transactionManager, entityCollection);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -450,18 +450,18 @@ namespace AlneVan.Servise
 				throw new AlneVan.Entities.EntityNotValidException(entity, "Update", entity.Error);
 			}			
 			bool result = false;
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				// The row to update is identified by the entity's key. The boolean result comes
 				// from the provider.
 				result = dataProvider.AdminTypeProvider.Update(transactionManager, entity);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -487,19 +487,19 @@ namespace AlneVan.Servise
 			{
 				throw new AlneVan.Entities.EntityNotValidException(entityCollection, "Update", DomainUtil.GetErrorsFromList(entityCollection));
 			}
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			NetTiersProvider dataProvider = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				dataProvider = ConnectionScope.Current.DataProvider;
 				// The batch update runs in one transaction, so it is applied in full or not at all
 				// when this method owns that transaction.
 				dataProvider.AdminTypeProvider.Update(transactionManager, entityCollection);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -527,18 +527,18 @@ namespace AlneVan.Servise
 			{
 				throw new AlneVan.Entities.EntityNotValidException(entity, "Save", entity.Error);
 			}			
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				// Save leaves the choice between insert, update and delete to the provider. The
 				// entity passed in is returned as it is after the provider has run.
 				dataProvider.AdminTypeProvider.Save(transactionManager, entity);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -562,18 +562,18 @@ namespace AlneVan.Servise
 			{
 				throw new AlneVan.Entities.EntityNotValidException(entityCollection, "Save", DomainUtil.GetErrorsFromList(entityCollection));
 			}
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			NetTiersProvider dataProvider = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				dataProvider = ConnectionScope.Current.DataProvider;
 				// The whole collection is saved inside one transaction scope.
 				dataProvider.AdminTypeProvider.Save(transactionManager, entityCollection);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -606,16 +606,16 @@ namespace AlneVan.Servise
 				throw new AlneVan.Entities.EntityNotValidException(entity, "Delete", entity.Error);
 			}			
 			bool result = false;
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				result = dataProvider.AdminTypeProvider.Delete(transactionManager, entity);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -638,18 +638,18 @@ namespace AlneVan.Servise
 			{
 				throw new AlneVan.Entities.EntityNotValidException(entityCollection, "Delete", DomainUtil.GetErrorsFromList(entityCollection));
 			}
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			NetTiersProvider dataProvider = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				dataProvider = ConnectionScope.Current.DataProvider;
 				// Deletes every item in the collection within one transaction.
 				dataProvider.AdminTypeProvider.Delete(transactionManager, entityCollection);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -681,18 +681,18 @@ namespace AlneVan.Servise
 			// No entity is given here, so only authorization comes before the delete.
 			SecurityContext.IsAuthorized("Delete");
 			bool result = false;
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				// This overload calls ValidateOrCreateTransaction with no argument instead of
 				// passing noTranByDefault.
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				result = dataProvider.AdminTypeProvider.Delete(transactionManager, _adminType);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -718,7 +718,7 @@ namespace AlneVan.Servise
 			SecurityContext.IsAuthorized("DeepLoadByAdminType");
 			// Whether a transaction already exists is read here, but nothing in this method uses
 			// the value afterwards.
-			bool found = ConnectionScope.Current.HasTransaction;
+			bool isTransacting = ConnectionScope.Current.HasTransaction;
 			// The plain lookup runs its own authorization check and reads through its own
 			// transaction scope before the deep load starts.
 			AlneVan.Entities.AdminType entity = GetByAdminType(_adminType);
@@ -828,12 +828,12 @@ namespace AlneVan.Servise
 				throw new AlneVan.Entities.EntityNotValidException(entity, "DeepSave");
 			}			
 			bool result = false;
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			NetTiersProvider dataProvider = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				// Calls ValidateOrCreateTransaction with no argument, like the delete by key.
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				dataProvider = ConnectionScope.Current.DataProvider;
@@ -841,7 +841,7 @@ namespace AlneVan.Servise
 				// so they are committed or rolled back together.
 				result = dataProvider.AdminTypeProvider.DeepSave(transactionManager, entity, deepSaveType, childTypes);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{
@@ -872,18 +872,18 @@ namespace AlneVan.Servise
 				throw new AlneVan.Entities.EntityNotValidException(entityCollection, "DeepSave");
 			}			
 			bool result = false;
-			bool found = false;
+			bool isTransacting = false;
 			AlneVan.Data.TransactionManager transactionManager = null;
 			NetTiersProvider dataProvider = null;
 			try
 			{
-				found = ConnectionScope.Current.HasTransaction;
+				isTransacting = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				dataProvider = ConnectionScope.Current.DataProvider;
 				// Every item and its children are saved under the one transaction this call uses.
 				result = dataProvider.AdminTypeProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
 				// if implied transaction
-				if (!found && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!isTransacting && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception exceptionToHandle)
 			{

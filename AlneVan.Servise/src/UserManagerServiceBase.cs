@@ -1220,7 +1220,7 @@ namespace AlneVan.Servise
 			// "GetByAdminType" inside the lookup, and "DeepLoad" inside the child load.
 			SecurityContext.IsAuthorized("DeepLoadByAdminType");						
 			
-			bool transactionIsTracked = ConnectionScope.Current.HasTransaction;
+			bool isTransacting = ConnectionScope.Current.HasTransaction;
 
 			// Uses the capped, paged primary-key lookup. A swallowed error there also gives null,
 			// so no child load is attempted.
