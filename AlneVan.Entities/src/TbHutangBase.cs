@@ -372,7 +372,7 @@ namespace AlneVan.Entities
 		{
 			get
 			{
-				string[] _array = {
+				return new string[] {
 				"IDTRX",
 				"IDSupplier",
 				"TGL",
@@ -382,7 +382,6 @@ namespace AlneVan.Entities
 				"Input",
 				"Keterangan"
 			};
-				return _array;
 			}
 		}		
 		#endregion

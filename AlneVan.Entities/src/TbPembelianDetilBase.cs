@@ -49,10 +49,10 @@ namespace AlneVan.Entities
 
 		// Event
 		[NonSerialized]
-		private TbPembelianDetilEventHandler hwColumnChanging;
+		private TbPembelianDetilEventHandler columnChangingHandler;
 		// Event
 		[NonSerialized]
-		private TbPembelianDetilEventHandler hwColumnChanged;
+		private TbPembelianDetilEventHandler columnChangedHandler;
 		
 		/// <summary>
 		/// Occurs when a the value is being changed for any property.
@@ -61,9 +61,9 @@ namespace AlneVan.Entities
 		{
 			// Synchronized accessors lock on this instance while subscribers are added or removed.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { this.hwColumnChanging += value; }
+			add { this.columnChangingHandler += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { this.hwColumnChanging -= value; }
+			remove { this.columnChangingHandler -= value; }
 		}
 		
 		/// <summary>
@@ -72,9 +72,9 @@ namespace AlneVan.Entities
 		public event TbPembelianDetilEventHandler ColumnChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { this.hwColumnChanged += value; }
+			add { this.columnChangedHandler += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { this.hwColumnChanged -= value; }
+			remove { this.columnChangedHandler -= value; }
 		}
  
 		#endregion
@@ -83,14 +83,14 @@ namespace AlneVan.Entities
 		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
 
 		[NonSerialized]
-		private CancelAddNewEventHandler hwCancelAddNew;
+		private CancelAddNewEventHandler cancelAddNewHandler;
 
 		public event CancelAddNewEventHandler CancelAddNew
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { this.hwCancelAddNew += value; }
+			add { this.cancelAddNewHandler += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { this.hwCancelAddNew -= value; }
+			remove { this.cancelAddNewHandler -= value; }
 		}
 	
 		public void OnCancelAddNew()
@@ -100,7 +100,7 @@ namespace AlneVan.Entities
 			{
 				// The delegate is read into a local, so a concurrent unsubscribe cannot null it
 				// between the check and the call.
-				CancelAddNewEventHandler handler = this.hwCancelAddNew;
+				CancelAddNewEventHandler handler = this.cancelAddNewHandler;
 				if (handler != null)
 				{
 					handler(this, EventArgs.Empty);   
@@ -1430,7 +1430,7 @@ namespace AlneVan.Entities
 			// Suppression blocks both the handlers and the parent notification below.
 			if (!SuppressEntityEvents)
 			{
-				TbPembelianDetilEventHandler handler = this.hwColumnChanging;
+				TbPembelianDetilEventHandler handler = this.columnChangingHandler;
 				if (handler != null)
 				{
 					handler(this, new TbPembelianDetilEventArgs(column, value));
@@ -1448,7 +1448,7 @@ namespace AlneVan.Entities
 		{
 			if (!SuppressEntityEvents)
 			{
-				TbPembelianDetilEventHandler handler = this.hwColumnChanged;
+				TbPembelianDetilEventHandler handler = this.columnChangedHandler;
 				if (handler != null)
 				{
 					handler(this, new TbPembelianDetilEventArgs(column, value));
