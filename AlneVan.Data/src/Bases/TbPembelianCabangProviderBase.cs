@@ -340,13 +340,13 @@ namespace AlneVan.Data.Bases
 			
 			// This map of deferred child loads is empty here, so the loop below does nothing.
 			// Child loads registered in it would run after the parent is in place.
-			Dictionary<string, KeyValuePair<Delegate, object>> tmp = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
-			foreach (KeyValuePair<Delegate, object> kvp in tmp.Values)
+			foreach (KeyValuePair<Delegate, object> kvp in deepHandles.Values)
 			{
 				kvp.Key.DynamicInvoke((object[])kvp.Value);
 			}
-			tmp = null;
+			deepHandles = null;
 		
 		}	
 		#endregion
@@ -374,9 +374,9 @@ namespace AlneVan.Data.Bases
 			
 			// Same empty deferred-work map as in DeepLoad. Any child saves queued here would run
 			// between the two parent saves.
-			Dictionary<string, KeyValuePair<Delegate, object>> tmp = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
-			foreach (KeyValuePair<Delegate, object> kvp in tmp.Values)
+			foreach (KeyValuePair<Delegate, object> kvp in deepHandles.Values)
 			{
 				kvp.Key.DynamicInvoke((object[])kvp.Value);
 			}
@@ -384,7 +384,7 @@ namespace AlneVan.Data.Bases
 			if (entity.IsDeleted)
 				Save(transactionManager, entity);
 			
-			tmp = null;
+			deepHandles = null;
 		
 			// True only means the entity was non-null. Save's own result isn't checked here.
 			return true;

@@ -375,10 +375,9 @@ namespace AlneVan.Data.Bases
 			#endregion
 			
 			// Execute More delegates	
-			foreach (KeyValuePair<Delegate, object> key in delegateList.Values)
+			foreach (KeyValuePair<Delegate, object> pair in delegateList.Values)
 			{
-				object[] methodParams = (object[])key.Value;
-				key.Key.DynamicInvoke(methodParams);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			delegateList = null;
 			
@@ -427,10 +426,9 @@ namespace AlneVan.Data.Bases
 			#endregion
 			
 			// Execute More delegates	
-			foreach (KeyValuePair<Delegate, object> key in delegateList.Values)
+			foreach (KeyValuePair<Delegate, object> pair in delegateList.Values)
 			{
-				object[] methodParams = (object[])key.Value;
-				key.Key.DynamicInvoke(methodParams);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			
 			// This second save is the delete path and runs after the child delegates.

@@ -204,7 +204,7 @@ namespace AlneVan.Data.Bases
 					// The tracking key joins the type name and column 0 (IDTrx) with a bar. For
 					// IDTrx "R001" it is "TbReturPembelianCabang|R001".
 					key = new System.Text.StringBuilder("TbReturPembelianCabang")
-						.Append("|").Append((reader.IsDBNull(0) ? (System.String) System.String.Empty : (System.String)reader[0]).ToString()).ToString();
+						.Append("|").Append((reader.IsDBNull(0) ? System.String.Empty : (System.String)reader[0]).ToString()).ToString();
 					// With tracking on, a row whose key is already tracked returns that existing
 					// instance instead of a new one. Two reads of the same IDTrx then share one
 					// object.

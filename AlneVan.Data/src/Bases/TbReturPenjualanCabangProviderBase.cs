@@ -101,8 +101,8 @@ namespace AlneVan.Data.Bases
 		{
 			// Reads from row 0 with int.MaxValue as the page length, so no paging applies. The
 			// total count written into this variable is discarded.
-			int start = -1;
-			return GetByIdTrx(null,_idTrx, 0, int.MaxValue, out start);
+			int count = -1;
+			return GetByIdTrx(null,_idTrx, 0, int.MaxValue, out count);
 		}
 				
 		/// <summary>
@@ -137,8 +137,8 @@ namespace AlneVan.Data.Bases
 		{
 			// This is the transactional form of the unpaged lookup: it reads from row 0 with
 			// int.MaxValue rows, and the out value is discarded.
-			int start = -1;
-			return GetByIdTrx(transactionManager, _idTrx, 0, int.MaxValue, out start);
+			int count = -1;
+			return GetByIdTrx(transactionManager, _idTrx, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>

@@ -202,7 +202,7 @@ namespace AlneVan.Data.Bases
 					// the primary key here. For IDDetil "D07" it is
 					// "TbReturPenjualanDetilCabang|D07".
 					key = new System.Text.StringBuilder("TbReturPenjualanDetilCabang")
-						.Append("|").Append((reader.IsDBNull(1) ? (System.String) System.String.Empty : (System.String)reader[1]).ToString()).ToString();
+						.Append("|").Append((reader.IsDBNull(1) ? System.String.Empty : (System.String)reader[1]).ToString()).ToString();
 					c = EntityManager.LocateOrCreate<TbReturPenjualanDetilCabang>(
 					key.ToString(), // EntityTrackingKey
 					"TbReturPenjualanDetilCabang",

@@ -105,8 +105,8 @@ namespace AlneVan.Data.Bases
 		{
 			// Reads from row 0 with int.MaxValue as the page length, so no paging applies. The
 			// count written into this variable is discarded.
-			int start = -1;
-			return GetByNamaServerNoServer(null,_namaServer, _noServer, 0, int.MaxValue, out start);
+			int count = -1;
+			return GetByNamaServerNoServer(null,_namaServer, _noServer, 0, int.MaxValue, out count);
 		}
 				
 		/// <summary>
@@ -142,8 +142,8 @@ namespace AlneVan.Data.Bases
 		public AlneVan.Entities.TbServerPulsa GetByNamaServerNoServer(TransactionManager transactionManager, string _namaServer, string _noServer)
 		{
 			// This is the transactional form of the unpaged lookup, and its count is discarded.
-			int start = -1;
-			return GetByNamaServerNoServer(transactionManager, _namaServer, _noServer, 0, int.MaxValue, out start);
+			int count = -1;
+			return GetByNamaServerNoServer(transactionManager, _namaServer, _noServer, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>

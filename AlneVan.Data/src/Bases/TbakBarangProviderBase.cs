@@ -327,14 +327,14 @@ namespace AlneVan.Data.Bases
 				return;
 			
 			// Call Deep Load Query for Custom Methods
-			System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>> tmp = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>>();
+			System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>> deepHandles = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>>();
 			// The dictionary is always empty, so this loop never runs and the method only performs
 			// the null check.
-			foreach(System.Collections.Generic.KeyValuePair<System.Delegate, object> pair in tmp.Values)
+			foreach(System.Collections.Generic.KeyValuePair<System.Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
-			tmp = null;
+			deepHandles = null;
 		}
 		
 		/// <summary>
@@ -362,8 +362,8 @@ namespace AlneVan.Data.Bases
 				this.Save(transactionManager, entity);
 			
 			// Call Deep Save Query for Custom Methods
-			System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>> tmp = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>>();
-			foreach(System.Collections.Generic.KeyValuePair<System.Delegate, object> pair in tmp.Values)
+			System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>> deepHandles = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.KeyValuePair<System.Delegate, object>>();
+			foreach(System.Collections.Generic.KeyValuePair<System.Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
@@ -372,7 +372,7 @@ namespace AlneVan.Data.Bases
 			if (entity.IsDeleted)
 				this.Save(transactionManager, entity);
 			
-			tmp = null;		
+			deepHandles = null;		
 			return true;
 		}
 		#endregion

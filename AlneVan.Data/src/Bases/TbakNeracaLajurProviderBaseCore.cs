@@ -415,16 +415,16 @@ namespace AlneVan.Data.Bases
 				return;
 			}
 			
-			// The source dictionary maps names to a delegate and its argument array. Each entry is
+			// This dictionary maps names to a delegate and its argument array. Each entry is
 			// invoked with its value cast to object[].
-			Dictionary<string, KeyValuePair<Delegate, object>> source = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 		
 			
-			foreach(KeyValuePair<Delegate, object> pair in source.Values)
+			foreach(KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
-			source = null;
+			deepHandles = null;
 		}	
 
         #endregion
@@ -488,12 +488,12 @@ namespace AlneVan.Data.Bases
 			if(!entity.IsDeleted) // Save only this entity for now. Will Save this last
 				Save(transactionManager, entity); 
 
-			// The source dictionary maps names to a delegate and its argument array. Each entry is
+			// This dictionary maps names to a delegate and its argument array. Each entry is
 			// invoked with its value cast to object[], so every value must be an object[] that
 			// matches the delegate's parameters.
-			Dictionary<string, KeyValuePair<Delegate, object>> source = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 	
-			foreach(KeyValuePair<Delegate, object> pair in source.Values)
+			foreach(KeyValuePair<Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
@@ -504,7 +504,7 @@ namespace AlneVan.Data.Bases
             if(entity.IsDeleted)  // Delete this entity last
                 Save(transactionManager, entity);
             
-			source = null;
+			deepHandles = null;
 			// True is returned after the steps above regardless of what Save did, so the result
 			// does not report whether a row was written.
 			return true;
