@@ -123,8 +123,8 @@ namespace AlneVan.Data.SqlClient
 			// of the deleted row is dropped even when no row was affected.
 			if (DataRepository.Provider.EnableEntityTracking)
 			{
-			    string pkItems = EntityLocator.ConstructKeyFromPkItems(typeof(TbCustomer), _idCustomer);
-			    EntityManager.StopTracking(pkItems);
+			    string entityKey = EntityLocator.ConstructKeyFromPkItems(typeof(TbCustomer), _idCustomer);
+			    EntityManager.StopTracking(entityKey);
 			}
 
 			this.OnDataRequested(new CommandEventArgs(commandWrapper, "Delete"));

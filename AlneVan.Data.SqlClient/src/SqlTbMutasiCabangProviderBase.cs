@@ -199,57 +199,57 @@ namespace AlneVan.Data.SqlClient
 			char [] separator = {'='};
 			char [] otherSeparator = {'\''};
 
-			foreach(string act in words)
+			foreach(string word in words)
 			{
-				if (act.Trim().StartsWith("kodemutasi ") || act.Trim().StartsWith("kodemutasi="))
+				if (word.Trim().StartsWith("kodemutasi ") || word.Trim().StartsWith("kodemutasi="))
 				{
 					// The Remove count equals the length of the matched column name ("kodemutasi"
 					// is 10 characters), so what remains is the operator and the value. For
 					// "KodeMutasi = 'M01'" the piece is lowercased to "kodemutasi = 'm01'",
 					// Remove(0, 10) leaves " = 'm01'", and trimming spaces, the leading '=' and
 					// the quotes leaves "m01".
-					database.SetParameterValue(commandWrapper, "@KodeMutasi", act.Trim().Remove(0, 10).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@KodeMutasi", word.Trim().Remove(0, 10).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("tanggal ") || act.Trim().StartsWith("tanggal="))
+				else if (word.Trim().StartsWith("tanggal ") || word.Trim().StartsWith("tanggal="))
 				{
 					// Remove(0, 7) strips "tanggal", which is 7 characters.
-					database.SetParameterValue(commandWrapper, "@Tanggal", act.Trim().Remove(0, 7).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@Tanggal", word.Trim().Remove(0, 7).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("kodebarang ") || act.Trim().StartsWith("kodebarang="))
+				else if (word.Trim().StartsWith("kodebarang ") || word.Trim().StartsWith("kodebarang="))
 				{
-					database.SetParameterValue(commandWrapper, "@KodeBarang", act.Trim().Remove(0, 10).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@KodeBarang", word.Trim().Remove(0, 10).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("mutasikeluar ") || act.Trim().StartsWith("mutasikeluar="))
+				else if (word.Trim().StartsWith("mutasikeluar ") || word.Trim().StartsWith("mutasikeluar="))
 				{
 					// Remove(0, 12) strips "mutasikeluar", which is 12 characters.
-					database.SetParameterValue(commandWrapper, "@MutasiKeluar", act.Trim().Remove(0, 12).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@MutasiKeluar", word.Trim().Remove(0, 12).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("mutasimasuk ") || act.Trim().StartsWith("mutasimasuk="))
+				else if (word.Trim().StartsWith("mutasimasuk ") || word.Trim().StartsWith("mutasimasuk="))
 				{
 					// Remove(0, 11) strips "mutasimasuk", which is 11 characters.
-					database.SetParameterValue(commandWrapper, "@MutasiMasuk", act.Trim().Remove(0, 11).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@MutasiMasuk", word.Trim().Remove(0, 11).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("mutasiakhir ") || act.Trim().StartsWith("mutasiakhir="))
+				else if (word.Trim().StartsWith("mutasiakhir ") || word.Trim().StartsWith("mutasiakhir="))
 				{
 					// Remove(0, 11) strips "mutasiakhir", which is 11 characters.
-					database.SetParameterValue(commandWrapper, "@MutasiAkhir", act.Trim().Remove(0, 11).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@MutasiAkhir", word.Trim().Remove(0, 11).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("hpp ") || act.Trim().StartsWith("hpp="))
+				else if (word.Trim().StartsWith("hpp ") || word.Trim().StartsWith("hpp="))
 				{
 					// Remove(0, 3) strips "hpp", which is 3 characters.
-					database.SetParameterValue(commandWrapper, "@Hpp", act.Trim().Remove(0, 3).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@Hpp", word.Trim().Remove(0, 3).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("keterangan ") || act.Trim().StartsWith("keterangan="))
+				else if (word.Trim().StartsWith("keterangan ") || word.Trim().StartsWith("keterangan="))
 				{
-					database.SetParameterValue(commandWrapper, "@Keterangan", act.Trim().Remove(0, 10).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@Keterangan", word.Trim().Remove(0, 10).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().StartsWith("cabang ") || act.Trim().StartsWith("cabang="))
+				else if (word.Trim().StartsWith("cabang ") || word.Trim().StartsWith("cabang="))
 				{
 					// Remove(0, 6) strips "cabang", which is 6 characters.
-					database.SetParameterValue(commandWrapper, "@Cabang", act.Trim().Remove(0, 6).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
+					database.SetParameterValue(commandWrapper, "@Cabang", word.Trim().Remove(0, 6).Trim().TrimStart(separator).Trim().Trim(otherSeparator));
 				}
-				else if (act.Trim().Length > 0)
-					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + act);
+				else if (word.Trim().Length > 0)
+					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + word);
 			}
 	
 			IDataReader reader = null;

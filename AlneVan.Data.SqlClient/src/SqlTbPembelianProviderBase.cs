@@ -101,10 +101,9 @@ namespace AlneVan.Data.SqlClient
 		public override bool Delete(TransactionManager transactionManager, string _idTrx)
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			string spName = "dbo.TBPembelian_Delete";
 			// The flag chooses between calling the stored procedure and running in-line
 			// parameterized SQL under the same name.
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, spName, _useStoredProcedure);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPembelian_Delete", _useStoredProcedure);
 			database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, _idTrx);
 			// The requesting event is raised after parameters are added, so handlers see the full
 			// command.

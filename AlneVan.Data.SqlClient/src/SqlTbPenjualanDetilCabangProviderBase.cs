@@ -303,7 +303,7 @@ namespace AlneVan.Data.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPenjualanDetilCabang_Find_Dynamic", typeof(TbPenjualanDetilCabangColumn), dbParameters, orderBy, start, pageLength);
 			for( int i = 0; i < dbParameters.Count; i++ )
 			{
-				SqlFilterParameter dbParameter = (SqlFilterParameter)dbParameters[i];
+				SqlFilterParameter dbParameter = dbParameters[i];
 				database.AddInParameter(commandWrapper, dbParameter.Name, dbParameter.DbType, dbParameter.GetValue());
 			}
 			TList<TbPenjualanDetilCabang> rows = new TList<TbPenjualanDetilCabang>();
@@ -559,25 +559,25 @@ namespace AlneVan.Data.SqlClient
 			// IDDetil is the only one that rejects nulls, as the key.
 			bulkData.DestinationTableName = "TBPenjualanDetilCabang";
 			DataTable data = new DataTable();
-			DataColumn empField;
-			empField = data.Columns.Add("IDTrx", typeof(System.String));
-			empField.AllowDBNull = true;
-			empField = data.Columns.Add("IDDetil", typeof(System.String));
-			empField.AllowDBNull = false;
-			empField = data.Columns.Add("IDBARANG", typeof(System.String));
-			empField.AllowDBNull = true;
-			empField = data.Columns.Add("HPP", typeof(System.Decimal));
-			empField.AllowDBNull = true;
-			empField = data.Columns.Add("HargaJual", typeof(System.Decimal));
-			empField.AllowDBNull = true;
-			empField = data.Columns.Add("Jumlah", typeof(System.Decimal));
-			empField.AllowDBNull = true;
-			empField = data.Columns.Add("Diskon", typeof(System.Decimal));
-			empField.AllowDBNull = true;
-			empField = data.Columns.Add("Pajak", typeof(System.Decimal));
-			empField.AllowDBNull = true;
-			empField = data.Columns.Add("Subtotal", typeof(System.Decimal));
-			empField.AllowDBNull = true;
+			DataColumn column;
+			column = data.Columns.Add("IDTrx", typeof(System.String));
+			column.AllowDBNull = true;
+			column = data.Columns.Add("IDDetil", typeof(System.String));
+			column.AllowDBNull = false;
+			column = data.Columns.Add("IDBARANG", typeof(System.String));
+			column.AllowDBNull = true;
+			column = data.Columns.Add("HPP", typeof(System.Decimal));
+			column.AllowDBNull = true;
+			column = data.Columns.Add("HargaJual", typeof(System.Decimal));
+			column.AllowDBNull = true;
+			column = data.Columns.Add("Jumlah", typeof(System.Decimal));
+			column.AllowDBNull = true;
+			column = data.Columns.Add("Diskon", typeof(System.Decimal));
+			column.AllowDBNull = true;
+			column = data.Columns.Add("Pajak", typeof(System.Decimal));
+			column.AllowDBNull = true;
+			column = data.Columns.Add("Subtotal", typeof(System.Decimal));
+			column.AllowDBNull = true;
 			bulkData.ColumnMappings.Add("IDTrx", "IDTrx");
 			bulkData.ColumnMappings.Add("IDDetil", "IDDetil");
 			bulkData.ColumnMappings.Add("IDBARANG", "IDBARANG");

@@ -110,8 +110,7 @@ namespace AlneVan.Data.SqlClient
 			int results = 0;
 			// A null transaction manager means the command runs on its own connection through the
 			// database object.
-			bool noTransaction = (transactionManager == null);
-			if (!noTransaction)
+			if (transactionManager != null)
             {
 				results = Utility.ExecuteNonQuery( transactionManager, commandWrapper);
 			}

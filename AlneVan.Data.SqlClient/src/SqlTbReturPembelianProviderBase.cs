@@ -286,19 +286,19 @@ namespace AlneVan.Data.SqlClient
 		/// <returns>A <see cref="TList{TbReturPembelian}"/> containing the results.</returns>
 		public override TList<TbReturPembelian> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-		    SqlFilterParameterCollection infParameters = null;
+		    SqlFilterParameterCollection filters = null;
 
 		    if (parameters != null)
-		        infParameters = parameters.GetParameters();
+		        filters = parameters.GetParameters();
 		    else
-		        infParameters = new SqlFilterParameterCollection();
+		        filters = new SqlFilterParameterCollection();
 
 			Database database = new SqlDatabase(_connectionString);
-			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBReturPembelian_Find_Dynamic", typeof(TbReturPembelianColumn), infParameters, orderBy, start , pageLength);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBReturPembelian_Find_Dynamic", typeof(TbReturPembelianColumn), filters, orderBy, start , pageLength);
 			
-			for (int j = 0; j < infParameters.Count; j++)
+			for (int j = 0; j < filters.Count; j++)
 			{
-				SqlFilterParameter param = (SqlFilterParameter)infParameters[j];
+				SqlFilterParameter param = filters[j];
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 			

@@ -57,7 +57,7 @@ namespace AlneVan.Data.SqlClient
 		}
 
 		/// <summary>
-		/// Gets or set the provider invariant name which the EntityLibrary should use.
+		/// Gets or set the provider invariant name which the Enterprise Library should use.
 		/// </summary>
 		/// <value>The provider invariant name.</value>
 		public string ProviderInvariantName

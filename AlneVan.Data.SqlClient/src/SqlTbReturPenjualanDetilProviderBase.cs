@@ -321,7 +321,7 @@ namespace AlneVan.Data.SqlClient
 			DbCommand commandWrapper =  StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBReturPenjualanDetil_Find_Dynamic", typeof(TbReturPenjualanDetilColumn), sqlFilterParameters, orderBy, start, pageLength);
 			for (int i = 0; i < sqlFilterParameters.Count; i++)
 			{
-				SqlFilterParameter parameter = (SqlFilterParameter)sqlFilterParameters[i];
+				SqlFilterParameter parameter = sqlFilterParameters[i];
 				// Filter values are sent as parameters, each under the name the filter collection
 				// gives it, so the values are never pasted into the command text.
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());

@@ -179,7 +179,7 @@ namespace AlneVan.Data.SqlClient
 			// e.g. "KodeBarang = 'AB1'" sends "ab1".
 			string[] items = whereClause.ToLower().Split('|');
 			char[] splitToken = "=".ToCharArray();
-			char[] paramValue = "'".ToCharArray();
+			char[] charQuote = "'".ToCharArray();
 			
 			foreach(string item in items)
 			{
@@ -190,18 +190,18 @@ namespace AlneVan.Data.SqlClient
 					// Remove(0,10) drops the ten characters of "kodebarang", then the '=' and
 					// quotes are trimmed, so "kodebarang = 'x1'" yields "x1"; other operators such
 					// as LIKE are left in the value.
-					database.SetParameterValue(commandWrapper, "@KodeBarang",item.Trim().Remove(0,10).Trim().TrimStart(splitToken).Trim().Trim(paramValue));
+					database.SetParameterValue(commandWrapper, "@KodeBarang",item.Trim().Remove(0,10).Trim().TrimStart(splitToken).Trim().Trim(charQuote));
 				}
 				else if(item.Trim().StartsWith("stok ")||  item.Trim().StartsWith("stok=")) 
 				{
 					// Remove(0,4) drops "stok"; the remaining text is passed as the value of a
 					// Decimal parameter.
-					database.SetParameterValue(commandWrapper, "@Stok",item.Trim().Remove(0,4).Trim().TrimStart(splitToken).Trim().Trim(paramValue));
+					database.SetParameterValue(commandWrapper, "@Stok",item.Trim().Remove(0,4).Trim().TrimStart(splitToken).Trim().Trim(charQuote));
 				}
 				else if(item.Trim().StartsWith("cabang ")||  item.Trim().StartsWith("cabang=")) 
 				{
 					// Remove(0,6) drops "cabang" before the '=' and quotes are trimmed.
-					database.SetParameterValue(commandWrapper, "@Cabang",item.Trim().Remove(0,6).Trim().TrimStart(splitToken).Trim().Trim(paramValue));
+					database.SetParameterValue(commandWrapper, "@Cabang",item.Trim().Remove(0,6).Trim().TrimStart(splitToken).Trim().Trim(charQuote));
 				}
 				else if(item.Trim().Length > 0)
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item);

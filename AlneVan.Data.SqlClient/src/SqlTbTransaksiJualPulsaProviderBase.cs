@@ -117,8 +117,7 @@ namespace AlneVan.Data.SqlClient
 			// copy of the entity is dropped even when the database held no such id.
 			if (DataRepository.Provider.EnableEntityTracking)
 			{
-                Type entityType = typeof(AlneVan.Entities.TbTransaksiJualPulsa);
-                string entityTrackingKey = EntityLocator.ConstructKeyFromPkItems(entityType,_idTransaksi);
+                string entityTrackingKey = EntityLocator.ConstructKeyFromPkItems(typeof(AlneVan.Entities.TbTransaksiJualPulsa),_idTransaksi);
                 EntityManager.StopTracking(entityTrackingKey);
 			}
 

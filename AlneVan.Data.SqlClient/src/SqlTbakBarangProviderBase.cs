@@ -206,7 +206,7 @@ namespace AlneVan.Data.SqlClient
 			
 			string[] parametersStr = whereClause.ToLower().Split('|');
 			char[] equalsSplit = {'='};
-			char[] spaceSplit = {'\''};
+			char[] charQuote = {'\''};
 			
 			//parameters based
 			foreach(String parameterStr in parametersStr) 
@@ -215,21 +215,21 @@ namespace AlneVan.Data.SqlClient
  				// Remove count is the length of that name, e.g. 8 for "idbarang". Values are
  				// lowercased with the clause, and a surrounding pair of single quotes is trimmed.
  				if (parameterStr.Trim().StartsWith("idbarang ") || parameterStr.Trim().StartsWith("idbarang="))
- 					database.SetParameterValue(commandWrapper, "@IdBarang",  parameterStr.Trim().Remove(0, 8).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@IdBarang",  parameterStr.Trim().Remove(0, 8).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
  				else if (parameterStr.Trim().StartsWith("namabarang ") || parameterStr.Trim().StartsWith("namabarang="))
- 					database.SetParameterValue(commandWrapper, "@NamaBarang",  parameterStr.Trim().Remove(0, 10).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@NamaBarang",  parameterStr.Trim().Remove(0, 10).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
  				else if (parameterStr.Trim().StartsWith("jenis ") || parameterStr.Trim().StartsWith("jenis="))
- 					database.SetParameterValue(commandWrapper, "@Jenis",  parameterStr.Trim().Remove(0, 5).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@Jenis",  parameterStr.Trim().Remove(0, 5).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
  				else if (parameterStr.Trim().StartsWith("tanggalperolehan ") || parameterStr.Trim().StartsWith("tanggalperolehan="))
- 					database.SetParameterValue(commandWrapper, "@TanggalPerolehan",  parameterStr.Trim().Remove(0, 16).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@TanggalPerolehan",  parameterStr.Trim().Remove(0, 16).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
  				else if (parameterStr.Trim().StartsWith("nilaiperolehan ") || parameterStr.Trim().StartsWith("nilaiperolehan="))
- 					database.SetParameterValue(commandWrapper, "@NilaiPerolehan",  parameterStr.Trim().Remove(0, 14).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@NilaiPerolehan",  parameterStr.Trim().Remove(0, 14).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
  				else if (parameterStr.Trim().StartsWith("perkiraanmasapakai ") || parameterStr.Trim().StartsWith("perkiraanmasapakai="))
- 					database.SetParameterValue(commandWrapper, "@PerkiraanMasaPakai",  parameterStr.Trim().Remove(0, 18).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@PerkiraanMasaPakai",  parameterStr.Trim().Remove(0, 18).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
  				else if (parameterStr.Trim().StartsWith("perkiraannilaiakhir ") || parameterStr.Trim().StartsWith("perkiraannilaiakhir="))
- 					database.SetParameterValue(commandWrapper, "@PerkiraanNilaiAkhir",  parameterStr.Trim().Remove(0, 19).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@PerkiraanNilaiAkhir",  parameterStr.Trim().Remove(0, 19).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
  				else if (parameterStr.Trim().StartsWith("bebanpenyusutan ") || parameterStr.Trim().StartsWith("bebanpenyusutan="))
- 					database.SetParameterValue(commandWrapper, "@BebanPenyusutan",  parameterStr.Trim().Remove(0, 15).Trim().TrimStart(equalsSplit).Trim().Trim(spaceSplit));
+ 					database.SetParameterValue(commandWrapper, "@BebanPenyusutan",  parameterStr.Trim().Remove(0, 15).Trim().TrimStart(equalsSplit).Trim().Trim(charQuote));
 				else if (parameterStr.Trim().Length > 0) throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + parameterStr); 
 			}
  			

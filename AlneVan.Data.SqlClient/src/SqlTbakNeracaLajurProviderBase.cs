@@ -167,8 +167,8 @@ namespace AlneVan.Data.SqlClient
 			// The parts are lower-cased, so the column-name tests below ignore the caller's case.
 			// The values passed on are lower-cased too.
 			string[] arrayWhere = whereClause.ToLower().Split(new char[] {'|'});
-			char[] cr = new char[]{'='};
-			char[] ca = new char[]{'\''};
+			char[] charEqual = new char[]{'='};
+			char[] charQuote = new char[]{'\''};
 			foreach (string wClause in arrayWhere)
 			{
 				// A part matches a column only when the name is followed by a space or '='. For
@@ -179,64 +179,64 @@ namespace AlneVan.Data.SqlClient
 					// '2010'" becomes " = '2010'", then "= '2010'", then " '2010'", then "'2010'",
 					// and finally 2010. The Remove count in each branch below must equal the
 					// length of its column name.
-					database.SetParameterValue(commandWrapper, "@Tahun", wClause.Trim().Remove(0,5).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@Tahun", wClause.Trim().Remove(0,5).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("noakun ") || wClause.Trim().StartsWith("noakun="))
 				{
-					database.SetParameterValue(commandWrapper, "@NoAkun", wClause.Trim().Remove(0,6).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@NoAkun", wClause.Trim().Remove(0,6).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("tb_debet ") || wClause.Trim().StartsWith("tb_debet="))
 				{
 					// The decimal parameters get the trimmed text, not a parsed number. For
 					// example, "tb_debet=1500" sends "1500".
-					database.SetParameterValue(commandWrapper, "@TbDebet", wClause.Trim().Remove(0,8).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@TbDebet", wClause.Trim().Remove(0,8).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("tb_kredit ") || wClause.Trim().StartsWith("tb_kredit="))
 				{
-					database.SetParameterValue(commandWrapper, "@TbKredit", wClause.Trim().Remove(0,9).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@TbKredit", wClause.Trim().Remove(0,9).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("ad_debet ") || wClause.Trim().StartsWith("ad_debet="))
 				{
-					database.SetParameterValue(commandWrapper, "@AdDebet", wClause.Trim().Remove(0,8).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@AdDebet", wClause.Trim().Remove(0,8).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("ad_kredit ") || wClause.Trim().StartsWith("ad_kredit="))
 				{
-					database.SetParameterValue(commandWrapper, "@AdKredit", wClause.Trim().Remove(0,9).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@AdKredit", wClause.Trim().Remove(0,9).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("btb_debet ") || wClause.Trim().StartsWith("btb_debet="))
 				{
-					database.SetParameterValue(commandWrapper, "@BtbDebet", wClause.Trim().Remove(0,9).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@BtbDebet", wClause.Trim().Remove(0,9).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("btb_kredit ") || wClause.Trim().StartsWith("btb_kredit="))
 				{
-					database.SetParameterValue(commandWrapper, "@BtbKredit", wClause.Trim().Remove(0,10).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@BtbKredit", wClause.Trim().Remove(0,10).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("in_debet ") || wClause.Trim().StartsWith("in_debet="))
 				{
-					database.SetParameterValue(commandWrapper, "@InDebet", wClause.Trim().Remove(0,8).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@InDebet", wClause.Trim().Remove(0,8).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("in_kredit ") || wClause.Trim().StartsWith("in_kredit="))
 				{
-					database.SetParameterValue(commandWrapper, "@InKredit", wClause.Trim().Remove(0,9).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@InKredit", wClause.Trim().Remove(0,9).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("b_debet ") || wClause.Trim().StartsWith("b_debet="))
 				{
-					database.SetParameterValue(commandWrapper, "@BDebet", wClause.Trim().Remove(0,7).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@BDebet", wClause.Trim().Remove(0,7).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				if (wClause.Trim().StartsWith("b_kredit ") || wClause.Trim().StartsWith("b_kredit="))
 				{
-					database.SetParameterValue(commandWrapper, "@BKredit", wClause.Trim().Remove(0,8).Trim().TrimStart(cr).Trim().Trim(ca));
+					database.SetParameterValue(commandWrapper, "@BKredit", wClause.Trim().Remove(0,8).Trim().TrimStart(charEqual).Trim().Trim(charQuote));
 					continue;
 				}				
 				

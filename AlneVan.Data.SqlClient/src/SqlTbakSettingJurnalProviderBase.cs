@@ -288,7 +288,7 @@ namespace AlneVan.Data.SqlClient
 			SqlFilterParameterCollection sqlParams = null;
 			// A null filter collection is treated as having no filters.
 			if (parameters == null) sqlParams = new SqlFilterParameterCollection();
-			else sqlParams = (SqlFilterParameterCollection)parameters.GetParameters();
+			else sqlParams = parameters.GetParameters();
 			
 			Database database = new SqlDatabase(_connectionString);
 			// This overload builds its command from the filter collection and the paging
@@ -296,7 +296,7 @@ namespace AlneVan.Data.SqlClient
 			DbCommand dbCommandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBAK_SettingJurnal_Find_Dynamic", typeof(TbakSettingJurnalColumn), sqlParams, orderBy, start, pageLength);
 			for (int i = 0; i < sqlParams.Count; i++)
 			{
-				SqlFilterParameter param = (SqlFilterParameter)sqlParams[i];
+				SqlFilterParameter param = sqlParams[i];
 				database.AddInParameter(dbCommandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 			
