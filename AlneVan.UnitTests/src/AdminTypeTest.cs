@@ -361,7 +361,7 @@ namespace AlneVan.UnitTests
 			{
 				// The test only checks that deserializing does not throw; the result is not
 				// compared with the mock.
-				object deep = EntityHelper.DeserializeEntityXml<AdminType>(reader.ReadToEnd());
+				object deserialized = EntityHelper.DeserializeEntityXml<AdminType>(reader.ReadToEnd());
 				reader.Close();
 			}
 
@@ -430,7 +430,7 @@ namespace AlneVan.UnitTests
 			XmlSerializer serializer = new XmlSerializer(typeof(TList<AdminType>));
 			using (FileStream stream = new FileStream(filePath, FileMode.Open))
 			{
-				TList<AdminType> deep = (TList<AdminType>)serializer.Deserialize(stream);
+				TList<AdminType> deserialized = (TList<AdminType>)serializer.Deserialize(stream);
 				stream.Close();
 			}
 			

@@ -77,7 +77,7 @@ namespace AlneVan.UnitTests
 				// the Default Values specified in the Database.
 				mock = CreateMockInstance(tm);
 				
-				// Insert Item to Repository #02
+				// Insert Item to Repository
 				Assert.IsTrue(DataRepository.TbBarangDetilProvider.Insert(tm, mock), "Insert failed");
 				
 				Console.WriteLine("DataRepository.TbBarangDetilProvider.Insert(mock):");
@@ -176,7 +176,7 @@ namespace AlneVan.UnitTests
 		{
 			using(TransactionManager tm = CreateTransaction())
 			{
-				// Insert Item to Repository #02
+				// Insert Item to Repository
 				mock = CreateMockInstance(tm);
 				// The insert result is not asserted here; only the delete is checked.
 				DataRepository.TbBarangDetilProvider.Insert(tm, mock);

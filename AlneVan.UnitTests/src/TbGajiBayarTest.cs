@@ -252,7 +252,7 @@ namespace AlneVan.UnitTests
 				
 				// The lookup result is not asserted, so only an exception from GetByIdTransaksi
 				// fails this step.
-				TbGajiBayar query = DataRepository.TbGajiBayarProvider.GetByIdTransaksi(tm, mock.IdTransaksi);
+				TbGajiBayar byIdTransaksi = DataRepository.TbGajiBayarProvider.GetByIdTransaksi(tm, mock.IdTransaksi);
 				
 			}
 		}

@@ -88,7 +88,7 @@ namespace AlneVan.UnitTests
 				int count = -1;
 				
 				// test with Transaction
-				mockCollection = DataRepository.TbGajiProduksiProvider.Find(transaction, null as IFilterParameterCollection, "",
+				mockCollection = DataRepository.TbGajiProduksiProvider.Find(transaction, null, "",
                         0, 10, out count);
 				
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");

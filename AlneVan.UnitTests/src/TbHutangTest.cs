@@ -85,9 +85,9 @@ namespace AlneVan.UnitTests {
 			mockCollection = DataRepository.TbHutangProvider.GetPaged(tm, 0, 10, out total);
 			
 			// Cancels the deep load once the session holds more than 3 entries, which bounds how
-			// far related records are followed. The cast assumes DeepSession is a List<string>.
+			// far related records are followed.
 			DataRepository.TbHutangProvider.DeepLoading += delegate(object sender, DeepSessionEventArgs e){
-				if (((System.Collections.Generic.List<string>)e.DeepSession).Count > 3)
+				if (e.DeepSession.Count > 3)
 					e.Cancel = true;
 			};
 			
@@ -206,7 +206,7 @@ namespace AlneVan.UnitTests {
 			TbHutang entity = CreateMockInstance(tm);
 			bool success = DataRepository.TbHutangProvider.Insert(tm, entity);
 			Assert.IsTrue(success, "Could Not Test IX, Insert Failed");
-			TbHutang entityCopy = DataRepository.TbHutangProvider.GetByIdtrx(tm, entity.Idtrx);
+			TbHutang byIdtrx = DataRepository.TbHutangProvider.GetByIdtrx(tm, entity.Idtrx);
 			}
 		}
 

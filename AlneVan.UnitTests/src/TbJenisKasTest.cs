@@ -120,7 +120,7 @@ namespace AlneVan.UnitTests
 				
 				// count starts at -1 so the assert can tell whether the call set it; a null filter
 				// and empty order ask for all rows, first page of 10.
-				mockCollection = DataRepository.TbJenisKasProvider.Find(tm, null as IFilterParameterCollection, "", 0, 10, out count);
+				mockCollection = DataRepository.TbJenisKasProvider.Find(tm, null, "", 0, 10, out count);
 				
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				

@@ -210,9 +210,9 @@ namespace AlneVan.UnitTests
 		private static TransactionManager CreateTransaction()
 		{
 			TransactionManager tm = null;
-			if ((DataRepository.Provider as NetTiersProviderBase).IsTransactionSupported)
+			if (DataRepository.Provider.IsTransactionSupported)
 			{
-				tm = (DataRepository.Provider as NetTiersProviderBase).CreateTransaction();
+				tm = DataRepository.Provider.CreateTransaction();
 				tm.BeginTransaction(IsolationLevel.ReadUncommitted);
 			}
 			return tm;

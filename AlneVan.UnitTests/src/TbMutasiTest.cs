@@ -227,9 +227,9 @@ namespace AlneVan.UnitTests
             // CreateTransaction returns null when the provider does not support transactions;
             // every using block and provider call in this class must then accept a null
             // TransactionManager.
-            if ((DataRepository.Provider as NetTiersProviderBase).IsTransactionSupported)
+            if (DataRepository.Provider.IsTransactionSupported)
 			{
-                transaction = (DataRepository.Provider as NetTiersProviderBase).CreateTransaction();
+                transaction = DataRepository.Provider.CreateTransaction();
                 // ReadUncommitted lets each test read rows written earlier in the same uncommitted
                 // transaction, such as the row inserted just before GetByKodeMutasi.
                 transaction.BeginTransaction(IsolationLevel.ReadUncommitted);

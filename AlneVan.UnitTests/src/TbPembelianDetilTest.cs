@@ -300,7 +300,7 @@ namespace AlneVan.UnitTests
 				Assert.IsTrue(result, "Could Not Test IX, Insert Failed");
 				
 				// now use this key
-				Entities.TbPembelianDetil key = DataRepository.TbPembelianDetilProvider.GetByIdDetil(tm, entity.IdDetil);
+				Entities.TbPembelianDetil byIdDetil = DataRepository.TbPembelianDetilProvider.GetByIdDetil(tm, entity.IdDetil);
 			}
 		}
 		#endregion TrxHelpers

@@ -179,9 +179,9 @@ namespace AlneVan.UnitTests
 			TransactionManager _transaction = null;
 			// Returns null when the provider does not support transactions; the using blocks below
 			// accept a null resource, so each test then runs straight against the data source.
-			if ( (DataRepository.Provider as NetTiersProviderBase).IsTransactionSupported )
+			if ( DataRepository.Provider.IsTransactionSupported )
 			{
-				_transaction = (DataRepository.Provider as NetTiersProviderBase).CreateTransaction();
+				_transaction = DataRepository.Provider.CreateTransaction();
 				// ReadUncommitted lets a query inside the transaction see rows the same
 				// transaction wrote but has not committed.
 				_transaction.BeginTransaction(IsolationLevel.ReadUncommitted);

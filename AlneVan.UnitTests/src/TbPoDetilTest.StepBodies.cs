@@ -169,7 +169,7 @@ namespace AlneVan.UnitTests
 				if (mockCollection.Count > 0)
 				{	
 					// Deep load the collection (need a method that returns a collection)
-					DataRepository.TbPoDetilProvider.DeepLoad(_transactionManager, mockCollection[0] as TbPoDetil);					
+					DataRepository.TbPoDetilProvider.DeepLoad(_transactionManager, mockCollection[0]);					
 					Console.WriteLine("TbPoDetil instance correctly deep loaded at 1 level.");			
 					
 					// Only changes the local collection. Nothing is written back to the database.

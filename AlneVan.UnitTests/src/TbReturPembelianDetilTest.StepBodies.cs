@@ -61,7 +61,7 @@ namespace AlneVan.UnitTests
 			    int count = -1;
 				// Asks for the first page of 10 with no filter and no sort; count is set to -1
 				// first so the assertion can tell whether the provider wrote it.
-				mockCollection = DataRepository.TbReturPembelianDetilProvider.Find(tm, null as IFilterParameterCollection, "", 0, 10, out count);
+				mockCollection = DataRepository.TbReturPembelianDetilProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbReturPembelianDetilProvider.Find():");
 				Console.WriteLine(mockCollection);

@@ -296,7 +296,7 @@ namespace AlneVan.UnitTests
 						// which caps how far the load can recurse. The handler is added to the
 						// shared provider on every run and is never removed, so repeated runs
 						// stack up identical handlers.
-						if (((System.Collections.Generic.List<string>)e.DeepSession).Count > 3) e.Cancel = true;
+						if (e.DeepSession.Count > 3) e.Cancel = true;
 					} );
 				//DeepLoad some instances
 				if (mockCollection.Count > 0)

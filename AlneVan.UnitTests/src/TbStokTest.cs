@@ -323,7 +323,7 @@ namespace AlneVan.UnitTests
 				// these tests by name, which is what the Step_NN prefixes rely on.
 				string fileName = Path.Combine(Path.GetTempPath(), "temp_TbStok.xml"); 
 				
-				EntityHelper.SerializeXml(this.mock as IEntity, fileName);
+				EntityHelper.SerializeXml(this.mock, fileName);
 				Assert.IsTrue(File.Exists(fileName), "Serialized mock not found");
 				System.Console.WriteLine("mock correctly serialized to a temporary file.");
 			}
@@ -433,7 +433,7 @@ namespace AlneVan.UnitTests
 				TbStok entity = this.mock.Copy();
 				entity = (TbStok) this.mock.Clone();
 				
-				Assert.IsTrue( TbStok.ValueEquals(entity as TbStok, this.mock as TbStok),  "Clone is not working" );
+				Assert.IsTrue( TbStok.ValueEquals(entity, this.mock),  "Clone is not working" );
 			}
 		}
 		

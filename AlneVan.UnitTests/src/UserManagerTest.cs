@@ -487,12 +487,12 @@ namespace AlneVan.UnitTests
 
             // This reads the file back with XmlSerializer directly rather than through
             // EntityHelper, so the list must round-trip through plain XML serialization of TList.
-            XmlSerializer xsl = new XmlSerializer(typeof(TList<UserManager>));
+            XmlSerializer serializer = new XmlSerializer(typeof(TList<UserManager>));
             using (FileStream stream = new FileStream(filename, FileMode.Open))
             {
                 // The result is not checked against the saved list; the step only shows that the
                 // file can be parsed.
-                TList<UserManager> mockTarget = (TList<UserManager>)xsl.Deserialize(stream);
+                TList<UserManager> mockTarget = (TList<UserManager>)serializer.Deserialize(stream);
                 stream.Close();
             }
             File.Delete(filename);
