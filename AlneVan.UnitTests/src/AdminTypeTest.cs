@@ -261,13 +261,13 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				this.mock = CreateMockInstance(tm);
-				// The updated key value differs from the one CreateMockInstance sets, so the
-				// entity carries changed state before it is saved.
-				UpdateMockInstance(tm, mock);
 
 				// The row has to exist before Update can succeed, so Insert runs first. Both use
 				// the same transaction.
 				Assert.IsTrue(DataRepository.AdminTypeProvider.Insert(tm, mock), "Insert failed");
+				// The updated key value differs from the one CreateMockInstance sets, so the
+				// entity carries changed state when Update saves it.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.AdminTypeProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.AdminTypeProvider.Update(mock):");

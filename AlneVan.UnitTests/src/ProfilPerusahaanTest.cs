@@ -154,12 +154,11 @@ namespace AlneVan.UnitTests {
 				// Create Mock Instance
 				mock = CreateMockInstance(tm);
 
-				// Update Mock Instance
-				UpdateMockInstance(tm, mock);
-			
 				// Insert Mock Data
 				Assert.IsTrue(DataRepository.ProfilPerusahaanProvider.Insert(tm, mock), "Insert failed");
 				
+				// Update Mock Instance
+				UpdateMockInstance(tm, mock);
 				// Update
 				Assert.IsTrue(DataRepository.ProfilPerusahaanProvider.Update(tm, mock), "Update failed.");
 
@@ -541,8 +540,8 @@ namespace AlneVan.UnitTests {
 		/// </summary>
 		public static void UpdateMockInstance(TransactionManager tm, ProfilPerusahaan mock)
 		{
-			// Wraps the generated updater; it changes only non-key properties, so the mock's
-			// identity stays the same for Update.
+			// Wraps the generated updater; it changes the key too, and Update finds the row by
+			// its original key.
 			UpdateMockInstance_Generated(tm, mock);
 		}
 		#endregion

@@ -307,10 +307,9 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 
-				UpdateMockInstance(tm, mock);
-
 				// The row must exist before Update can succeed, so the insert has to come first.
 				Assert.IsTrue(DataRepository.TbBankProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbBankProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbBankProvider.Update(mock):");
 				Console.WriteLine(mock.ToString());

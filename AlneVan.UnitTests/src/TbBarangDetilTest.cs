@@ -158,10 +158,10 @@ namespace AlneVan.UnitTests
 				
 				mock = CreateMockInstance(tm);
 				
-				// The mock is updated before it is inserted, so the row is stored under the second
-				// IdDetil and Update then writes the same values back.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbBarangDetilProvider.Insert(tm, mock), "Insert failed");
+				// The mock is updated after it is inserted, so the row is stored under the first
+				// IdDetil and Update then moves it to the second with the new values.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbBarangDetilProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbBarangDetilProvider.Update(mock):");
@@ -373,8 +373,8 @@ namespace AlneVan.UnitTests
 		/// </summary>
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbBarangDetil mock)
 		{
-			// This changes the key, so the values set here have to be in place before the row is
-			// inserted.
+			// This changes the key; Step_04 applies it after the insert, and Update finds the row
+			// by its original IdDetil.
 			mock.IdDetil = "HWOSBORNZDZFDZUAZXIQATBL702";
 			mock.KodeMasterBarang = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.NamaMasterBarang = "HWOSBORNZDZFDZUAZXIQATBL2";

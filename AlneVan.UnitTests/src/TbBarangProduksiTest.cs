@@ -344,12 +344,11 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 
-				// Update mock.
-				UpdateMockInstance(tm, mock);				
-
 				// insert the new record.
 				Assert.IsTrue(DataRepository.TbBarangProduksiProvider.Insert(tm,mock), "Insert failed");
 				
+				// Update mock.
+				UpdateMockInstance(tm, mock);
 				// Update the test record
 				Assert.IsTrue(DataRepository.TbBarangProduksiProvider.Update(tm,mock), "Update failed.");							
 				

@@ -245,12 +245,12 @@ namespace AlneVan.UnitTests
 			using (TransactionManager transaction = CreateTransaction())
 			{
 				mock = CreateMockInstance(transaction );
-				// The values are changed before the insert, so the row is inserted with the
-				// updated values and Update then writes those same values back; it does not check
-				// that changed values persist.
-				UpdateMockInstance(transaction, mock);
 				// Update the temp row in the db
 				Assert.IsTrue(  DataRepository.TbBarangProvider.Insert(transaction, mock), "Insert failed");
+				// The values are changed after the insert, so the row is inserted with the created
+				// values and Update then writes the changed ones; it does not check that changed
+				// values persist.
+				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue(  DataRepository.TbBarangProvider.Update(transaction, mock ), "Update failed.");
 				Console.WriteLine("DataRepository.TbBarangProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -211,10 +211,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The update values are applied before the insert, so the row is inserted with the
-				// changed values. Update then writes those same values again.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbCustomerProvider.Insert(tm, mock), "Insert failed");
+				// The update values are applied after the insert, so the row is inserted with the
+				// created values. Update then writes the changed values over them.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbCustomerProvider.Update(tm, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbCustomerProvider.Update(mock):");

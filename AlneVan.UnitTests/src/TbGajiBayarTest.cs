@@ -126,10 +126,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				// Update runs against the row just inserted in the same transaction, so the test
 				// does not depend on data left by Step_01, whose transaction was rolled back.
 				Assert.IsTrue(DataRepository.TbGajiBayarProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbGajiBayarProvider.Update(tm, mock), "Update failed.");
 				System.Console.WriteLine("DataRepository.TbGajiBayarProvider.Update(mock):");
 				System.Console.WriteLine(mock);

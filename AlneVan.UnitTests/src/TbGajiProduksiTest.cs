@@ -145,8 +145,8 @@ namespace AlneVan.UnitTests
 			using (AlneVan.Data.TransactionManager transaction = CreateTransaction())
 			{
 				mock = CreateMockInstance(transaction);
-				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue(DataRepository.TbGajiProduksiProvider.Insert(transaction, mock), "Insert failed");
+				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue(DataRepository.TbGajiProduksiProvider.Update(transaction, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbGajiProduksiProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -149,11 +149,11 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				this.mock = CreateMockInstance(tm);
-				// All three key fields (NamaServer, Produk, Kode) change before the insert, so the
-				// row stored and then updated carries the updated key, not the one from
-				// CreateMockInstance.
-				UpdateMockInstance(tm, this.mock);
 				Assert.IsTrue(DataRepository.TbHargaPulsaProvider.Insert(tm, this.mock), "Insert failed");
+				// All three key fields (NamaServer, Produk, Kode) change after the insert, so the
+				// row is stored under the key from CreateMockInstance and Update then moves it to
+				// the updated key.
+				UpdateMockInstance(tm, this.mock);
 				Assert.IsTrue(DataRepository.TbHargaPulsaProvider.Update(tm, this.mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbHargaPulsaProvider.Update(mock):");
 				Console.WriteLine(this.mock);

@@ -107,10 +107,10 @@ namespace AlneVan.UnitTests {
 			using (TransactionManager tm = CreateTransaction())
 			{
 			mock = CreateMockInstance(tm);
-			// The updated values are applied before the insert, so the row stored is the updated
-			// one. The following Update then writes those same values back.
-			UpdateMockInstance(tm, mock);
 			Assert.IsTrue(DataRepository.TbHutangProvider.Insert(tm, mock), "Insert failed");
+			// The updated values are applied after the insert, so the row stored is the created
+			// one. The following Update then writes the changed values over it.
+			UpdateMockInstance(tm, mock);
 			Assert.IsTrue(DataRepository.TbHutangProvider.Update(tm, mock), "Update failed.");
 			Console.WriteLine("DataRepository.TbHutangProvider.Update(mock):");
 			Console.WriteLine(mock);

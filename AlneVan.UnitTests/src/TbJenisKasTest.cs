@@ -181,13 +181,11 @@ namespace AlneVan.UnitTests
 				// create instance first
 				mock = CreateMockInstance(tm);
 	
-				// manually make a change
-				UpdateMockInstance(tm, mock);
-					
-					
 				// Insert - Create a new record
 				Assert.IsTrue(DataRepository.TbJenisKasProvider.Insert(tm, mock),"Insert failed");
 
+				// manually make a change
+				UpdateMockInstance(tm, mock);
 				//update 
 				Assert.IsTrue(DataRepository.TbJenisKasProvider.Update(tm, mock), "Update failed.");
 				

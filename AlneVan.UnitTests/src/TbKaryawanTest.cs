@@ -228,11 +228,11 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 
 				// The mock is inserted before Update so that a matching row exists to be updated.
-				// The values from UpdateMockInstance are the ones inserted.
+				// The values from UpdateMockInstance are set after the insert and written by Update.
 				Assert.IsTrue(DataRepository.TbKaryawanProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbKaryawanProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbKaryawanProvider.Update(mock):");

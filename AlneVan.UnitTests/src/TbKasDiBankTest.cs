@@ -196,10 +196,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The update values are applied before the insert, so Update writes the same
-				// values that were just inserted.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbKasDiBankProvider.Insert(tm, mock), "Insert failed");
+				// The update values are applied after the insert, so Update writes values that
+				// differ from the ones just inserted.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbKasDiBankProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbKasDiBankProvider.Update(mock):");
@@ -492,8 +492,8 @@ namespace AlneVan.UnitTests
 		/// <param name="mock">The entity to update.</param>
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbKasDiBank mock)
 		{
-			// Changes the identifier, so an entity updated before insert goes in under this new
-			// key.
+			// Changes the identifier, so Update finds the inserted row by its original key and
+			// moves it to this new one.
 			mock.Idtransaksi = "HWOSBORNZDZFDZUAZXIQATBLea2";
 			mock.Bank = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Tanggal = new DateTime(2022, 4, 22, 17, 4, 31, 798);

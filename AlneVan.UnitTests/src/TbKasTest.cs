@@ -338,12 +338,12 @@ namespace AlneVan.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// Fields are changed before the insert, so the update writes the same values that
-				// were just inserted; it only proves Update reports success, not that values
-				// change.
-				UpdateMockInstance(tm, mock);
 				
 				Assert.IsTrue( DataRepository.TbKasProvider.Insert(tm, mock), "Insert failed");
+				// Fields are changed after the insert, so the update writes values that differ from
+				// the ones just inserted; it only proves Update reports success, not that values
+				// persist.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue( DataRepository.TbKasProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbKasProvider.Update(mock):");

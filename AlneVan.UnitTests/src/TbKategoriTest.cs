@@ -337,10 +337,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tx = CreateTransaction())
 			{	
 				mock = CreateMockInstance(tx);
-				// The alternate values are applied before Insert, so the row is first saved with
-				// them and Update then runs against a row that exists.
-				UpdateMockInstance(tx, mock);	
 				Assert.IsTrue(DataRepository.TbKategoriProvider.Insert(tx, mock), "Insert failed");
+				// The alternate values are applied after Insert, so the row is first saved without
+				// them and Update then changes a row that exists.
+				UpdateMockInstance(tx, mock);
 				Assert.IsTrue(DataRepository.TbKategoriProvider.Update(tx, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbKategoriProvider.Update(mock):");
 				Console.WriteLine(mock); 

@@ -328,9 +328,9 @@ namespace AlneVan.UnitTests
 			{
 				this.mock = CreateMockInstance(tm);
 
-				UpdateMockInstance(tm, this.mock);
 				Assert.IsTrue(DataRepository.TbMutasiCabangProvider.Insert(tm, this.mock), "Insert failed");
 
+				UpdateMockInstance(tm, this.mock);
 				Assert.IsTrue(DataRepository.TbMutasiCabangProvider.Update(tm, this.mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbMutasiCabangProvider.Update(mock):");

@@ -355,12 +355,11 @@ namespace AlneVan.UnitTests
 				// Create a mock object to update
                 this.mock = CreateMockInstance(transaction);
 				
-				// Modify the properties of the insterted mock object
-				UpdateMockInstance(transaction, this.mock);
-				
-				// The modified mock is inserted first so that the update targets a row that exists
+				// The created mock is inserted first so that the update targets a row that exists
 				// within this transaction.
 				Assert.IsTrue(DataRepository.TbMutasiProvider.Insert(transaction, this.mock), "Insert failed");
+				// Modify the properties of the insterted mock object
+				UpdateMockInstance(transaction, this.mock);
 				// Update the instance via the Provider
 				Assert.IsTrue(DataRepository.TbMutasiProvider.Update(transaction, this.mock), "Update failed.");
 	

@@ -272,11 +272,11 @@ namespace AlneVan.UnitTests
 			using ( TransactionManager tm = CreateTransaction() )
 			{
 				mock = CreateMockInstance(tm);
-				// Changes IdTrx before the insert, so the row inserted here does not share a key
-				// with the one CreateMockInstance would give. The update then writes the same
-				// values back, and the assert checks only that the call reports success.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbPembelianCabangProvider.Insert(tm, mock), "Insert failed");
+				// Changes IdTrx after the insert, so the row inserted here keeps the key that
+				// CreateMockInstance gave. The update then moves it to the new key and values,
+				// and the assert checks only that the call reports success.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbPembelianCabangProvider.Update(tm, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbPembelianCabangProvider.Update(mock):");

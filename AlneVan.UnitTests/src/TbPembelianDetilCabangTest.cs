@@ -229,12 +229,12 @@ namespace AlneVan.UnitTests
 		{
 			using (TransactionManager transactionManager = CreateTransaction())
 			{
-				// The mock is updated before it is inserted, so the row is stored with the updated
-				// values and Update then writes the same values again.
+				// The mock is updated after it is inserted, so the row is stored with the created
+				// values and Update then writes the changed values over them.
 				mock = CreateMockInstance(transactionManager);
-				UpdateMockInstance(transactionManager, mock);
 
 				Assert.IsTrue( DataRepository.TbPembelianDetilCabangProvider.Insert(transactionManager, mock), "Insert failed");
+				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue( DataRepository.TbPembelianDetilCabangProvider.Update(transactionManager, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbPembelianDetilCabangProvider.Update(mock):");
 				Console.WriteLine(mock.ToString());
@@ -528,8 +528,8 @@ namespace AlneVan.UnitTests
 		{
 			/*** Begin Copy Here ***/
 			mock.IdTrx = "HWOSBORNZDZFDZUAZXIQATBL2";
-			// A different IdDetil from the created mock; Step_04 inserts after this change, so the
-			// stored key is this value.
+			// A different IdDetil from the created mock; Step_04 applies it after the insert, so
+			// Update moves the stored key to this value.
 			mock.IdDetil = "HWOSBORNZDZFDZUAZXIQATBLc12";
 			mock.KodeBarang = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Harga = 24M;

@@ -156,12 +156,11 @@ namespace AlneVan.UnitTests
 				// Create a New Mock Instance
 				this.mock = CreateMockInstance(tm);
 				
-				// Make any desired updates to the Mock instance here...
-				UpdateMockInstance(tm, this.mock);
-				
 				// Insert the Mock instance so we don't break any FK constraints
 				Assert.IsTrue(DataRepository.TbPembelianDetilProvider.Insert(tm, this.mock), "Insert failed");
 				
+				// Make any desired updates to the Mock instance here...
+				UpdateMockInstance(tm, this.mock);
 				// Update
 				Assert.IsTrue(DataRepository.TbPembelianDetilProvider.Update(tm, this.mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbPembelianDetilProvider.Update(mock):");

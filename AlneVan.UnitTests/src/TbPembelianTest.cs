@@ -242,15 +242,14 @@ namespace AlneVan.UnitTests
 		{
 			using (TransactionManager tm = CreateTransaction())
 			{
-				// The mock is changed before it is inserted, so the Update call writes the same
-				// values again, including the same IdTrx.
+				// The mock is changed after it is inserted, so the Update call writes new
+				// values, including a new IdTrx.
 				mock = CreateMockInstance(tm);			
 
-				UpdateMockInstance(tm, mock );
-				
 				// insert before updating
 				Assert.IsTrue (DataRepository.TbPembelianProvider.Insert(tm, mock), "Insert failed");
 				
+				UpdateMockInstance(tm, mock );
 				Assert.IsTrue(DataRepository.TbPembelianProvider.Update(tm, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbPembelianProvider.Update(mock):");

@@ -64,8 +64,8 @@ namespace AlneVan.UnitTests
 		/// <param name="mock">A Initialized <see cref="TbPenjualanAntri"/> instance.</param> 
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbPenjualanAntri mock)
 		{
-			// Changes the id as well, so the row Update looks for has the new id and not the one
-			// that was first created.
+			// Changes the id as well, so Update finds the row by the id it was first created with
+			// and moves it to the new one.
 			mock.IdTrx = "HWOSBORNZDZFDZUAZXIQATBLf52";
 			mock.Penjualan = "HWOSBORNZDZFDZUAZXIQATBL2";
 			// Only 2 ms later than the created value, so any round trip that drops milliseconds

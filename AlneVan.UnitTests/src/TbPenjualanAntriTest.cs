@@ -158,14 +158,14 @@ namespace AlneVan.UnitTests
 		{
 			using ( TransactionManager tm = CreateTransaction() )
 			{
-				// The update values are applied before the first insert, so Update then runs
-				// against a row that already holds the same values.
+				// The row is inserted with the values from CreateMockInstance, and Update then
+				// writes the different values set by UpdateMockInstance over it.
 				mock = CreateMockInstance(tm);				
-				// Update Mock Instance
-				UpdateMockInstance(tm, mock);
 				
 				// insert item into the datasource
 				Assert.IsTrue(DataRepository.TbPenjualanAntriProvider.Insert(tm, mock) , "Insert failed");
+				// Update Mock Instance
+				UpdateMockInstance(tm, mock);
 				// update item into the datasource
 				Assert.IsTrue(DataRepository.TbPenjualanAntriProvider.Update(tm, mock) , "Update failed.");
 				

@@ -312,11 +312,11 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				this.mock = CreateMockInstance(tm);
-				// The key is changed before the insert, so the row is inserted with the updated
-				// values. The update then writes those same values back.
-				UpdateMockInstance(tm, mock);
 				
 				Assert.IsTrue(DataRepository.TbPenjualanCabangProvider.Insert(tm, mock), "Insert failed");
+				// The key is changed after the insert, so the row is inserted with the created
+				// values. The update then finds it by its original key and writes the new values.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbPenjualanCabangProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbPenjualanCabangProvider.Update(mock):");
 				Console.WriteLine(this.mock);

@@ -325,12 +325,11 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 				
-				// The update values are applied before the insert, so the row is saved with the
-				// second set of values and Update then writes the same values over it.
-				UpdateMockInstance(tm, mock); 
-
 				// insert mock instance
 				Assert.IsTrue(DataRepository.TbPenjualanDetilCabangProvider.Insert(tm, mock), "Insert failed");
+				// The update values are applied after the insert, so the row is saved with the
+				// first set of values and Update then writes the second set over it.
+				UpdateMockInstance(tm, mock);
 				// test update method
 				Assert.IsTrue(DataRepository.TbPenjualanDetilCabangProvider.Update(tm, mock), "Update failed.");
 

@@ -299,11 +299,10 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 
-				// Sets new values on its properties.
-				UpdateMockInstance(tm, mock);
-
 				// Update the instance.
 				Assert.IsTrue(DataRepository.TbPenjualanDetilProvider.Insert(tm, mock), "Insert failed");
+				// Sets new values on its properties.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbPenjualanDetilProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbPenjualanDetilProvider.Update(mock):");
 				Console.WriteLine(mock);

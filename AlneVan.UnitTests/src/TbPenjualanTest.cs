@@ -230,11 +230,11 @@ public class TbPenjualanTest {
 		using ( TransactionManager transactionManager = CreateTransaction() )
 		{
 			mock = CreateMockInstance(transactionManager);
-			UpdateMockInstance(transactionManager, mock);
 			
 			// Update only has a row to change once the record exists, so the insert must come
-			// first and must use the values already set by UpdateMockInstance.
+			// first; UpdateMockInstance then changes the values that Update writes to it.
 			Assert.IsTrue( DataRepository.TbPenjualanProvider.Insert(transactionManager, mock) , "Insert failed" );
+			UpdateMockInstance(transactionManager, mock);
 			Assert.IsTrue( DataRepository.TbPenjualanProvider.Update(transactionManager, mock) , "Update failed.");
 			Console.WriteLine( "DataRepository.TbPenjualanProvider.Update(mock):" );
 			Console.WriteLine(mock);
@@ -538,8 +538,8 @@ public class TbPenjualanTest {
 	/// </summary>
 	public static void UpdateMockInstance_Generated(TransactionManager tm, TbPenjualan mock)
 	{
-		// The key is changed too, so when Step_04 inserts after this call the row is created with
-		// these values and not the ones from CreateMockInstance.
+		// The key is changed too, so when Step_04 updates after this call the row it inserted
+		// takes these values, key included, in place of the ones from CreateMockInstance.
 		mock.IdTrx = "HWOSBORNZDZFDZUAZXIQATBLf52";
 		mock.Penjualan = "HWOSBORNZDZFDZUAZXIQATBL2";
 		mock.Tgltrx = new DateTime(2022, 4, 22, 17, 4, 2, 722);

@@ -192,13 +192,12 @@ namespace AlneVan.UnitTests
 				//Insert a record to update
 				mock = CreateMockInstance(_transactionManager);
 				
-				// The update runs before the insert. The row is therefore inserted with the
-				// updated key values, and Update then targets that same row.
-				UpdateMockInstance(_transactionManager, mock);
-				
 				// now perform an insert so the update actually goes somewhere
 				Assert.IsTrue(DataRepository.TbPoDetilProvider.Insert(_transactionManager, mock), "Insert failed");
 				
+				// The update runs after the insert. The row is therefore inserted with the
+				// created key values, and Update then finds that row and writes the new ones.
+				UpdateMockInstance(_transactionManager, mock);
 				// Update the mock entity
 				Assert.IsTrue(DataRepository.TbPoDetilProvider.Update(_transactionManager, mock), "Update failed.");				
 				Console.WriteLine("DataRepository.TbPoDetilProvider.Update(mock):");

@@ -217,11 +217,10 @@ namespace AlneVan.UnitTests
 			{          
 				mock = CreateMockInstance(txmgr);
             
-				UpdateMockInstance(txmgr, mock);
-            
-				// The row has to exist before it can be updated, so the changed mock is inserted
-				// first.
+				// The row has to exist before it can be updated, so the mock is inserted first and
+				// changed afterwards.
 				Assert.IsTrue(DataRepository.TbPoProvider.Insert(txmgr, mock), "Insert failed");
+				UpdateMockInstance(txmgr, mock);
 				Assert.IsTrue(DataRepository.TbPoProvider.Update(txmgr, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbPoProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -196,11 +196,11 @@ public class TbPromoTest
 		{
 			// Create a new mock and update it
 			mock = CreateMockInstance(tm);
-			// The mock is changed before it is inserted, so the row is written with the updated
-			// key and values. Update then runs against that same row.
-			UpdateMockInstance(tm, mock);
 			// Update needs an existing row, so the insert has to come first.
 			Assert.IsTrue(DataRepository.TbPromoProvider.Insert(tm, mock), "Insert failed");
+			// The mock is changed after it is inserted, so the row is written with the created
+			// key and values. Update then writes the updated ones to that same row.
+			UpdateMockInstance(tm, mock);
 			Assert.IsTrue(DataRepository.TbPromoProvider.Update(tm, mock), "Update failed.");
 			Console.WriteLine("DataRepository.TbPromoProvider.Update(mock):");
 			Console.WriteLine(mock);

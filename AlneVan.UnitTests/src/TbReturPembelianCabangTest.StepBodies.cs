@@ -120,10 +120,10 @@ namespace AlneVan.UnitTests
 			using (AlneVan.Data.TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 
 				// Update
 				Assert.IsTrue(DataRepository.TbReturPembelianCabangProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbReturPembelianCabangProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbReturPembelianCabangProvider.Update(mock):");
 				Console.WriteLine(mock);

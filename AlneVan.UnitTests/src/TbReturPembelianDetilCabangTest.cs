@@ -381,11 +381,11 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The mock gets updated values before the first insert, so the row is inserted
-				// with those values and then updated with the same ones. The update call therefore
-				// only has to succeed and does not have to change data.
-				UpdateMockInstance(tm, mock); 
 				Assert.IsTrue(DataRepository.TbReturPembelianDetilCabangProvider.Insert(tm, mock), "Insert failed");
+				// The mock gets updated values after the first insert, so the row is inserted
+				// with the created values and then updated with the new ones. The update call
+				// therefore changes the stored data, the IdDetil key included.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbReturPembelianDetilCabangProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbReturPembelianDetilCabangProvider.Update(mock):");
 				Console.WriteLine(mock);

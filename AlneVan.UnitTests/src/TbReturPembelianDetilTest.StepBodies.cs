@@ -100,10 +100,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);				
-				// Changes are applied before the first insert, so the update call rewrites the row
-				// with the values it was just inserted with.
-				UpdateMockInstance(tm, mock);							
 				Assert.IsTrue(DataRepository.TbReturPembelianDetilProvider.Insert(tm, mock), "Insert failed"); //save the instance
+				// Changes are applied after the first insert, so the update call rewrites the row
+				// with values other than the ones it was just inserted with.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbReturPembelianDetilProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbReturPembelianDetilProvider.Update(mock):");
 				Console.WriteLine(mock);
@@ -245,8 +245,8 @@ namespace AlneVan.UnitTests
         public static void UpdateMockInstance_Generated(TransactionManager tm, TbReturPembelianDetil mock)
 		{			
 			mock.IdTrx = "HWOSBORNZDZFDZUAZXIQATBL2";
-			// The new key differs from the create value, so an update by the original key would
-			// not find this row.
+			// The new key differs from the create value, so Update finds the row by its original
+			// key and moves it to this one.
 			mock.IdDetil = "HWOSBORNZDZFDZUAZXIQATBL772";
 			mock.KodeBarang = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.HargaBeli = 90;

@@ -263,9 +263,8 @@ namespace AlneVan.UnitTests
             {
                 mock = CreateMockInstance(tm);
                 
-                UpdateMockInstance(tm, mock);
-                
                 Assert.IsTrue(DataRepository.TbReturPembelianProvider.Insert(tm, mock), "Insert failed");
+                UpdateMockInstance(tm, mock);
                 Assert.IsTrue(DataRepository.TbReturPembelianProvider.Update(tm, mock), "Update failed.");
                 System.Console.WriteLine("DataRepository.TbReturPembelianProvider.Update(mock):");
                 System.Console.WriteLine(mock);

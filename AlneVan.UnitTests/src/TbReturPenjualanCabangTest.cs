@@ -253,12 +253,11 @@ namespace AlneVan.UnitTests
 				// Create a new instance
 				mock = CreateMockInstance(tm);
 
-				// Update the instance				
-				UpdateMockInstance(tm, mock);
-					
 				// Insert the instance
 				Assert.IsTrue(DataRepository.TbReturPenjualanCabangProvider.Insert(tm, mock), "Insert failed");
 												
+				// Update the instance				
+				UpdateMockInstance(tm, mock);
 				// Update method returns a bool, however it does not mean anything.
 				// The underlying DAL code will raise an exception if an error occurs.
 				Assert.IsTrue(DataRepository.TbReturPenjualanCabangProvider.Update(tm, mock), "Update failed.");

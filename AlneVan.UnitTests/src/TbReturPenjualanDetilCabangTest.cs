@@ -234,12 +234,12 @@ namespace AlneVan.UnitTests
 			// Create a new client transaction context (if supported)
 			using (TransactionManager transactionManager = CreateTransaction())
 			{
-				// The values are changed before the first insert. IdDetil becomes a 27-character
-				// value, unlike the 26-character value from CreateMockInstance, so this row does
-				// not use the same IdDetil as the row inserted in Step_01.
+				// The values are changed after the first insert, so this row is inserted with the
+				// 26-character IdDetil from CreateMockInstance, the same as the row in Step_01, and
+				// Update then gives it the 27-character value from UpdateMockInstance.
 				mock = CreateMockInstance(transactionManager);
-				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue(DataRepository.TbReturPenjualanDetilCabangProvider.Insert(transactionManager, mock), "Insert failed");
+				UpdateMockInstance(transactionManager, mock);
 				// Updates the row just inserted in the same transaction. A failure here means the
 				// update itself failed, not that the row was missing.
 				Assert.IsTrue(DataRepository.TbReturPenjualanDetilCabangProvider.Update(transactionManager, mock), "Update failed.");

@@ -199,13 +199,12 @@ namespace AlneVan.UnitTests
 				// Create a new mock instance
 				mock = CreateMockInstance(transaction);
 				
-				// Prepare instance for update
-				UpdateMockInstance(transaction, mock);
-
 				// Insert mock into database.
 				bool result = DataRepository.TbReturPenjualanDetilProvider.Insert(transaction, mock);
 				Assert.IsTrue(result, "Insert failed");
 
+				// Prepare instance for update
+				UpdateMockInstance(transaction, mock);
 				// Persist gets to true and the object state is Dirty
 				result = DataRepository.TbReturPenjualanDetilProvider.Update(transaction, mock);
 				Assert.IsTrue(result, "Update failed.");

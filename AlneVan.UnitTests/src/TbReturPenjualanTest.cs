@@ -193,15 +193,15 @@ namespace AlneVan.UnitTests
         {
             using ( TransactionManager transaction = CreateTransaction() )
             {
-                // The update values are applied before the insert, so the row is written with the
-                // updated key and then updated with the same values; the insert values from
-                // CreateMockInstance are never stored on their own.
+                // The update values are applied after the insert, so the row is written with the
+                // CreateMockInstance values first and then updated with the new key and values;
+                // the Update call therefore writes a real change.
                 mock = CreateMockInstance(transaction);
-                UpdateMockInstance(transaction, mock);
 
                 // we first insert the mock then update after
                 Assert.IsTrue(DataRepository.TbReturPenjualanProvider.Insert(transaction, mock), "Insert failed");
 
+                UpdateMockInstance(transaction, mock);
                 // mock has now been updated with <UpdateMockObject>
                 Assert.IsTrue(DataRepository.TbReturPenjualanProvider.Update(transaction, mock), "Update failed.");
                 System.Console.WriteLine("DataRepository.TbReturPenjualanProvider.Update(mock):");
@@ -476,8 +476,8 @@ namespace AlneVan.UnitTests
         /// <param name="mock">sample mock entity to update</param>
         public static void UpdateMockInstance_Generated(TransactionManager tm, TbReturPenjualan mock)
 		{
-			// The key changes here too, so Step_04 inserts with this key rather than the one from
-			// CreateMockInstance_Generated.
+			// The key changes here too, so Step_04's update moves the row to this key from the one
+			// set by CreateMockInstance_Generated.
 			mock.IdTrx = "HWOSBORNZDZFDZUAZXIQATBL9e2";
 			// One millisecond later than the created value so the timestamp differs after an
 			// update.

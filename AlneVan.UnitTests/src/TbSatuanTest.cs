@@ -263,10 +263,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{			
 				mock = CreateMockInstance(tm);				
-				// update the mock
-				UpdateMockInstance(tm, mock);
 				
 				Assert.IsTrue(DataRepository.TbSatuanProvider.Insert(tm, mock), "Insert failed");
+				// update the mock
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbSatuanProvider.Update(tm, mock), "Update failed.");
 			
 				

@@ -324,12 +324,11 @@ namespace AlneVan.UnitTests
 				// Create instance of 'mock' Entity
 				mock = CreateMockInstance(tm);
 	
-				// update it with new values
-				UpdateMockInstance(tm, mock);
-				
 				// Insert the new 'mock' instance.
 				Assert.IsTrue(DataRepository.TbServerPulsaProvider.Insert(tm, mock), "Insert failed");
 
+				// update it with new values
+				UpdateMockInstance(tm, mock);
 				// Call Update Method
 				Assert.IsTrue(DataRepository.TbServerPulsaProvider.Update(tm, mock),"Update failed.");
 				

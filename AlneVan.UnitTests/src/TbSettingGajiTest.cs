@@ -320,14 +320,14 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// UpdateMockInstance runs before the insert, so both Insert and Update operate on
-				// the updated values, including the changed Nip.
-				UpdateMockInstance(tm, mock);
 				
 				// The record is inserted inside this transaction first so that Update has a row to
 				// change.
 				Assert.IsTrue(DataRepository.TbSettingGajiProvider.Insert(tm, mock), "Insert failed");
 				
+				// UpdateMockInstance runs after the insert, so Update finds the row by its original
+				// Nip and writes the updated values, including the changed Nip.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbSettingGajiProvider.Update(tm, mock), "Update failed.");
 
 				System.Console.WriteLine("DataRepository.TbSettingGajiProvider.Update(mock):");

@@ -155,10 +155,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{	
 				mock = CreateMockInstance(tm);
-				// The updated keys are applied before the insert, so the row that is written and
-				// then updated uses the second pair of key values.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbStokCabangProvider.Insert(tm, mock), "Insert failed");
+				// The updated keys are applied after the insert, so Update finds the row by its
+				// original keys and moves it to the second pair of key values.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbStokCabangProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbStokCabangProvider.Update(mock):");
 				Console.WriteLine(mock.ToString());
@@ -331,7 +331,7 @@ namespace AlneVan.UnitTests
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbStokCabang mock)
 		{
 			// These values are longer than the ones used at creation. They must still fit the
-			// nvarchar columns, or the insert in Step_04 fails.
+			// nvarchar columns, or the update in Step_04 fails.
 			mock.KodeBarang = "HWOSBORNZDZFDZUAZXIQATBL072"; // nvarchar
 			// Stok keeps the same value, so an update changes only the key columns.
 			mock.Stok = 164m; // numeric

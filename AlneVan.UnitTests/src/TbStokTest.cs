@@ -284,12 +284,11 @@ namespace AlneVan.UnitTests
 				// Create a mock instance
 				this.mock = CreateMockInstance(transactionManager);
 
-				// update this mock instance with some data
-				UpdateMockInstance(transactionManager, this.mock);
-
-				// The updated mock must exist in the database before Update can succeed, so it is
+				// The mock must exist in the database before Update can succeed, so it is
 				// inserted first within the same transaction.
 				Assert.IsTrue( DataRepository.TbStokProvider.Insert( transactionManager, this.mock ),  "Insert failed");
+				// update this mock instance with some data
+				UpdateMockInstance(transactionManager, this.mock);
 				Assert.IsTrue( DataRepository.TbStokProvider.Update(transactionManager, this.mock),  "Update failed.");
 				System.Console.WriteLine("DataRepository.TbStokProvider.Update(mock):");
 				System.Console.WriteLine( this.mock.ToString() );
@@ -461,8 +460,8 @@ namespace AlneVan.UnitTests
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbStok mock)
 		{
             
-			// Because this code differs from the one set on creation, Step 04's insert and update
-			// use a different item code from the other steps' mock rows.
+			// Because this code differs from the one set on creation, Step 04's update moves its
+			// row to a different item code from the other steps' mock rows.
 			mock.KodeBarang = "HWOSBORNZDZFDZUAZXIQATBLb02";
 			mock.Stok = 71;
 		}

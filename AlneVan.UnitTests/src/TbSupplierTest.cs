@@ -230,10 +230,10 @@ namespace AlneVan.UnitTests
             using (TransactionManager tm = CreateTransaction())
             {
                 mock = CreateMockInstance(tm);
-				// The mock is changed before the first insert, so the Update call writes the same
-				// values that Insert just stored.
-				UpdateMockInstance(tm,mock);
                 Assert.IsTrue(DataRepository.TbSupplierProvider.Insert(tm,mock), "Insert failed");
+                // The mock is changed after the first insert, so the Update call writes new
+                // values over the ones that Insert just stored.
+                UpdateMockInstance(tm,mock);
                 Assert.IsTrue(DataRepository.TbSupplierProvider.Update(tm,mock), "Update failed.");
                 Console.WriteLine("DataRepository.TbSupplierProvider.Update(mock):");
                 Console.WriteLine(mock.ToString());

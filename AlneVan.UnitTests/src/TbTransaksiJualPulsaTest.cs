@@ -216,11 +216,11 @@ namespace AlneVan.UnitTests
 			using ( TransactionManager transaction = CreateTransaction() )
 			{
 				mock = CreateMockInstance(transaction);
-				// The key is changed before Insert, so both Insert and Update run on the updated
-				// values.
-				UpdateMockInstance(transaction, mock);
 				
 				Assert.IsTrue(DataRepository.TbTransaksiJualPulsaProvider.Insert(transaction, mock), "Insert failed");
+				// The key is changed after Insert, so Update finds the row by its original key and
+				// writes the updated values.
+				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue(DataRepository.TbTransaksiJualPulsaProvider.Update(transaction, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbTransaksiJualPulsaProvider.Update(mock):");

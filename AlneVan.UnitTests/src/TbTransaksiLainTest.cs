@@ -174,13 +174,12 @@ namespace AlneVan.UnitTests
 				// Create a instance
 				this.mock = CreateMockInstance(transactionManager);
 
-				// modify the instance
-				UpdateMockInstance(transactionManager, this.mock);
-
 				// save
 				Assert.IsTrue(DataRepository.TbTransaksiLainProvider.Insert(transactionManager, this.mock), "Insert failed");
-				// The row is inserted first so that Update has a stored record to change. Both
-				// calls use the values already changed by UpdateMockInstance.
+				// modify the instance
+				UpdateMockInstance(transactionManager, this.mock);
+				// The row is inserted first so that Update has a stored record to change. Update
+				// then writes the values changed by UpdateMockInstance.
 				Assert.IsTrue(DataRepository.TbTransaksiLainProvider.Update(transactionManager, this.mock), "Update failed.");
 
 				// Write the results to Console

@@ -383,13 +383,13 @@ namespace AlneVan.UnitTests
 		{
 			using (TransactionManager transaction = CreateTransaction())
 			{
-				// The update values are applied before the insert, so the Update call writes the
-				// same values that were just inserted. Only its success is checked, not a change
+				// The update values are applied after the insert, so the Update call writes new
+				// values over the ones just inserted. Only its success is checked, not a change
 				// in data.
 				mock = CreateMockInstance(transaction);
-				UpdateMockInstance(transaction, mock);
 				
 				Assert.IsTrue(DataRepository.TbakBarangProvider.Insert(transaction, mock), "Insert failed");
+				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue(DataRepository.TbakBarangProvider.Update(transaction, mock), "Update failed.");
 				
 				System.Console.WriteLine("DataRepository.TbakBarangProvider.Update(mock):");

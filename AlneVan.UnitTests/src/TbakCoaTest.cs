@@ -288,16 +288,15 @@ namespace AlneVan.UnitTests
 			// Create a transaction to avoid foreign key violations
 			using (TransactionManager tm = CreateTransaction())
 			{
-				// The update values are applied before the insert. Insert and Update therefore
-				// write the same values, and the check is that Update succeeds on a row that
-				// already exists in this transaction.
+				// The update values are applied after the insert. Update therefore writes new
+				// values, and the check is that Update succeeds on a row that already exists
+				// in this transaction.
 				mock = CreateMockInstance(tm);
 
-				// Update values for update.
-				UpdateMockInstance(tm, mock);
-		
 				// Test insert/update
 				Assert.IsTrue( DataRepository.TbakCoaProvider.Insert(tm, mock), "Insert failed");
+				// Update values for update.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue( DataRepository.TbakCoaProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbakCoaProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -297,8 +297,8 @@ namespace AlneVan.UnitTests
 			using (TransactionManager txn = CreateTransaction())
 			{
 				this.mock = CreateMockInstance(txn);
-				UpdateMockInstance(txn, this.mock);
 				Assert.IsTrue(DataRepository.TbakJurnalPenyesuaianProvider.Insert(txn, this.mock), "Insert failed");
+				UpdateMockInstance(txn, this.mock);
 				Assert.IsTrue(DataRepository.TbakJurnalPenyesuaianProvider.Update(txn, this.mock), "Update failed.");
 			
 				System.Console.WriteLine("DataRepository.TbakJurnalPenyesuaianProvider.Update(mock):");

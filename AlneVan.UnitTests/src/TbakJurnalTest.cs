@@ -153,11 +153,11 @@ namespace AlneVan.UnitTests
 				// Runs in its own transaction, so it does not depend on the row inserted by
 				// Step_01.
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 
-				// The mock carries the values from UpdateMockInstance before it is first inserted,
-				// so the Update call writes the same values again.
+				// The mock is inserted with its created values and only then changed by
+				// UpdateMockInstance, so the Update call writes new values.
 				Assert.IsTrue(DataRepository.TbakJurnalProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbakJurnalProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbakJurnalProvider.Update(mock):");
@@ -506,8 +506,8 @@ using ( TransactionManager tm = CreateTransaction() )
 		/// <param name="mock">TbakJurnal to update.</param>
         public static void UpdateMockInstance_Generated(TransactionManager tm, TbakJurnal mock)
         {
-			// The key changes too, so the later Update in Step_04 targets the row under this new
-			// IdJurnal.
+			// The key changes too, so the later Update in Step_04 moves the inserted row to this
+			// new IdJurnal.
 			mock.IdJurnal = "HWOSBORNZDZFDZUAZXIQATBL732";
 			// The time is 1 ms later than the created value, so every field differs from
 			// CreateMockInstance_Generated except Debet and Kredit.

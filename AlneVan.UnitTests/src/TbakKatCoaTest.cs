@@ -116,11 +116,11 @@ namespace AlneVan.UnitTests {
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				
 				// The update needs a row that already exists, so the mock is inserted first with
-				// its updated category name.
+				// its created category name.
 				Assert.IsTrue(DataRepository.TbakKatCoaProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbakKatCoaProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbakKatCoaProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -208,12 +208,12 @@ namespace AlneVan.UnitTests
 			using (TransactionManager transaction = CreateTransaction())
 			{
 				mock = CreateMockInstance(transaction);
-				// The update values replace both key columns, Tahun and NoAkun, before the insert,
-				// so the row that is updated is the one carrying the update values.
-				UpdateMockInstance(transaction, mock);
 				
 				Assert.IsTrue(DataRepository.TbakLabaRugiProvider.Insert(transaction, mock), "Insert failed");
 				#region Update Test
+				// The update values replace both key columns, Tahun and NoAkun, after the insert,
+				// so Update finds the row by its original keys and gives it the update values.
+				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue(DataRepository.TbakLabaRugiProvider.Update(transaction, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbakLabaRugiProvider.Update(mock):");

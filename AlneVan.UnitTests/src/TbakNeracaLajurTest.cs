@@ -423,12 +423,11 @@ namespace AlneVan.UnitTests
 				// Create an instance that will be updated
 				mock = CreateMockInstance(transactionManager);
 		
-				// Make sure we are updating something
-				UpdateMockInstance(transactionManager, mock);
-		
 				// Insert it in the database first
 				Assert.IsTrue(DataRepository.TbakNeracaLajurProvider.Insert(transactionManager, mock), "Insert failed");
 
+				// Make sure we are updating something
+				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue(DataRepository.TbakNeracaLajurProvider.Update(transactionManager, mock), "Update failed.");
 				
 				// Display data 

@@ -311,10 +311,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The key fields are changed before the insert, so the row that is inserted and
-				// then updated carries the second set of key values.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbakNeracaSaldoAwalProvider.Insert(tm, mock), "Insert failed");
+				// The key fields are changed after the insert, so Update finds the row by its
+				// original keys and gives it the second set of key values.
+				UpdateMockInstance(tm, mock);
 				// Update targets the row just inserted in the same transaction, so it relies on
 				// that insert having succeeded.
 				Assert.IsTrue(DataRepository.TbakNeracaSaldoAwalProvider.Update(tm, mock), "Update failed.");

@@ -212,12 +212,12 @@ namespace AlneVan.UnitTests
 				using (TransactionManager transaction =  TbakNeracaSaldoPenutupanTest.CreateTransaction())
 				{
 					mock = CreateMockInstance(transaction);
-					UpdateMockInstance(transaction, mock);
 					
 					// save the instance
 					bool result = DataRepository.TbakNeracaSaldoPenutupanProvider.Insert(transaction, mock);
 					Assert.IsTrue(result, "Insert failed");
 					
+					UpdateMockInstance(transaction, mock);
 					// now we can test update
 					result = DataRepository.TbakNeracaSaldoPenutupanProvider.Update(transaction, mock);
 					Assert.IsTrue(result, "Update failed.");

@@ -352,18 +352,18 @@ namespace AlneVan.UnitTests
             {
                 #endregion[using]
                 #region[Prepare the test data]
-                // The update values are applied before the first insert, so the Update below
-                // writes back the same values just inserted.
+                // The update values are applied after the first insert, so the Update below
+                // writes new values over the ones just inserted.
                 mock = CreateMockInstance(tm);
 
-                // Update Entity properties and save what we changed.
-                UpdateMockInstance(tm, mock);
                 // Two calls to this step in one transaction would insert the same Tahun and NoAkun
                 // pair, which GetByTahunNoAkun treats as a lookup key.
                 Assert.IsTrue(DataRepository.TbakNeracaSaldoProvider.Insert(tm, mock), "Insert failed");
                 #endregion[Prepare the test data]
                 #region[Action]
 
+                // Update Entity properties and save what we changed.
+                UpdateMockInstance(tm, mock);
                 // Update existing data in the datasource with changes
                 Assert.IsTrue(DataRepository.TbakNeracaSaldoProvider.Update(tm, mock), "Update failed.");
 

@@ -148,10 +148,10 @@ namespace AlneVan.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The update runs before the insert, so the row is inserted with the second set of
-				// values and then updated with those same values.
-				TbakSettingJurnalTest.UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbakSettingJurnalProvider.Insert(tm, mock), "Insert failed");
+				// The update runs after the insert, so the row is inserted with the first set of
+				// values and then updated with the second set.
+				TbakSettingJurnalTest.UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbakSettingJurnalProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbakSettingJurnalProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -182,13 +182,12 @@ namespace AlneVan.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 
-				// The values are changed before the insert, so the row is inserted with the
-				// updated strings and Update then writes the same values back.
-				UpdateMockInstance(tm, mock);
-
 				// Update the object.
 				bool insertResult = DataRepository.TbakSubKatCoaProvider.Insert(tm, mock);
 				Assert.IsTrue(insertResult, "Insert failed");
+				// The values are changed after the insert, so the row is inserted with the
+				// created strings and Update then writes the updated ones.
+				UpdateMockInstance(tm, mock);
 				bool result = DataRepository.TbakSubKatCoaProvider.Update(tm, mock);
 				Assert.IsTrue(result, "Update failed.");
 

@@ -233,10 +233,10 @@ namespace AlneVan.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The changed values are inserted first, and then the same record is updated. The
-				// update therefore runs against a row that exists in this transaction.
-				UpdateMockInstance(tm, mock);
+				// The created values are inserted first, and then the same record is changed and
+				// updated. The update therefore runs against a row that exists in this transaction.
 				Assert.IsTrue(DataRepository.TbbotProvider.Insert(tm,mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbbotProvider.Update(tm,mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbbotProvider.Update(mock):");
 				Console.WriteLine(mock);

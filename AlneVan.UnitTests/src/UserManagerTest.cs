@@ -350,15 +350,14 @@ namespace AlneVan.UnitTests
                 //--------------------------
                 mock = CreateMockInstance(txUpdate);
 
-                // The mock is changed before the insert, so Update runs against a row that already
-                // holds the updated values rather than the original ones.
-                UpdateMockInstance(txUpdate, mock);
-
                 //--------------------------
                 // Insert the instance
                 //--------------------------
                 Assert.IsTrue(DataRepository.UserManagerProvider.Insert(txUpdate, mock), "Insert failed");
 
+                // The mock is changed after the insert, so Update runs against a row that still
+                // holds the original values and writes the updated ones over them.
+                UpdateMockInstance(txUpdate, mock);
                 //-------------------------------------------
                 // At this point, our mock has been inserted
                 // Send it to the Update method for updating
